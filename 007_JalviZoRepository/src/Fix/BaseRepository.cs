@@ -1,0 +1,14 @@
+namespace JalviZo.Repository.Fix
+{
+
+    public class BaseRepository
+    {
+
+        public string RepositoryXmlName { get; set; }
+        public BaseRepository()
+        {
+           
+        }
+
+    }
+}

@@ -1,0 +1,282 @@
+using System;
+using System.Collections.Generic;
+using System.Linq;
+using System.Data;
+using JalviZo.DTO;
+using JalviZo.Common;
+using JalviZo.Data;
+using JalviZo.Repository.Xml;
+using JalviZo.Repository.Fix;
+using JalviZo.Common.Contracts;
+using Ninject;
+
+namespace JalviZo.Repository
+{
+    public class PUB_CALISMADUZENIDETAYRepository : RalvaroBaseRepository, IBaseRepository
+    {
+        DbHelper helper = new DbHelper();
+        DataFactory factory = new DataFactory(System.Web.HttpContext.Current.Session["Current_SessionDB"].ToString());
+
+        #region Constructors
+        public PUB_CALISMADUZENIDETAYRepository(string AktifDBConnectionString, string GenelTanimDBConnectionString)
+            : base(AktifDBConnectionString, GenelTanimDBConnectionString)
+        {
+        }
+        #endregion
+
+        public System.Data.DataTable GetAllPUB_CALISMADUZENIDETAY()
+        {
+            string cmb = helper.QueryCommand("PUB_CALISMADUZENIDETAY", CommandTypes.Select, new List<string>());
+            return this.DoldurAktifDB(cmb);
+        }
+
+        public List<PUB_CALISMADUZENIDETAYDTO> GetPUB_CALISMADUZENIDETAYGenericList()
+        {
+            List<string> parameters = new List<string>();
+            string cmb = helper.QueryCommand("PUB_CALISMADUZENIDETAY", CommandTypes.Select, parameters);
+            List<PUB_CALISMADUZENIDETAYDTO> PUB_CALISMADUZENIDETAYlst = new List<PUB_CALISMADUZENIDETAYDTO>();
+            factory.Open();
+            PUB_CALISMADUZENIDETAYDTO dto = null;
+            System.Data.Common.DbDataReader cmd = factory.CreateReader(cmb, false);
+            if (cmd.HasRows)
+            {
+                while (cmd.Read())
+                {
+                    dto = new PUB_CALISMADUZENIDETAYDTO();
+            dto._ID  = Convert.ToInt32(cmd["ID"].ToString() != "" ? Convert.ToInt32(cmd["ID"]) : 0); 
+            dto._PIN  = Convert.ToInt32(cmd["pin"].ToString() != "" ? Convert.ToInt32(cmd["pin"]) : 0); 
+            dto._KONUM  = Convert.ToInt32(cmd["konum"].ToString() != "" ? Convert.ToInt32(cmd["konum"]) : 0); 
+            dto._ISARET  = Convert.ToInt32(cmd["isaret"].ToString() != "" ? Convert.ToInt32(cmd["isaret"]) : 0); 
+            dto._CALISMADUZENIKODU  = Convert.ToInt32(cmd["calismaduzenikodu"].ToString() != "" ? Convert.ToInt32(cmd["calismaduzenikodu"]) : 0); 
+            dto._CALISMAHAREKETTIPI  = Convert.ToInt32(cmd["calismaharekettipi"].ToString() != "" ? Convert.ToInt32(cmd["calismaharekettipi"]) : 0); 
+            dto._HAREKETSIRANO  = Convert.ToInt32(cmd["hareketsirano"].ToString() != "" ? Convert.ToInt32(cmd["hareketsirano"]) : 0); 
+            dto._GIRIS_SAAT  = (DateTime)(cmd["giris_saat"] == DBNull.Value ? DateTime.MinValue : cmd["giris_saat"]); 
+            dto._CIKIS_SAAT  = (DateTime)(cmd["cikis_saat"] == DBNull.Value ? DateTime.MinValue : cmd["cikis_saat"]); 
+            dto._TOLERANS_GIRIS  = (DateTime)(cmd["tolerans_giris"] == DBNull.Value ? DateTime.MinValue : cmd["tolerans_giris"]); 
+            dto._TOLERANS_CIKIS  = (DateTime)(cmd["tolerans_cikis"] == DBNull.Value ? DateTime.MinValue : cmd["tolerans_cikis"]); 
+            dto._TOLERANS_MESAI  = (DateTime)(cmd["tolerans_mesai"] == DBNull.Value ? DateTime.MinValue : cmd["tolerans_mesai"]); 
+            dto._MESAI_YUVARLAMATIPI  = Convert.ToInt32(cmd["mesai_yuvarlamatipi"].ToString() != "" ? Convert.ToInt32(cmd["mesai_yuvarlamatipi"]) : 0); 
+            dto._YUVARLAMA  = (DateTime)(cmd["yuvarlama"] == DBNull.Value ? DateTime.MinValue : cmd["yuvarlama"]); 
+            dto._KAYITDAMGA  = cmd["kayitdamga"].ToString();
+            dto._BAGLIDAMGA  = cmd["baglidamga"].ToString();
+            dto._IDTRANSKAYIT  = Convert.ToInt32(cmd["IDtranskayit"].ToString() != "" ? Convert.ToInt32(cmd["IDtranskayit"]) : 0); 
+            dto._PRIORITY  = Convert.ToInt32(cmd["priority"].ToString() != "" ? Convert.ToInt32(cmd["priority"]) : 0); 
+            dto._FIRMNMBR  = Convert.ToInt32(cmd["firmnmbr"].ToString() != "" ? Convert.ToInt32(cmd["firmnmbr"]) : 0); 
+            dto._FIRMYEAR  = Convert.ToInt32(cmd["firmyear"].ToString() != "" ? Convert.ToInt32(cmd["firmyear"]) : 0); 
+            dto._FIRSTUSER  = cmd["firstuser"].ToString();
+            dto._FIRSTDATE  = (DateTime)(cmd["firstdate"] == DBNull.Value ? DateTime.MinValue : cmd["firstdate"]); 
+            dto._EDITUSER  = cmd["edituser"].ToString();
+            dto._EDITDATE  = (DateTime)(cmd["editdate"] == DBNull.Value ? DateTime.MinValue : cmd["editdate"]); 
+                    PUB_CALISMADUZENIDETAYlst.Add(dto);
+                }
+            }
+            return PUB_CALISMADUZENIDETAYlst;
+        }
+
+        public List<PUB_CALISMADUZENIDETAYDTO> GetPUB_CALISMADUZENIDETAY_kayitdamga_Search_GenericList(string kayitdamga)
+        {
+            List<string> parameters = new List<string>();
+            parameters.Add(kayitdamga.ToString());
+            string cmb = helper.QueryCommand("PUB_CALISMADUZENIDETAY", CommandTypes.Custom, "PUB_CALISMADUZENIDETAY_kayitdamga_Search", parameters);
+            List<PUB_CALISMADUZENIDETAYDTO> PUB_CALISMADUZENIDETAYlst = new List<PUB_CALISMADUZENIDETAYDTO>();
+            factory.Open();
+            PUB_CALISMADUZENIDETAYDTO dto = null;
+            System.Data.Common.DbDataReader cmd = factory.CreateReader(cmb, false);
+            if (cmd.HasRows)
+            {
+                while (cmd.Read())
+                {
+                    dto = new PUB_CALISMADUZENIDETAYDTO();
+            dto._ID  = Convert.ToInt32(cmd["ID"].ToString() != "" ? Convert.ToInt32(cmd["ID"]) : 0); 
+            dto._PIN  = Convert.ToInt32(cmd["pin"].ToString() != "" ? Convert.ToInt32(cmd["pin"]) : 0); 
+            dto._KONUM  = Convert.ToInt32(cmd["konum"].ToString() != "" ? Convert.ToInt32(cmd["konum"]) : 0); 
+            dto._ISARET  = Convert.ToInt32(cmd["isaret"].ToString() != "" ? Convert.ToInt32(cmd["isaret"]) : 0); 
+            dto._CALISMADUZENIKODU  = Convert.ToInt32(cmd["calismaduzenikodu"].ToString() != "" ? Convert.ToInt32(cmd["calismaduzenikodu"]) : 0); 
+            dto._CALISMAHAREKETTIPI  = Convert.ToInt32(cmd["calismaharekettipi"].ToString() != "" ? Convert.ToInt32(cmd["calismaharekettipi"]) : 0); 
+            dto._HAREKETSIRANO  = Convert.ToInt32(cmd["hareketsirano"].ToString() != "" ? Convert.ToInt32(cmd["hareketsirano"]) : 0); 
+            dto._GIRIS_SAAT  = (DateTime)(cmd["giris_saat"] == DBNull.Value ? DateTime.MinValue : cmd["giris_saat"]); 
+            dto._CIKIS_SAAT  = (DateTime)(cmd["cikis_saat"] == DBNull.Value ? DateTime.MinValue : cmd["cikis_saat"]); 
+            dto._TOLERANS_GIRIS  = (DateTime)(cmd["tolerans_giris"] == DBNull.Value ? DateTime.MinValue : cmd["tolerans_giris"]); 
+            dto._TOLERANS_CIKIS  = (DateTime)(cmd["tolerans_cikis"] == DBNull.Value ? DateTime.MinValue : cmd["tolerans_cikis"]); 
+            dto._TOLERANS_MESAI  = (DateTime)(cmd["tolerans_mesai"] == DBNull.Value ? DateTime.MinValue : cmd["tolerans_mesai"]); 
+            dto._MESAI_YUVARLAMATIPI  = Convert.ToInt32(cmd["mesai_yuvarlamatipi"].ToString() != "" ? Convert.ToInt32(cmd["mesai_yuvarlamatipi"]) : 0); 
+            dto._YUVARLAMA  = (DateTime)(cmd["yuvarlama"] == DBNull.Value ? DateTime.MinValue : cmd["yuvarlama"]); 
+            dto._KAYITDAMGA  = cmd["kayitdamga"].ToString();
+            dto._BAGLIDAMGA  = cmd["baglidamga"].ToString();
+            dto._IDTRANSKAYIT  = Convert.ToInt32(cmd["IDtranskayit"].ToString() != "" ? Convert.ToInt32(cmd["IDtranskayit"]) : 0); 
+            dto._PRIORITY  = Convert.ToInt32(cmd["priority"].ToString() != "" ? Convert.ToInt32(cmd["priority"]) : 0); 
+            dto._FIRMNMBR  = Convert.ToInt32(cmd["firmnmbr"].ToString() != "" ? Convert.ToInt32(cmd["firmnmbr"]) : 0); 
+            dto._FIRMYEAR  = Convert.ToInt32(cmd["firmyear"].ToString() != "" ? Convert.ToInt32(cmd["firmyear"]) : 0); 
+            dto._FIRSTUSER  = cmd["firstuser"].ToString();
+            dto._FIRSTDATE  = (DateTime)(cmd["firstdate"] == DBNull.Value ? DateTime.MinValue : cmd["firstdate"]); 
+            dto._EDITUSER  = cmd["edituser"].ToString();
+            dto._EDITDATE  = (DateTime)(cmd["editdate"] == DBNull.Value ? DateTime.MinValue : cmd["editdate"]); 
+                    PUB_CALISMADUZENIDETAYlst.Add(dto);
+                }
+            }
+            return PUB_CALISMADUZENIDETAYlst;
+        }
+
+        public bool PUB_CALISMADUZENIDETAYInsert(PUB_CALISMADUZENIDETAYDTO PUB_CALISMADUZENIDETAYdto)
+        {
+            bool ret = false;
+            List<string> parameters = new List<string>();
+            parameters.Add( PUB_CALISMADUZENIDETAYdto._PIN.ToString());
+            parameters.Add( PUB_CALISMADUZENIDETAYdto._KONUM.ToString());
+            parameters.Add( PUB_CALISMADUZENIDETAYdto._ISARET.ToString());
+            parameters.Add( PUB_CALISMADUZENIDETAYdto._CALISMADUZENIKODU.ToString());
+            parameters.Add( PUB_CALISMADUZENIDETAYdto._CALISMAHAREKETTIPI.ToString());
+            parameters.Add( PUB_CALISMADUZENIDETAYdto._HAREKETSIRANO.ToString());
+            parameters.Add( PUB_CALISMADUZENIDETAYdto._GIRIS_SAAT==null ? null : String.Format("{0:d.M.yyyy}",PUB_CALISMADUZENIDETAYdto._GIRIS_SAAT.ToString()));
+            parameters.Add( PUB_CALISMADUZENIDETAYdto._CIKIS_SAAT==null ? null : String.Format("{0:d.M.yyyy}",PUB_CALISMADUZENIDETAYdto._CIKIS_SAAT.ToString()));
+            parameters.Add( PUB_CALISMADUZENIDETAYdto._TOLERANS_GIRIS==null ? null : String.Format("{0:d.M.yyyy}",PUB_CALISMADUZENIDETAYdto._TOLERANS_GIRIS.ToString()));
+            parameters.Add( PUB_CALISMADUZENIDETAYdto._TOLERANS_CIKIS==null ? null : String.Format("{0:d.M.yyyy}",PUB_CALISMADUZENIDETAYdto._TOLERANS_CIKIS.ToString()));
+            parameters.Add( PUB_CALISMADUZENIDETAYdto._TOLERANS_MESAI==null ? null : String.Format("{0:d.M.yyyy}",PUB_CALISMADUZENIDETAYdto._TOLERANS_MESAI.ToString()));
+            parameters.Add( PUB_CALISMADUZENIDETAYdto._MESAI_YUVARLAMATIPI.ToString());
+            parameters.Add( PUB_CALISMADUZENIDETAYdto._YUVARLAMA==null ? null : String.Format("{0:d.M.yyyy}",PUB_CALISMADUZENIDETAYdto._YUVARLAMA.ToString()));
+            parameters.Add( PUB_CALISMADUZENIDETAYdto._KAYITDAMGA);
+            parameters.Add( PUB_CALISMADUZENIDETAYdto._BAGLIDAMGA);
+            parameters.Add( PUB_CALISMADUZENIDETAYdto._IDTRANSKAYIT.ToString());
+            parameters.Add( PUB_CALISMADUZENIDETAYdto._PRIORITY.ToString());
+            parameters.Add( PUB_CALISMADUZENIDETAYdto._FIRMNMBR.ToString());
+            parameters.Add( PUB_CALISMADUZENIDETAYdto._FIRMYEAR.ToString());
+            parameters.Add( PUB_CALISMADUZENIDETAYdto._FIRSTUSER);
+            parameters.Add( PUB_CALISMADUZENIDETAYdto._FIRSTDATE==null ? null : String.Format("{0:d.M.yyyy}",PUB_CALISMADUZENIDETAYdto._FIRSTDATE.ToString()));
+            parameters.Add( PUB_CALISMADUZENIDETAYdto._EDITUSER);
+            parameters.Add( PUB_CALISMADUZENIDETAYdto._EDITDATE==null ? null : String.Format("{0:d.M.yyyy}",PUB_CALISMADUZENIDETAYdto._EDITDATE.ToString()));
+            string cmb = helper.QueryCommand("PUB_CALISMADUZENIDETAY", CommandTypes.Insert, parameters);
+            if (factory.CreateNonQuery(cmb, false) > 0)
+            {
+                ret = true;
+            }
+            return ret;
+        }
+
+        public PUB_CALISMADUZENIDETAYDTO GetPUB_CALISMADUZENIDETAY(int ID)
+        {
+            PUB_CALISMADUZENIDETAYDTO dto = null;
+            List<string> parameters = new List<string>();
+            parameters.Add(ID.ToString());
+            string cmb = helper.QueryCommand("PUB_CALISMADUZENIDETAY", CommandTypes.SelectForParam, parameters);
+            factory.Open();
+            System.Data.Common.DbDataReader cmd = factory.CreateReader(cmb, false);
+            if (cmd.HasRows)
+            {
+                while (cmd.Read())
+                {
+                    dto = new PUB_CALISMADUZENIDETAYDTO();
+            dto._ID  = Convert.ToInt32(cmd["ID"].ToString() != "" ? Convert.ToInt32(cmd["ID"]) : 0); 
+            dto._PIN  = Convert.ToInt32(cmd["pin"].ToString() != "" ? Convert.ToInt32(cmd["pin"]) : 0); 
+            dto._KONUM  = Convert.ToInt32(cmd["konum"].ToString() != "" ? Convert.ToInt32(cmd["konum"]) : 0); 
+            dto._ISARET  = Convert.ToInt32(cmd["isaret"].ToString() != "" ? Convert.ToInt32(cmd["isaret"]) : 0); 
+            dto._CALISMADUZENIKODU  = Convert.ToInt32(cmd["calismaduzenikodu"].ToString() != "" ? Convert.ToInt32(cmd["calismaduzenikodu"]) : 0); 
+            dto._CALISMAHAREKETTIPI  = Convert.ToInt32(cmd["calismaharekettipi"].ToString() != "" ? Convert.ToInt32(cmd["calismaharekettipi"]) : 0); 
+            dto._HAREKETSIRANO  = Convert.ToInt32(cmd["hareketsirano"].ToString() != "" ? Convert.ToInt32(cmd["hareketsirano"]) : 0); 
+            dto._GIRIS_SAAT  = (DateTime)(cmd["giris_saat"] == DBNull.Value ? DateTime.MinValue : cmd["giris_saat"]); 
+            dto._CIKIS_SAAT  = (DateTime)(cmd["cikis_saat"] == DBNull.Value ? DateTime.MinValue : cmd["cikis_saat"]); 
+            dto._TOLERANS_GIRIS  = (DateTime)(cmd["tolerans_giris"] == DBNull.Value ? DateTime.MinValue : cmd["tolerans_giris"]); 
+            dto._TOLERANS_CIKIS  = (DateTime)(cmd["tolerans_cikis"] == DBNull.Value ? DateTime.MinValue : cmd["tolerans_cikis"]); 
+            dto._TOLERANS_MESAI  = (DateTime)(cmd["tolerans_mesai"] == DBNull.Value ? DateTime.MinValue : cmd["tolerans_mesai"]); 
+            dto._MESAI_YUVARLAMATIPI  = Convert.ToInt32(cmd["mesai_yuvarlamatipi"].ToString() != "" ? Convert.ToInt32(cmd["mesai_yuvarlamatipi"]) : 0); 
+            dto._YUVARLAMA  = (DateTime)(cmd["yuvarlama"] == DBNull.Value ? DateTime.MinValue : cmd["yuvarlama"]); 
+            dto._KAYITDAMGA  = cmd["kayitdamga"].ToString();
+            dto._BAGLIDAMGA  = cmd["baglidamga"].ToString();
+            dto._IDTRANSKAYIT  = Convert.ToInt32(cmd["IDtranskayit"].ToString() != "" ? Convert.ToInt32(cmd["IDtranskayit"]) : 0); 
+            dto._PRIORITY  = Convert.ToInt32(cmd["priority"].ToString() != "" ? Convert.ToInt32(cmd["priority"]) : 0); 
+            dto._FIRMNMBR  = Convert.ToInt32(cmd["firmnmbr"].ToString() != "" ? Convert.ToInt32(cmd["firmnmbr"]) : 0); 
+            dto._FIRMYEAR  = Convert.ToInt32(cmd["firmyear"].ToString() != "" ? Convert.ToInt32(cmd["firmyear"]) : 0); 
+            dto._FIRSTUSER  = cmd["firstuser"].ToString();
+            dto._FIRSTDATE  = (DateTime)(cmd["firstdate"] == DBNull.Value ? DateTime.MinValue : cmd["firstdate"]); 
+            dto._EDITUSER  = cmd["edituser"].ToString();
+            dto._EDITDATE  = (DateTime)(cmd["editdate"] == DBNull.Value ? DateTime.MinValue : cmd["editdate"]); 
+                }
+            }
+            return dto;
+        }
+
+        public PUB_CALISMADUZENIDETAYDTO InsertedandgetGetPUB_CALISMADUZENIDETAY(PUB_CALISMADUZENIDETAYDTO PUB_CALISMADUZENIDETAYdto)
+        {
+            PUB_CALISMADUZENIDETAYDTO dto = null;
+            List<string> parameters = new List<string>();
+            parameters.Add( PUB_CALISMADUZENIDETAYdto._PIN.ToString());
+            parameters.Add( PUB_CALISMADUZENIDETAYdto._KONUM.ToString());
+            parameters.Add( PUB_CALISMADUZENIDETAYdto._ISARET.ToString());
+            parameters.Add( PUB_CALISMADUZENIDETAYdto._CALISMADUZENIKODU.ToString());
+            parameters.Add( PUB_CALISMADUZENIDETAYdto._CALISMAHAREKETTIPI.ToString());
+            parameters.Add( PUB_CALISMADUZENIDETAYdto._HAREKETSIRANO.ToString());
+            parameters.Add( PUB_CALISMADUZENIDETAYdto._GIRIS_SAAT==null ? null : String.Format("{0:d.M.yyyy}",PUB_CALISMADUZENIDETAYdto._GIRIS_SAAT.ToString()));
+            parameters.Add( PUB_CALISMADUZENIDETAYdto._CIKIS_SAAT==null ? null : String.Format("{0:d.M.yyyy}",PUB_CALISMADUZENIDETAYdto._CIKIS_SAAT.ToString()));
+            parameters.Add( PUB_CALISMADUZENIDETAYdto._TOLERANS_GIRIS==null ? null : String.Format("{0:d.M.yyyy}",PUB_CALISMADUZENIDETAYdto._TOLERANS_GIRIS.ToString()));
+            parameters.Add( PUB_CALISMADUZENIDETAYdto._TOLERANS_CIKIS==null ? null : String.Format("{0:d.M.yyyy}",PUB_CALISMADUZENIDETAYdto._TOLERANS_CIKIS.ToString()));
+            parameters.Add( PUB_CALISMADUZENIDETAYdto._TOLERANS_MESAI==null ? null : String.Format("{0:d.M.yyyy}",PUB_CALISMADUZENIDETAYdto._TOLERANS_MESAI.ToString()));
+            parameters.Add( PUB_CALISMADUZENIDETAYdto._MESAI_YUVARLAMATIPI.ToString());
+            parameters.Add( PUB_CALISMADUZENIDETAYdto._YUVARLAMA==null ? null : String.Format("{0:d.M.yyyy}",PUB_CALISMADUZENIDETAYdto._YUVARLAMA.ToString()));
+            parameters.Add( PUB_CALISMADUZENIDETAYdto._KAYITDAMGA);
+            parameters.Add( PUB_CALISMADUZENIDETAYdto._BAGLIDAMGA);
+            parameters.Add( PUB_CALISMADUZENIDETAYdto._IDTRANSKAYIT.ToString());
+            parameters.Add( PUB_CALISMADUZENIDETAYdto._PRIORITY.ToString());
+            parameters.Add( PUB_CALISMADUZENIDETAYdto._FIRMNMBR.ToString());
+            parameters.Add( PUB_CALISMADUZENIDETAYdto._FIRMYEAR.ToString());
+            parameters.Add( PUB_CALISMADUZENIDETAYdto._FIRSTUSER);
+            parameters.Add( PUB_CALISMADUZENIDETAYdto._FIRSTDATE==null ? null : String.Format("{0:d.M.yyyy}",PUB_CALISMADUZENIDETAYdto._FIRSTDATE.ToString()));
+            parameters.Add( PUB_CALISMADUZENIDETAYdto._EDITUSER);
+            parameters.Add( PUB_CALISMADUZENIDETAYdto._EDITDATE==null ? null : String.Format("{0:d.M.yyyy}",PUB_CALISMADUZENIDETAYdto._EDITDATE.ToString()));
+            string cmb = helper.QueryCommand("PUB_CALISMADUZENIDETAY", CommandTypes.Insert, parameters);
+            int identity = factory.CreateNonQuery(cmb, false);
+            if (identity > 0)
+            {
+                dto = GetPUB_CALISMADUZENIDETAY(identity);
+            }
+            return dto;
+        }
+
+        public bool PUB_CALISMADUZENIDETAYDelete(PUB_CALISMADUZENIDETAYDTO PUB_CALISMADUZENIDETAYdto)
+        {
+            bool ret = false;
+            List<string> parameters = new List<string>();
+            parameters.Add(PUB_CALISMADUZENIDETAYdto._ID.ToString());
+            string cmb = helper.QueryCommand("PUB_CALISMADUZENIDETAY", CommandTypes.Delete, parameters);
+            if (factory.CreateNonQuery(cmb, false) > 0)
+            {
+                ret = true;
+            }
+            return ret;
+        }
+
+        public bool PUB_CALISMADUZENIDETAYUpdate(PUB_CALISMADUZENIDETAYDTO PUB_CALISMADUZENIDETAYdto)
+        {
+            bool ret = false;
+            List<string> parameters = new List<string>();
+            parameters.Add(PUB_CALISMADUZENIDETAYdto._ID.ToString());
+            parameters.Add(PUB_CALISMADUZENIDETAYdto._PIN.ToString());
+            parameters.Add(PUB_CALISMADUZENIDETAYdto._KONUM.ToString());
+            parameters.Add(PUB_CALISMADUZENIDETAYdto._ISARET.ToString());
+            parameters.Add(PUB_CALISMADUZENIDETAYdto._CALISMADUZENIKODU.ToString());
+            parameters.Add(PUB_CALISMADUZENIDETAYdto._CALISMAHAREKETTIPI.ToString());
+            parameters.Add(PUB_CALISMADUZENIDETAYdto._HAREKETSIRANO.ToString());
+            parameters.Add(PUB_CALISMADUZENIDETAYdto._GIRIS_SAAT==null ? null : String.Format("{0:d.M.yyyy}",PUB_CALISMADUZENIDETAYdto._GIRIS_SAAT.ToString()));
+            parameters.Add(PUB_CALISMADUZENIDETAYdto._CIKIS_SAAT==null ? null : String.Format("{0:d.M.yyyy}",PUB_CALISMADUZENIDETAYdto._CIKIS_SAAT.ToString()));
+            parameters.Add(PUB_CALISMADUZENIDETAYdto._TOLERANS_GIRIS==null ? null : String.Format("{0:d.M.yyyy}",PUB_CALISMADUZENIDETAYdto._TOLERANS_GIRIS.ToString()));
+            parameters.Add(PUB_CALISMADUZENIDETAYdto._TOLERANS_CIKIS==null ? null : String.Format("{0:d.M.yyyy}",PUB_CALISMADUZENIDETAYdto._TOLERANS_CIKIS.ToString()));
+            parameters.Add(PUB_CALISMADUZENIDETAYdto._TOLERANS_MESAI==null ? null : String.Format("{0:d.M.yyyy}",PUB_CALISMADUZENIDETAYdto._TOLERANS_MESAI.ToString()));
+            parameters.Add(PUB_CALISMADUZENIDETAYdto._MESAI_YUVARLAMATIPI.ToString());
+            parameters.Add(PUB_CALISMADUZENIDETAYdto._YUVARLAMA==null ? null : String.Format("{0:d.M.yyyy}",PUB_CALISMADUZENIDETAYdto._YUVARLAMA.ToString()));
+            parameters.Add(PUB_CALISMADUZENIDETAYdto._KAYITDAMGA);
+            parameters.Add(PUB_CALISMADUZENIDETAYdto._BAGLIDAMGA);
+            parameters.Add(PUB_CALISMADUZENIDETAYdto._IDTRANSKAYIT.ToString());
+            parameters.Add(PUB_CALISMADUZENIDETAYdto._PRIORITY.ToString());
+            parameters.Add(PUB_CALISMADUZENIDETAYdto._FIRMNMBR.ToString());
+            parameters.Add(PUB_CALISMADUZENIDETAYdto._FIRMYEAR.ToString());
+            parameters.Add(PUB_CALISMADUZENIDETAYdto._FIRSTUSER);
+            parameters.Add(PUB_CALISMADUZENIDETAYdto._FIRSTDATE==null ? null : String.Format("{0:d.M.yyyy}",PUB_CALISMADUZENIDETAYdto._FIRSTDATE.ToString()));
+            parameters.Add(PUB_CALISMADUZENIDETAYdto._EDITUSER);
+            parameters.Add(PUB_CALISMADUZENIDETAYdto._EDITDATE==null ? null : String.Format("{0:d.M.yyyy}",PUB_CALISMADUZENIDETAYdto._EDITDATE.ToString()));
+            string cmb = helper.QueryCommand("PUB_CALISMADUZENIDETAY", CommandTypes.Update, parameters);
+            if (factory.CreateNonQuery(cmb, false) > 0)
+            {
+                ret = true;
+            }
+            return ret;
+        }
+    }
+}

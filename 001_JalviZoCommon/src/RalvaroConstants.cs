@@ -48,6 +48,23 @@ namespace JalviZo.Common
         Muhasebe = 3,
         Personel = 4,
         ProjeMuduru = 5,        
+        CustomerRepresentative = 6,
+        IK_Personel = 7,
+        Kontrolor = 8,
+        MuhasebeUzmani = 9,
+        PUB_Kimlik = 10,
+        PUB_Personel = 11,
+        Planlamaci = 12,
+        Puantaj = 13,
+        Puantaj_OnlyReport = 14,
+        RaporTasarim = 15,
+        Raporlama = 16
+    }
+    /// <summary>
+    /// The events User.CheckEvent is asked about; no event is defined yet.
+    /// </summary>
+    public enum SystemEvents
+    {
     }
     public enum UcretCinsleri
     {

@@ -1,5 +1,4 @@
-using JalviZo.Common.Extension;
-using Resources;
+using JalviZo.Resources;
 using System;
 using System.ComponentModel.DataAnnotations;
 namespace JalviZo.DTO

@@ -1,7 +1,7 @@
 using System;
 using System.ComponentModel.DataAnnotations;
 using _DTO = JalviZo.DTO;
-using _RES = JalviZo.DTO.Resources.RalvaroContent;
+using _RES = JalviZo.Resources.RalvaroContent;
 
 namespace JalviZo.DTO
 {

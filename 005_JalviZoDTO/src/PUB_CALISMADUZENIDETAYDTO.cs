@@ -1,5 +1,5 @@
 using JalviZo.Common;
-using Resources;
+using JalviZo.Resources;
 using System;
 using System.ComponentModel.DataAnnotations;
 

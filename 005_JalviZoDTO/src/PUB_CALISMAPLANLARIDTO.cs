@@ -1,6 +1,6 @@
 using System;
 using System.ComponentModel.DataAnnotations;
-using Resources;
+using JalviZo.Resources;
 
 namespace JalviZo.DTO
 {

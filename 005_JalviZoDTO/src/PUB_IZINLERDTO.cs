@@ -1,4 +1,4 @@
-using Resources;
+using JalviZo.Resources;
 using System;
 using System.ComponentModel.DataAnnotations;
 

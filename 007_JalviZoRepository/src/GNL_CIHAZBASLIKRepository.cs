@@ -2,7 +2,6 @@ using System;
 using System.Collections.Generic;
 using System.Data.Common;
 using System.Web;
-using JalviZo.Core;
 using JalviZo.Data;
 using JalviZo.DTO;
 using JalviZo.Common;

@@ -1,7 +1,6 @@
 using System;
 using System.Collections.Generic;
 using System.Data.Common;
-using JalviZo.Core;
 using JalviZo.Data;
 using JalviZo.Repository.Xml;
 using System.Data;

@@ -14,8 +14,6 @@ namespace JalviZo.Repository
 {
     public partial class GNL_PRGFILTREVERIRepository : RalvaroBaseRepository, IBaseRepository
     {
-        DbHelper helper;
-        DataFactory factory;
 
 			
 			

@@ -1,15 +1,12 @@
 using DevExpress.DataAccess.ConnectionParameters;
 using DevExpress.DataAccess.Sql;
 using JalviZo.Common.Contracts;
-using JalviZo.Common.Exceptions;
-using JalviZo.Data.Fix.Ralvaro;
 using JalviZo.DTO; 
 using System;
 using System.Collections.Generic;
 using System.Data;
 using System.Data.Common;
 using JalviZo.Repository.Fix;
-using JalviZo.Common.Utilities.Extensions;
 
 
 namespace JalviZo.Repository

@@ -1,5 +1,4 @@
 using JalviZo.Common.Contracts;
-using JalviZo.Core;
 using JalviZo.DTO;
 using JalviZo.Repository.Fix;
 using System;

@@ -10,8 +10,6 @@ namespace JalviZo.Repository
 {
     public partial class GNL_PRGFILTREVERIRepository : RalvaroBaseRepository, IBaseRepository
     {
-        DbHelper helper;
-        DataFactory factory;
         /// <summary>
         /// Deletes one filter record by its _ID; returns true only when the delete command reports
         /// at least one affected row, false when nothing matched.

@@ -1,7 +1,6 @@
 using System.Web;
 using JalviZo.Common.Contracts;
 using JalviZo.Data;
-using JalviZo.Dto;
 using JalviZo.Repository.Xml;
 
 namespace JalviZo.Repository

@@ -1,7 +1,6 @@
 namespace JalviZo.Repository
 {
     using Common.Contracts;
-    using DevExpress.DataAccess.Native.Sql;
     using DTO;
     using System;
     using System.Collections.Generic;

@@ -1,10 +1,8 @@
 using DevExpress.DataAccess.Sql;
 using JalviZo.Common.Contracts;
 using JalviZo.Common.Logging;
-using JalviZo.Core.Helpers;
 using JalviZo.DTO;
 using JalviZo.Repository.Fix;
-using JalviZo.Repository.Model;
 using System;
 using System.Collections.Generic;
 using System.Data.Common;

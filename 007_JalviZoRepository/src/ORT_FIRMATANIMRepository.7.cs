@@ -9,8 +9,6 @@ namespace JalviZo.Repository
 {
     public partial class ORT_FIRMATANIMRepository : RalvaroBaseRepository, IBaseRepository
     {
-        private Xml.DbHelper helper;
-        private DataFactory factory { get; set; }
         
         /// <summary>
         /// Deletes the record whose _ID matches the DTO; only _ID is read, so other fields may be

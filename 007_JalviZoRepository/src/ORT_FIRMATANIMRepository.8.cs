@@ -1,11 +1,6 @@
 using JalviZo.Common;
 using JalviZo.Common.Contracts;
-using JalviZo.Common.Model;
-using JalviZo.Core;
-using JalviZo.Core.Helpers;
 using JalviZo.Data;
-using JalviZo.Data.Factories;
-using JalviZo.Data.Interfaces;
 using JalviZo.DTO;
 using JalviZo.Repository.Fix;
 using System;

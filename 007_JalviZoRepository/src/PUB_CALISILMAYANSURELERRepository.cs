@@ -1,5 +1,4 @@
 using JalviZo.Common.Contracts;
-using JalviZo.Common.Exceptions;
 using JalviZo.Data;
 using JalviZo.DTO;
 using JalviZo.Repository.Fix;

@@ -8,7 +8,6 @@ using System.Data.Common;
 using JalviZo.Repository.Xml;
 using JalviZo.Repository.Fix;
 using JalviZo.Common.Contracts;
-using JalviZo.Core.Helper;
 using JalviZo.DTO;
 using JalviZo.Data;
 

@@ -1,4 +1,3 @@
-using DevExpress.DataAccess.Native.Sql.Parser;
 using JalviZo.Common.Contracts;
 using JalviZo.Repository.Fix;
 using JalviZo.Repository.Xml;

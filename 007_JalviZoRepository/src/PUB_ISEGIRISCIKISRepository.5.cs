@@ -11,8 +11,6 @@ namespace JalviZo.Repository
     /// </summary>
     public partial class PUB_ISEGIRISCIKISRepository : JalviZo.Common.Contracts.RalvaroBaseRepository, JalviZo.Common.Contracts.IBaseRepository
     {
-        Xml.DbHelper helper = new Xml.DbHelper();
-        Data.DataFactory factory = new Data.DataFactory();
 
         #region Methods
 

@@ -2,7 +2,6 @@ using System;
 using System.Collections.Generic;
 using JalviZo.Common.Contracts;
 using JalviZo.Data;
-using JalviZo.Data.Util;
 using JalviZo.DTO;
 using JalviZo.Repository.Fix;
 using JalviZo.Repository.Xml;

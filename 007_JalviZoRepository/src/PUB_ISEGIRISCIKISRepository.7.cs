@@ -5,7 +5,6 @@ using JalviZo.DTO;
 using JalviZo.Repository.Fix;
 using JalviZo.Common;
 using JalviZo.Data;
-using JalviZo.Common.Utility;
 using JalviZo.Common.Contracts;
 
 
@@ -16,7 +15,7 @@ namespace JalviZo.Repository
     /// upper-cased name, so a renamed or dropped column throws IndexOutOfRangeException at the
     /// first read of it rather than leaving a default.
     /// </summary>
-    public class PUB_ISEGIRISCIKISRepository : RalvaroBaseRepository, IBaseRepository
+    public partial class PUB_ISEGIRISCIKISRepository : RalvaroBaseRepository, IBaseRepository
     {
 
 

@@ -7,7 +7,6 @@ using System;
 using System.Collections.Generic;
 using System.Data;
 using JalviZo.Common;
-using JalviZo.Core;
 
 namespace JalviZo.Repository
 {

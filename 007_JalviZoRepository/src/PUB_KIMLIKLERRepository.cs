@@ -6,11 +6,9 @@ using System.Linq;
 using JalviZo.Repository.Xml;
 using JalviZo.Data;
 using JalviZo.DTO;
-using JalviZo.Data.Helper;
 using JalviZo.Repository.Fix;
 using JalviZo.Common.Contracts;
 using System.Web.UI;
-using JalviZo.Common.Helper;
 
 namespace JalviZo.Repository
 {

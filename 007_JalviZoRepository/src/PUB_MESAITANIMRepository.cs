@@ -4,7 +4,6 @@ using System.Data;
 using System.Data.Common;
 using System.Web;
 using JalviZo.Common.Contracts;
-using JalviZo.Common.Tools;
 using JalviZo.Data;
 using JalviZo.Repository.Fix;
 using JalviZo.Repository.Xml;

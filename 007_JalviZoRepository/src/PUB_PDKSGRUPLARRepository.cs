@@ -1,7 +1,6 @@
 namespace JalviZo.Repository
 {
     using DevExpress.DataAccess;
-    using DevExpress.DataAccess.Excel;
     using JalviZo.Common.Contracts;
     using JalviZo.Data;
     using JalviZo.DTO;

@@ -10,7 +10,6 @@ using JalviZo.Common;
 using JalviZo.Common.Contracts;
 using JalviZo.Common.Logging;
 
-using JalviZo.Core.DataDictionary;
 
 using JalviZo.Data;
 

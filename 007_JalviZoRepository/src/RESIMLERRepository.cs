@@ -9,7 +9,6 @@ using JalviZo.Repository.Xml;
 using JalviZo.Common.Contracts;
 using System.Data.OleDb;
 using System.Data.Common;
-using JalviZo.DTO.ViewModels;
 
 
 

@@ -1,4 +1,3 @@
-using Microsoft.Owin;
 using Owin;
 using Hangfire;
 using Hangfire.MemoryStorage;

@@ -1,4 +1,3 @@
-using DevExpress.Data.Mask;
 using EntityFramework.Extensions;
 
 using JalviZo.Common;
@@ -6,7 +5,6 @@ using JalviZo.Common.Constants;
 
 using JalviZo.MetronicUI.Common.Encrypt;
 using JalviZo.MetronicUI.Common.Facility;
-using JalviZo.MetronicUI.Common.Models.Financials;
 using JalviZo.MetronicUI.Common.Security;
 using JalviZo.MetronicUI.Common.TwoFactor;
 using JalviZo.DAL;
@@ -138,7 +136,7 @@ namespace JalviZo.MetronicUI.Controllers
         {
             try
             {
-                if (c.User.CheckRol(SystemRole.Administrators))
+                if (c.User.CheckRol(SystemRole.Yonetici))
                     return View();
 
                 return RedirectToRoute("AnaSayfa");
@@ -152,7 +150,7 @@ namespace JalviZo.MetronicUI.Controllers
         [Compress]
         public ActionResult GetUserList()
         {
-            if (!c.User.CheckRol(SystemRole.Administrators))
+            if (!c.User.CheckRol(SystemRole.Yonetici))
                 return View();
 
             try
@@ -171,7 +169,7 @@ namespace JalviZo.MetronicUI.Controllers
         [Compress]
         public ActionResult Eksik_Kullanicilari_Getir()
         {
-            if (!c.User.CheckRol(SystemRole.Administrators))
+            if (!c.User.CheckRol(SystemRole.Yonetici))
                 return View();
 
             try
@@ -193,7 +191,7 @@ namespace JalviZo.MetronicUI.Controllers
             try
             {
                 string message = "";
-                if (c.User.CheckRol(SystemRole.Administrators))
+                if (c.User.CheckRol(SystemRole.Yonetici))
                 {
                     if (kullanici != null)
                     {
@@ -236,7 +234,7 @@ namespace JalviZo.MetronicUI.Controllers
         [HttpPost]
         public ActionResult SetUser2FAMethod(int KullaniciId, int? TwoFAKullaniciType)
         {
-            if (!c.User.CheckRol(SystemRole.Administrators))
+            if (!c.User.CheckRol(SystemRole.Yonetici))
                 return RalvaroResult(null, false, "Yetkiniz yok.", null);
             var user = db.WEB_KULLANICI.Find(KullaniciId);
             if (user == null)
@@ -253,7 +251,7 @@ namespace JalviZo.MetronicUI.Controllers
         [HttpPost]
         public ActionResult ResetUserOtp(int KullaniciId)
         {
-            if (!c.User.CheckRol(SystemRole.Administrators))
+            if (!c.User.CheckRol(SystemRole.Yonetici))
                 return RalvaroResult(null, false, "Yetkiniz yok.", null);
             var user = db.WEB_KULLANICI.Find(KullaniciId);
             if (user == null)
@@ -272,7 +270,7 @@ namespace JalviZo.MetronicUI.Controllers
             try
             {
                 string message = "";
-                if (c.User.CheckRol(SystemRole.Administrators))
+                if (c.User.CheckRol(SystemRole.Yonetici))
                 {
                     // Id'ye göre Kullanici bilgilerini bulup ROL Bilgilerini Siliyoruz...
                     db.WEB_KULLANICIROL.Where(s => s.KullaniciId == userID).Delete();
@@ -332,7 +330,7 @@ namespace JalviZo.MetronicUI.Controllers
         {
             try
             {
-                if (c.User.CheckRol(SystemRole.Administrators))
+                if (c.User.CheckRol(SystemRole.Yonetici))
                 {
                     foreach (var item in ProjeKodlari)
                     {
@@ -376,7 +374,7 @@ namespace JalviZo.MetronicUI.Controllers
         public ActionResult Kullanici_Hesaplarini_Olustur(List<WEB_KULLANICI> Kullanicilar)
         {
             string returnMessage = "Kullanıcı hesapları oluşturuldu.";
-            if (c.User.CheckRol(SystemRole.Administrators))
+            if (c.User.CheckRol(SystemRole.Yonetici))
             {
                 foreach (var K in Kullanicilar)
                 {

@@ -8,8 +8,6 @@ using JalviZo.MetronicUI.Common.Security;
 using JalviZo.MetronicUI.Common.Facility;
 using JalviZo.Common;
 using System.Data;
-using JalviZo.Common.TypeExtensions;
-using DevExpress.Data.Utils;
 
 namespace JalviZo.MetronicUI.Controllers
 {

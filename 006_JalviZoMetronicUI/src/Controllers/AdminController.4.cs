@@ -22,7 +22,7 @@ namespace JalviZo.MetronicUI.Controllers
             try
             {
 
-                if (c.User.CheckRol(JalviZo.Common.SystemRole.Admin))//admin sayfaları yapıyor
+                if (c.User.CheckRol(JalviZo.Common.SystemRole.Yonetici))//admin sayfaları yapıyor
                 {
 
                     // This Delete from EntityFramework.Extended runs as its own SQL statement
@@ -34,7 +34,7 @@ namespace JalviZo.MetronicUI.Controllers
 
                 // Sayfalar being null or empty leaves the role with no pages at all; an empty
                 // array still returns the success message.
-                if (c.User.CheckRol(JalviZo.Common.SystemRole.Admin))//admin sayfaları yapıyor
+                if (c.User.CheckRol(JalviZo.Common.SystemRole.Yonetici))//admin sayfaları yapıyor
                 {
 
                     if (Sayfalar != null)
@@ -84,7 +84,7 @@ namespace JalviZo.MetronicUI.Controllers
             try
             {
 
-                if (!c.User.CheckRol(JalviZo.Common.SystemRole.Admin))//admin sayfaları yapıyor
+                if (!c.User.CheckRol(JalviZo.Common.SystemRole.Yonetici))//admin sayfaları yapıyor
                 {
                     return RalvaroResult("Yetkiniz yok");
                 }

@@ -1,4 +1,3 @@
-using JalviZo.Repository.Repository;
 
 using System;
 
@@ -105,7 +104,7 @@ namespace JalviZo.MetronicUI.Controllers
             }
 
             // veriler arasındaki detay ozlük bilgileri,
-            if (talepTurleri == TalepTurleri.IZIN)
+            if (talepTurleri == TalepTurleri.Izin)
             {
                 // Takes the last leave record for the stamp. Its employment-record stamp may be
                 // null when none exists.
@@ -121,7 +120,7 @@ namespace JalviZo.MetronicUI.Controllers
                     KimlikData = kimlik
                 };
             }
-            else if (talepTurleri == TalepTurleri.ODEME)
+            else if (talepTurleri == TalepTurleri.Avans)
             {
                 // Gets all payment headers under the stamp, used for the monthly total below.
                 var izinBilgi = OdemeBaslikServis.GetPUB_ODEMEBASLIK_kayitdamga_Search_GenericList(damga);// 2->Ödeme Talebi
@@ -145,7 +144,7 @@ namespace JalviZo.MetronicUI.Controllers
                     Sum = sum
                 };
             }
-            else if (talepTurleri == TalepTurleri.OZLUK)
+            else if (talepTurleri == TalepTurleri.OzlukDosyasi)
             {
                 // For personnel-file requests, the first file record gives the employment link,
                 // and the last attached file is shown.

@@ -1,15 +1,10 @@
-using DevExpress.Utils.CommonDialogs.Internal;
 using DevExpress.XtraReports;
-using DevExpress.XtraReports.Native.Parameters;
 using EntityFramework.Extensions;
 using Newtonsoft.Json;
 using System.Threading.Tasks;
 using JalviZo.Common;
-using JalviZo.Common.Managers;
-using JalviZo.Common.Utilities;
 using JalviZo.DAL;
 using JalviZo.MetronicUI.Common.Facility;
-using JalviZo.MetronicUI.Common.Report;
 using JalviZo.MetronicUI.Common.Security;
 using JalviZo.Repository;
 using System;
@@ -22,7 +17,6 @@ using System.Linq;
 using System.Web;
 using System.Web.Mvc;
 using System.Web.UI;
-using static JalviZo.Common.Managers.KrgManager;
 
 namespace JalviZo.MetronicUI.Controllers
 {
@@ -32,7 +26,7 @@ namespace JalviZo.MetronicUI.Controllers
         {
             try
             {
-                if (!c.User.CheckRol(SystemRole.Admin))
+                if (!c.User.CheckRol(SystemRole.Yonetici))
                     return RalvaroResult(new { Message = "Yetkiniz yok", Success = false }, true);
 
                 if ((RolAdimlari == null || RolAdimlari.Count == 0))
@@ -113,7 +107,7 @@ namespace JalviZo.MetronicUI.Controllers
         {
             try
             {
-                if (!c.User.CheckRol(SystemRole.Admin))
+                if (!c.User.CheckRol(SystemRole.Yonetici))
                     return RalvaroResult(new { Message = "Yetkiniz yok", Success = false }, true);
 
                 db.WEB_SURECPROJE.Where(z => z.SurecId == ID).Delete();
@@ -134,7 +128,7 @@ namespace JalviZo.MetronicUI.Controllers
         {
             try
             {
-                if (!c.User.CheckRol(SystemRole.Admin))
+                if (!c.User.CheckRol(SystemRole.Yonetici))
                     return RalvaroResult(new { Message = "Yetkiniz yok", Success = false }, true);
                 var eskiRecord = db.WEB_SURECROL.FirstOrDefault(s => s.SurecID == SurecAdimi.SurecID && s.RolId == SurecAdimi.RolId);
                 if (eskiRecord != null)
@@ -211,7 +205,7 @@ namespace JalviZo.MetronicUI.Controllers
         [HttpPost]
         public ActionResult DuyuruKaydet(WEB_DUYURU Duyuru)
         {
-            if (!c.User.CheckRol(SystemRole.Admin))
+            if (!c.User.CheckRol(SystemRole.Yonetici))
                 return RalvaroResult(new { Message = "Yetkiniz yok", Success = false }, true);
             Duyuru.Aktif = true;
             db.WEB_DUYURU.AddOrUpdate(Duyuru);
@@ -222,7 +216,7 @@ namespace JalviZo.MetronicUI.Controllers
         [HttpPost]
         public ActionResult DuyuruSil(int? DuyuruId)
         {
-            if (!c.User.CheckRol(SystemRole.Admin))
+            if (!c.User.CheckRol(SystemRole.Yonetici))
                 return RalvaroResult(new { Message = "Yetkiniz yok", Success = false }, true);
             db.WEB_DUYURU.Where(z => z.DuyuruId == DuyuruId).Delete();
             db.SaveChanges();

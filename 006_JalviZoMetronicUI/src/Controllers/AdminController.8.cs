@@ -4,24 +4,18 @@ using System.Data;
 using System.Linq;
 using System.Web;
 using System.Web.Mvc;
-using DevExpress.Data;
-using DevExpress.Data.Filtering;
 using DevExpress.XtraReports.UI;
 using JalviZo.Common;
 using JalviZo.DAL;
 using JalviZo.MetronicUI.Common;
 using JalviZo.MetronicUI.Common.Facility;
 using JalviZo.MetronicUI.Common.Security;
-using JalviZo.MetronicUI.Common.UserControllerOperations;
-using JalviZo.MetronicUI.ViewModels;
 using System.Globalization;
 using System.IO.Compression;
 using System.Runtime.InteropServices;
 using System.Security.Cryptography;
 using System.Text;
 using System.Web.UI.WebControls;
-using DevExpress.DataAccess.Json;
-using DevExpress.XtraPrinting.Native.LayoutAdjustment;
 using log4net;
 using JalviZo.Common.Contracts;
 using JalviZo.DTO;
@@ -32,7 +26,6 @@ using System.Web.Caching;
 using System.Web.Script.Serialization;
 using Hangfire;
 using JalviZo.Common.Caching;
-using Ext = JalviZo.MetronicUI.Common.Ext;
 namespace JalviZo.MetronicUI.Controllers
 {
     public partial class AdminController : ParentController

@@ -590,7 +590,7 @@ namespace JalviZo.MetronicUI.Controllers
             {
                 string Mesaj = "";
                 // Sadece kendi şifresini güncelleyebilsin veya yetkili olsun
-                if (c.User.CheckRol(SystemRole.Admin) || c.User.Kullanici.Eposta == EPosta)
+                if (c.User.CheckRol(SystemRole.Yonetici) || c.User.Kullanici.Eposta == EPosta)
                 {
                     var KullaniciBul = db.WEB_KULLANICI.FirstOrDefault(z => z.Eposta == EPosta);
                     if (KullaniciBul != null)

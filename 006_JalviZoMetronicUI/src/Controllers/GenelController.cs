@@ -193,7 +193,7 @@ namespace JalviZo.MetronicUI.Controllers
             }
             catch (Exception Excep)
             {
-                return RalvaroResult(success: false, error: Excep.Message, ex: Excep);
+                return RalvaroResult(null, _sonuc: false, _HataMesaji: Excep.Message, @catch: Excep);
             }
         }
 
@@ -227,7 +227,7 @@ namespace JalviZo.MetronicUI.Controllers
             }
             catch (Exception Excep)
             {
-                return RalvaroResult(success: false, error: Excep.Message, ex: Excep);
+                return RalvaroResult(null, _sonuc: false, _HataMesaji: Excep.Message, @catch: Excep);
             }
         }
 
@@ -311,11 +311,11 @@ namespace JalviZo.MetronicUI.Controllers
             {
                 var prm = Current.CurrenT.User;
                 if (prm == null)
-                    return RalvaroResult(success: false, error: "Kullanıcı oturumu bulunamadı");
+                    return RalvaroResult(null, _sonuc: false, _HataMesaji: "Kullanıcı oturumu bulunamadı");
 
                 prm.AktifFirma = GNL_FirmaTanimlarService.GetGNL_FIRMATANIM_WebKullananlar().FirstOrDefault(s => s._VERITABANIADI == FirmaKodu);
                 if (prm.AktifFirma == null)
-                    return RalvaroResult(success: false, error: "Firma bulunamadı");
+                    return RalvaroResult(null, _sonuc: false, _HataMesaji: "Firma bulunamadı");
                 Current.CurrenT.FirmaveKullaniciBilgileriniYukle(c.User);
 
                 if (prm.ProjeKullanilacak)
@@ -388,7 +388,7 @@ namespace JalviZo.MetronicUI.Controllers
             }
             catch (Exception ex)
             {
-                return RalvaroResult(success: false, error: ex.Message, ex: ex);
+                return RalvaroResult(null, _sonuc: false, _HataMesaji: ex.Message, @catch: ex);
             }
         }
 

@@ -1,6 +1,5 @@
 using JalviZo.MetronicUI.Common.Facility;
 using JalviZo.MetronicUI.Common.Security;
-using JalviZo.MetronicUI.Common.Security.Authorization;
 using System;
 using System.Collections.Generic;
 using System.Linq;

@@ -6,7 +6,6 @@ using JalviZo.MetronicUI.Common.Encrypt;
 using JalviZo.MetronicUI.Common.Facility;
 using JalviZo.MetronicUI.Common.Mail;
 using JalviZo.MetronicUI.Common.Security;
-using JalviZo.MetronicUI.Filter;
 using System;
 using System.Collections.Generic;
 using System.Linq;
@@ -92,7 +91,7 @@ namespace JalviZo.MetronicUI.Controllers
                 ? System.IO.File.ReadAllText(path).Replace("$AdSoyad", userDTO.GirisAdi ?? userDTO.Eposta).Replace("$Kod", emailCode)
                 : "Doğrulama kodunuz: " + emailCode;
             var mailer = new MailWorker();
-            mailer.Init(Ayarlar.Ayar.Mail.Smtp, Convert.ToInt32(Ayarlar.Ayar.Mail.Port), Ayarlar.Ayar.Mail.Adres, Ayarlar.Ayar.Mail.Sifre, Ayarlar.Ayar.Mail.SSL, verifyCertificate: true);
+            mailer.Init(Ayarlar.Ayar.Mail.Smtp, Convert.ToInt32(Ayarlar.Ayar.Mail.Port), Ayarlar.Ayar.Mail.Adres, Ayarlar.Ayar.Mail.Sifre, Ayarlar.Ayar.Mail.SSL, useDefaultCredentials: true);
             mailer.SendMail(new[] { userDTO.Eposta }, Ayarlar.Ayar.Mail.Adres, Ayarlar.Ayar.Mail.GondericiAdi, body, "Ralvaro İK - Çift Aşamalı Doğrulama Kodu", true);
         }
 
@@ -124,7 +123,7 @@ namespace JalviZo.MetronicUI.Controllers
                     ayar.Mail.Adres,
                     ayar.Mail.Sifre,
                     ayar.Mail.SSL,
-                    verifyCertificate: true
+                    useDefaultCredentials: true
                 );
 
                 var fallbackResult = mailer
@@ -134,7 +133,7 @@ namespace JalviZo.MetronicUI.Controllers
                         ayar.Mail.GondericiAdi,
                         "Deneme",
                         "Deneme",
-                        isHtml: true
+                        isBodyHtml: true
                     )
                     .GetAwaiter()
                     .GetResult();
@@ -203,7 +202,7 @@ namespace JalviZo.MetronicUI.Controllers
                 }
                 else
                 {
-                    Authentication.Authenticate(table.WEB_KULLANICI.KullaniciId, remmeberMe: true, grupIds: new List<int>());
+                    Authentication.Authenticate(table.WEB_KULLANICI.KullaniciId, beniHatirla: true, roller: new List<int>());
                     if (!String.IsNullOrEmpty(table.WT_Url))
                         Response.Redirect(table.WT_Url);
                     else
@@ -286,7 +285,7 @@ namespace JalviZo.MetronicUI.Controllers
             var ikaAyar = ayaridaoku != null ? IKAyarlar.Load(ayaridaoku.AyarData) : new IKAyarlar();
             var method = Common.TwoFactor.Effective2FAMethodHelper.GetEffective2FAMethod(user, ikaAyar);
             Common.TwoFactor.TwoFactorSettingsCache.SetEffectiveMethod(user.KullaniciId, method);
-            if (method == CiftDogrulamaYontemi.YokSistemde)
+            if (method == CiftDogrulamaYontemi.Yok)
             {
                 Session.Remove("Require2FASetup");
                 return null;
@@ -295,15 +294,15 @@ namespace JalviZo.MetronicUI.Controllers
             var grupIds = new List<int>();
 
             // Authenticator seçili ama kullanıcının AuthSecretKey'i yok → kurulum için yönlendir
-            if (method == CiftDogrulamaYontemi.SadeceOTPAuthenticator && string.IsNullOrWhiteSpace(user.AuthSecretKey))
+            if (method == CiftDogrulamaYontemi.GoogleAuthenticator && string.IsNullOrWhiteSpace(user.AuthSecretKey))
             {
-                Authentication.Authenticate(user.KullaniciId, remmeberMe: true, grupIds: grupIds);
+                Authentication.Authenticate(user.KullaniciId, beniHatirla: true, roller: grupIds);
                 Session["Require2FASetup"] = true;
                 return RedirectToAction("AuthenticatorKurulum", "Admin");
             }
 
             var pendingToken = _twoFactorService.CreatePending(user.KullaniciId, user.Eposta, method, out var otpToken);
-            if (method == CiftDogrulamaYontemi.SadeceOTPEmail && !string.IsNullOrEmpty(pendingToken))
+            if (method == CiftDogrulamaYontemi.Eposta && !string.IsNullOrEmpty(pendingToken))
                 SendTwoFactorCodeEmail(user, pendingToken);
             return RedirectToAction("CiftDogrulama", "Home", new { token = otpToken });
         }
@@ -345,7 +344,7 @@ namespace JalviZo.MetronicUI.Controllers
                 user.SonGirisTarihi = DateTime.Now;
                 db.Entry(user).Property(u => u.SonGirisTarihi).IsModified = true;
                 db.SaveChanges();
-                Authentication.Authenticate(user.KullaniciId, remmeberMe: true, grupIds: new List<int>());
+                Authentication.Authenticate(user.KullaniciId, beniHatirla: true, roller: new List<int>());
                 return pwdResult;
             }
 
@@ -357,7 +356,7 @@ namespace JalviZo.MetronicUI.Controllers
             user.SonGirisTarihi = DateTime.Now;
             db.Entry(user).Property(u => u.SonGirisTarihi).IsModified = true;
             db.SaveChanges();
-            Authentication.Authenticate(user.KullaniciId, remmeberMe: true, grupIds: new List<int>());
+            Authentication.Authenticate(user.KullaniciId, beniHatirla: true, roller: new List<int>());
             var isAdmin = user.WEB_KULLANICIROL.FirstOrDefault()?.WEB_ROL?.RolKodu == 4;
             if (isAdmin)
                 return RedirectToAction("ProfiliGor", "Admin");
@@ -428,14 +427,14 @@ namespace JalviZo.MetronicUI.Controllers
             var ikAyarlar = ikAyar ?? new IKAyarlar();
             var method = Common.TwoFactor.Effective2FAMethodHelper.GetEffective2FAMethod(user, ikAyarlar);
             Common.TwoFactor.TwoFactorSettingsCache.SetEffectiveMethod(user.KullaniciId, method);
-            if (method == CiftDogrulamaYontemi.YokSistemde)
+            if (method == CiftDogrulamaYontemi.Yok)
             {
                 Session.Remove("Require2FASetup");
                 return null;
             }
 
             // Mobil: Authenticator seçili ama AuthSecretKey yok → setup token ile kurulum akışı
-            if (method == CiftDogrulamaYontemi.SadeceOTPAuthenticator && string.IsNullOrWhiteSpace(user.AuthSecretKey))
+            if (method == CiftDogrulamaYontemi.GoogleAuthenticator && string.IsNullOrWhiteSpace(user.AuthSecretKey))
             {
                 var setupToken = _twoFactorService.CreateMobileSetupToken(user.KullaniciId);
                 return RalvaroResult(new
@@ -448,7 +447,7 @@ namespace JalviZo.MetronicUI.Controllers
             }
 
             var pendingToken = _twoFactorService.CreatePending(user.KullaniciId, user.Eposta, method, out var otpToken);
-            if (method == CiftDogrulamaYontemi.SadeceOTPEmail && !string.IsNullOrEmpty(pendingToken))
+            if (method == CiftDogrulamaYontemi.Eposta && !string.IsNullOrEmpty(pendingToken))
                 SendTwoFactorCodeEmail(user, pendingToken);
             return RalvaroResult(new
             {
@@ -456,7 +455,7 @@ namespace JalviZo.MetronicUI.Controllers
                 error = true,
                 otpToken,
                 otpMethod = (int)method,
-                message = method == CiftDogrulamaYontemi.SadeceOTPEmail
+                message = method == CiftDogrulamaYontemi.Eposta
                     ? "E-posta adresinize gönderilen 6 haneli kodu giriniz."
                     : "Authenticator uygulamanızdaki 6 haneli kodu giriniz."
             }, true, null, null);
@@ -643,9 +642,9 @@ namespace JalviZo.MetronicUI.Controllers
                 if (pending == null)
                     return RalvaroResult(null, false, "Doğrulama oturumu sona erdi. Lütfen tekrar giriş yapın.");
                 bool valid = false;
-                if (pending.Method == CiftDogrulamaYontemi.SadeceOTPEmail)
+                if (pending.Method == CiftDogrulamaYontemi.Eposta)
                     valid = _twoFactorService.VerifyEmailCode(twoFactorToken, code.Trim());
-                else if (pending.Method == CiftDogrulamaYontemi.SadeceOTPAuthenticator)
+                else if (pending.Method == CiftDogrulamaYontemi.GoogleAuthenticator)
                 {
                     valid = _twoFactorService.VerifyEmailCode(twoFactorToken, code.Trim());
                     if (!valid)
@@ -751,7 +750,7 @@ namespace JalviZo.MetronicUI.Controllers
             }
             ViewBag.TwoFactorToken = token;
             var verifyViaEmail = Session["2FA_VerifyViaEmail"] != null && string.Equals(Session["2FA_VerifyViaEmail"].ToString(), token, StringComparison.Ordinal);
-            ViewBag.Method = verifyViaEmail ? CiftDogrulamaYontemi.SadeceOTPEmail : pending.Method;
+            ViewBag.Method = verifyViaEmail ? CiftDogrulamaYontemi.Eposta : pending.Method;
             ViewBag.MaskEmail = pending.UserName.Length > 3 ? pending.UserName.Substring(0, 3) + "***" + pending.UserName.Substring(pending.UserName.IndexOf('@')) : "***";
             return View();
         }
@@ -776,11 +775,11 @@ namespace JalviZo.MetronicUI.Controllers
                 return RedirectToRoute("KullaniciGiris");
             }
             bool valid = false;
-            if (pending.Method == CiftDogrulamaYontemi.SadeceOTPEmail)
+            if (pending.Method == CiftDogrulamaYontemi.Eposta)
             {
                 valid = _twoFactorService.VerifyEmailCode(token, code.Trim());
             }
-            else if (pending.Method == CiftDogrulamaYontemi.SadeceOTPAuthenticator)
+            else if (pending.Method == CiftDogrulamaYontemi.GoogleAuthenticator)
             {
                 valid = _twoFactorService.VerifyEmailCode(token, code.Trim());
                 if (!valid)
@@ -802,7 +801,7 @@ namespace JalviZo.MetronicUI.Controllers
                 db.SaveChanges();
             }
             var grupIds = new List<int>();
-            Authentication.Authenticate(pending.UserId, remmeberMe: true, grupIds: grupIds);
+            Authentication.Authenticate(pending.UserId, beniHatirla: true, roller: grupIds);
             if (user != null && user.WEB_KULLANICIROL?.FirstOrDefault()?.WEB_ROL?.RolKodu == 4)
                 return RedirectToAction("ProfiliGor", "Admin");
             return RedirectToRoute("AnaSayfa", RalvaroDefaults.Version);
@@ -921,7 +920,7 @@ namespace JalviZo.MetronicUI.Controllers
                     var body = templateBody.Replace("$AdSoyad", safeUserName).Replace("$sifre_sifirla_url", resetLink);
                     string[] toAddr = new string[] { mail };
                     var mailWorker = new MailWorker();
-                    mailWorker.Init(Ayarlar.Ayar.Mail.Smtp, Convert.ToInt32(Ayarlar.Ayar.Mail.Port), Ayarlar.Ayar.Mail.Adres, Ayarlar.Ayar.Mail.Sifre, Ayarlar.Ayar.Mail.SSL, verifyCertificate: true);
+                    mailWorker.Init(Ayarlar.Ayar.Mail.Smtp, Convert.ToInt32(Ayarlar.Ayar.Mail.Port), Ayarlar.Ayar.Mail.Adres, Ayarlar.Ayar.Mail.Sifre, Ayarlar.Ayar.Mail.SSL, useDefaultCredentials: true);
                     mailWorker.SendMail(toAddr, Ayarlar.Ayar.Mail.Adres, Ayarlar.Ayar.Mail.GondericiAdi, body, "Şifre sıfırlama", true);
                     TempData["_Hata"] = "Şifre sıfırlama bağlantısı e-posta adresinize gönderildi. Link 1 saat geçerlidir.";
                 }
@@ -957,7 +956,7 @@ namespace JalviZo.MetronicUI.Controllers
                 var body = templateBody.Replace("$AdSoyad", safeUserName).Replace("$sifre_sifirla_url", resetLink);
                 string[] toAddr = new string[] { mail };
                 var mailWorker = new MailWorker();
-                mailWorker.Init(Ayarlar.Ayar.Mail.Smtp, Convert.ToInt32(Ayarlar.Ayar.Mail.Port), Ayarlar.Ayar.Mail.Adres, Ayarlar.Ayar.Mail.Sifre, Ayarlar.Ayar.Mail.SSL, verifyCertificate: true);
+                mailWorker.Init(Ayarlar.Ayar.Mail.Smtp, Convert.ToInt32(Ayarlar.Ayar.Mail.Port), Ayarlar.Ayar.Mail.Adres, Ayarlar.Ayar.Mail.Sifre, Ayarlar.Ayar.Mail.SSL, useDefaultCredentials: true);
                 mailWorker.SendMail(toAddr, Ayarlar.Ayar.Mail.Adres, Ayarlar.Ayar.Mail.GondericiAdi, body, "Şifre sıfırlama", true);
                 var retVal = new { message = "Şifre sıfırlama bağlantısı e-posta adresinize gönderildi. Link 1 saat geçerlidir." };
                 return RalvaroResult(retVal, true, null, null);

@@ -6,7 +6,6 @@ using System.Web.Mvc;
 using DevExpress.DataAccess.Sql;
 using JalviZo.Common;
 using JalviZo.Common.Contracts;
-using JalviZo.Common.Contracts.EnumTypes;
 using JalviZo.DAL;
 using JalviZo.DTO;
 using JalviZo.Repository;
@@ -269,7 +268,7 @@ namespace JalviZo.MetronicUI.Controllers
             }
             catch (Exception ex)
             {
-                return RalvaroResult(success: false, message: ex.Message, exception: ex);
+                return RalvaroResult(null, _sonuc: false, _HataMesaji: ex.Message, @catch: ex);
             }
         }
 

@@ -2,11 +2,9 @@ using DevExpress.XtraReports.UI;
 using Hangfire.States;
 using JalviZo.Common;
 using JalviZo.DTO;
-using JalviZo.MetronicUI.Common.Caching;
 using JalviZo.MetronicUI.Common.Security;
 using JalviZo.MetronicUI.Models;
 using JalviZo.Repository;
-using JalviZo.Repository.Common;
 using System;
 using System.Collections.Generic;
 using System.IO;
@@ -295,7 +293,7 @@ namespace JalviZo.MetronicUI.Controllers
                         }
 
                         // Kimlik bilgisini al
-                        ExtendedList<PUB_KIMLIKLERDTO> _kimlik_list = KimlikService.GetPUB_KIMLIKLER_kayitdamga_Search_GenericList(pUB_ISEGIRISCIKIS._PERSONEL_KAYITDAMGA);
+                        var _kimlik_list = KimlikService.GetPUB_KIMLIKLER_kayitdamga_Search_GenericList(pUB_ISEGIRISCIKIS._PERSONEL_KAYITDAMGA);
                         var _kimlik = _kimlik_list.FirstOrDefault();
 
                         if (_kimlik != null)

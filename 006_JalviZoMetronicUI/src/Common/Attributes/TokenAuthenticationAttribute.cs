@@ -1,6 +1,5 @@
 using Newtonsoft.Json;
 using JalviZo.DAL;
-using JalviZo.MetronicUI.Common.Interfaces;
 using JalviZo.MetronicUI.Common.Security;
 using System;
 using System.Linq;
@@ -101,7 +100,7 @@ namespace JalviZo.MetronicUI.Common.Attributes
                     if (tokenEntity == null)
                     {
                         // Return error response directly for invalid tokens
-                        if (!filterContext.HttpContext.Response.HeadersWritten)
+                        if (!Facility.RequestHelper.HeadersWritten(filterContext.HttpContext.Response))
                         {
                             // Setting Result stops the action from running; the headers check
                             // avoids writing a status after the response has started.
@@ -120,7 +119,7 @@ namespace JalviZo.MetronicUI.Common.Attributes
                     if (tokenEntity.WT_OlusturmaTarihi.AddDays(30) < DateTime.Now)
                     {
                         // Return error response directly for expired tokens
-                        if (!filterContext.HttpContext.Response.HeadersWritten)
+                        if (!Facility.RequestHelper.HeadersWritten(filterContext.HttpContext.Response))
                         {
                             filterContext.Result = new ContentResult
                             {
@@ -237,11 +236,11 @@ namespace JalviZo.MetronicUI.Common.Attributes
                                 }
                             }
 
-                            if (!filterContext.HttpContext.Response.HeadersWritten)
+                            if (!Facility.RequestHelper.HeadersWritten(filterContext.HttpContext.Response))
                             {
                                 // Runs after the session is filled so the sign-in happens before
                                 // the controller's own authorization runs.
-                                Authentication.Authenticate(kullanici.KullaniciId, rememberMe: true, additionalRoleIds: roleIds);
+                                Authentication.Authenticate(kullanici.KullaniciId, beniHatirla: true, roller: roleIds);
                             }
                         }
                     }
@@ -250,7 +249,7 @@ namespace JalviZo.MetronicUI.Common.Attributes
             catch (Exception)
             {
                 // Return error response for exceptions during token processing
-                if (!filterContext.HttpContext.Response.HeadersWritten)
+                if (!Facility.RequestHelper.HeadersWritten(filterContext.HttpContext.Response))
                 {
                     filterContext.Result = new ContentResult
                     {

@@ -20,7 +20,7 @@ namespace JalviZo.MetronicUI.Common.Facility
         {
 
             // Response zaten yazılmışsa attribute'u çalıştırma
-            if (filterContext.HttpContext.Response.HeadersWritten)
+            if (RequestHelper.HeadersWritten(filterContext.HttpContext.Response))
             {
                 return;
             }

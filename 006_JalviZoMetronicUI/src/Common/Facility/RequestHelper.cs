@@ -1,3 +1,5 @@
+using System;
+using System.Runtime.CompilerServices;
 using System.Web;
 
 namespace JalviZo.MetronicUI.Common.Facility;
@@ -26,4 +28,16 @@ public static bool IsMobileRequest(HttpContextBase? httpContext)
     if (httpContext?.Request == null) return false;
     return IsMobileRequest(httpContext.Request);
 }
+
+/// <summary>
+/// Response.HeadersWritten; Mono's System.Web has no such member, and there it counts as false.
+/// </summary>
+public static bool HeadersWritten(HttpResponseBase response)
+{
+    try { return HeadersWrittenOku(response); }
+    catch (MissingMethodException) { return false; }
+}
+
+[MethodImpl(MethodImplOptions.NoInlining)]
+private static bool HeadersWrittenOku(HttpResponseBase response) => response.HeadersWritten;
 }

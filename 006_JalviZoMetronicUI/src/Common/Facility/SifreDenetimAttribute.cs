@@ -77,7 +77,7 @@ if (requirePasswordChange && user?.Kullanici != null)
     {
         // Once headers are sent, the status and body can no longer be changed, so the action is
         // only skipped.
-        if (!filterContext.HttpContext.Response.HeadersWritten)
+        if (!RequestHelper.HeadersWritten(filterContext.HttpContext.Response))
         {
             string mesaj = user.IKAyarlar?.SifreDegisimAraligi >= 15
                 ? $"Şifreniz '{user.IKAyarlar.SifreDegisimAraligi}' gün arayla değiştirilmelidir. Eski şifrenizi kullanamazsınız. Yeni şifrenizin uzunluğu 5 haneden büyük olması gereklidir."

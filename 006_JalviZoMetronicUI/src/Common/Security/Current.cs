@@ -104,7 +104,7 @@ namespace JalviZo.MetronicUI.Common.Security
                     _LoginnedUser.IsegirisCikis = _PUBisegiriscikisRepository.GetPUB_ISEGIRISCIKIS_personel_kayitdamga_Object(_LoginnedUser.Personel_Kimlik._KAYITDAMGA);
                     if (session["SecilenSube"] == null)
                         session["SecilenSube"] = _LoginnedUser.IsegirisCikis?._KONUM;
-                    if (_LoginnedUser.CheckRol(SystemRole.Employee))
+                    if (_LoginnedUser.CheckRol(SystemRole.Personel))
                     {
                         _LoginnedUser.Secili_Personel_Kimlik_Damga = _LoginnedUser.Personel_Kimlik._KAYITDAMGA;
                     }
@@ -130,7 +130,7 @@ namespace JalviZo.MetronicUI.Common.Security
             {
                 oSession["Error"] = "Web İK'da Kullanılacak Firma seçimi yapılmamış.";
             }
-            if ((firmalar.Any()) && _LoginnedUser.AktifFirma == null && (!_LoginnedUser.CheckRol(SystemRole.Administrator, SystemRole.CustomerRepresentative)) && !string.IsNullOrEmpty(_LoginnedUser.Kullanici.tckimliknr))
+            if ((firmalar.Any()) && _LoginnedUser.AktifFirma == null && (!_LoginnedUser.CheckRol(SystemRole.Yonetici, SystemRole.CustomerRepresentative)) && !string.IsNullOrEmpty(_LoginnedUser.Kullanici.tckimliknr))
             {
                 var PersoneliCalistigiFirmalar = _firmaTanim.PersonelinFirmalari(firmalar, _LoginnedUser.Kullanici.tckimliknr);//Personelin çalıştığı firmalar
 
@@ -302,7 +302,7 @@ namespace JalviZo.MetronicUI.Common.Security
                                         }
                                     }
 
-                                    if (oCurrent?.Response != null && !oCurrent.Response.HeadersWritten)
+                                    if (oCurrent?.Response != null && !RequestHelper.HeadersWritten(new HttpResponseWrapper(oCurrent.Response)))
                                     {
                                         Authentication.Authenticate(kullaniciToken.KullaniciId, true, rolIdList);
                                     }

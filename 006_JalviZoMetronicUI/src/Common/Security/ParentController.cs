@@ -1,5 +1,4 @@
 using Castle.Windsor;
-using DevExpress.Data;
 using log4net;
 using Newtonsoft.Json;
 using JalviZo.Common;
@@ -28,6 +27,7 @@ namespace JalviZo.MetronicUI.Common.Security
     {
         protected ORKAGENELTANIMEntities db; // RalvaroGenelTanim veritabanı bağlantısı
         protected readonly Current c; // Aktif oturum bilgilerini içerir
+        protected Current CurrenT => Current.CurrenT;
         private readonly CacheProvider _cache = new CacheProvider(); // Metronic sidebar menü öğeleri gibi sık isteme alanlar bu cachestan sunulacak
         protected readonly string displayName = ConfigurationManager.AppSettings["SirketAdi"]; // Mail subject için görünecek isim
         protected readonly string smtp = ConfigurationManager.AppSettings["Smtp"]; //SMTP sunucu

@@ -84,7 +84,7 @@ namespace JalviZo.MetronicUI.Common.Security
                 { "ConnectionString", Ayarlar.ConnectionStringOlustur(VERITABANIADI.ORKAGENELTANIMCONTEXT) }
             });
             // Admin bypasses all permission rows.
-            if (CheckRol(SystemRole.Admin))
+            if (CheckRol(SystemRole.Yonetici))
             {
                 return true;
             }

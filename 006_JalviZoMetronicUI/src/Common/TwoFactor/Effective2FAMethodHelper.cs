@@ -16,13 +16,13 @@ namespace JalviZo.MetronicUI.Common.TwoFactor
         public static CiftDogrulamaYontemi GetEffective2FAMethod(WEB_KULLANICI kullanici, IKAyarlar ikAyarlar)
         {
             if (kullanici == null)
-                return CiftDogrulamaYontemi.Kapali;
-            if (kullanici.TwoFAKullaniciType == (int)CiftDogrulamaYontemi.Kapali)
-                return CiftDogrulamaYontemi.Kapali;
+                return CiftDogrulamaYontemi.Yok;
+            if (kullanici.TwoFAKullaniciType == (int)CiftDogrulamaYontemi.Yok)
+                return CiftDogrulamaYontemi.Yok;
             // Undefined numeric values fall through to the company setting instead of being cast.
             if (kullanici.TwoFAKullaniciType.HasValue && Enum.IsDefined(typeof(CiftDogrulamaYontemi), kullanici.TwoFAKullaniciType.Value))
                 return (CiftDogrulamaYontemi)kullanici.TwoFAKullaniciType.Value;
-            return ikAyarlar?.CiftDogrulamaYontemi ?? CiftDogrulamaYontemi.Kapali;
+            return ikAyarlar?.CiftDogrulamaYontemi ?? CiftDogrulamaYontemi.Yok;
         }
 
         public static CiftDogrulamaYontemi GetEffective2FAMethodForUserId(int userId)
@@ -37,7 +37,7 @@ namespace JalviZo.MetronicUI.Common.TwoFactor
                 var user = db.WEB_KULLANICI.Find(userId);
                 // Unknown users get Kapali and nothing is cached for them.
                 if (user == null)
-                    return CiftDogrulamaYontemi.Kapali;
+                    return CiftDogrulamaYontemi.Yok;
                 var ikAyar = db.WEB_AYARLAR.FirstOrDefault(s => s.AyarAktif == true && s.AyarKodu == 1);
                 var ikAyarlar = ikAyar != null ? IKAyarlar.Load(ikAyar.AyarData) : null;
                 var effective = GetEffective2FAMethod(user, ikAyarlar);

@@ -56,7 +56,7 @@ namespace JalviZo.MetronicUI.Common.TwoFactor
 
             // Only the e-mail method gets a code here. For other methods the caller receives null
             // and verifies through TOTP instead.
-            if (method == CiftDogrulamaYontemi.EPosta)
+            if (method == CiftDogrulamaYontemi.Eposta)
             {
                 int v_RandomNumber = NextSecureCode();
                 var code = v_RandomNumber.ToString();

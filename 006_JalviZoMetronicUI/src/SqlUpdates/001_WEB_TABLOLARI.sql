@@ -1,0 +1,242 @@
+-- WEB_* tables of ORKAGENELTANIM exactly as the EF model JalviZo.DAL maps them (no foreign key constraints, as the code deletes in any order).
+IF NOT EXISTS (SELECT * FROM sys.tables WHERE name = 'WEB_AYARLAR')
+BEGIN
+    CREATE TABLE dbo.WEB_AYARLAR (
+        AyarKodu INT NOT NULL PRIMARY KEY,
+        AyarAktif BIT NOT NULL,
+        AyarData NVARCHAR(MAX) NULL
+    );
+END
+GO
+IF NOT EXISTS (SELECT * FROM sys.tables WHERE name = 'WEB_DUYURU')
+BEGIN
+    CREATE TABLE dbo.WEB_DUYURU (
+        DuyuruId INT IDENTITY(1,1) NOT NULL PRIMARY KEY,
+        DuyuruAdi NVARCHAR(250) NULL,
+        Icerik NVARCHAR(MAX) NULL,
+        BaslangicTar DATETIME NULL,
+        BitisTar DATETIME NULL,
+        RolId INT NULL,
+        Aktif BIT NULL
+    );
+END
+GO
+IF NOT EXISTS (SELECT * FROM sys.tables WHERE name = 'WEB_GENELTANIM')
+BEGIN
+    CREATE TABLE dbo.WEB_GENELTANIM (
+        FirmaKodu NVARCHAR(50) NOT NULL PRIMARY KEY,
+        CalismaTip INT NULL,
+        PuantajKontrolTarih DATETIME NULL,
+        Rapor_SozlesmeBitisKontrol INT NULL,
+        WEB_GENELTANIM_PuantajKontrolTuru INT NULL
+    );
+END
+GO
+IF NOT EXISTS (SELECT * FROM sys.tables WHERE name = 'WEB_KULLANICI')
+BEGIN
+    CREATE TABLE dbo.WEB_KULLANICI (
+        KullaniciId INT IDENTITY(1,1) NOT NULL PRIMARY KEY,
+        SubeId INT NULL,
+        Eposta NVARCHAR(250) NULL,
+        GirisAdi NVARCHAR(250) NULL,
+        tckimliknr NVARCHAR(50) NULL,
+        Sifre NVARCHAR(500) NULL,
+        AuthSecretKey NVARCHAR(250) NULL,
+        Aktif BIT NULL,
+        OlustrulmaTarihi DATETIME NULL,
+        SonGirisTarihi DATETIME NULL,
+        sonSifreDegistirmeTarihi DATETIME NULL,
+        TwoFAKullaniciType INT NULL
+    );
+END
+GO
+IF NOT EXISTS (SELECT * FROM sys.tables WHERE name = 'WEB_KULLANICIPROJE')
+BEGIN
+    CREATE TABLE dbo.WEB_KULLANICIPROJE (
+        KullaniciProjeID INT IDENTITY(1,1) NOT NULL PRIMARY KEY,
+        KullaniciID INT NOT NULL,
+        ProjeID INT NULL,
+        FirmaKodu NVARCHAR(50) NULL
+    );
+END
+GO
+IF NOT EXISTS (SELECT * FROM sys.tables WHERE name = 'WEB_KULLANICIROL')
+BEGIN
+    CREATE TABLE dbo.WEB_KULLANICIROL (
+        KullaniciRolId INT IDENTITY(1,1) NOT NULL PRIMARY KEY,
+        KullaniciId INT NULL,
+        RolId INT NULL
+    );
+END
+GO
+IF NOT EXISTS (SELECT * FROM sys.tables WHERE name = 'WEB_KULLANICISUREC')
+BEGIN
+    CREATE TABLE dbo.WEB_KULLANICISUREC (
+        KullaniciSurecId INT IDENTITY(1,1) NOT NULL PRIMARY KEY,
+        Damga UNIQUEIDENTIFIER NOT NULL,
+        SurecId INT NOT NULL,
+        RolId INT NOT NULL,
+        KullaniciId INT NULL,
+        OnayDurumu BIT NULL,
+        SurecComplate BIT NULL,
+        SurecAktif BIT NULL,
+        RedDurumu BIT NULL,
+        Aciklama NVARCHAR(500) NULL,
+        Tarih DATETIME NULL,
+        IDonaypersonel INT NULL
+    );
+END
+GO
+IF NOT EXISTS (SELECT * FROM sys.tables WHERE name = 'WEB_ORGANIZASYON')
+BEGIN
+    CREATE TABLE dbo.WEB_ORGANIZASYON (
+        Id INT IDENTITY(1,1) NOT NULL PRIMARY KEY,
+        Adi NVARCHAR(250) NULL,
+        Aktif BIT NULL
+    );
+END
+GO
+IF NOT EXISTS (SELECT * FROM sys.tables WHERE name = 'WEB_ORGANIZASYONDETAY')
+BEGIN
+    CREATE TABLE dbo.WEB_ORGANIZASYONDETAY (
+        Id INT IDENTITY(1,1) NOT NULL PRIMARY KEY,
+        OrganizasyonId INT NOT NULL,
+        RolId INT NOT NULL,
+        AltRolId INT NULL,
+        Aktif BIT NULL
+    );
+END
+GO
+IF NOT EXISTS (SELECT * FROM sys.tables WHERE name = 'WEB_PUANTAJ_TURLERI')
+BEGIN
+    CREATE TABLE dbo.WEB_PUANTAJ_TURLERI (
+        WEB_PUANTAJ_TURLERI_ID INT IDENTITY(1,1) NOT NULL PRIMARY KEY,
+        WEB_PUANTAJ_TURLERI_kod NVARCHAR(20) NULL,
+        WEB_PUANTAJ_TURLERI_adi NVARCHAR(100) NULL,
+        WEB_PUANTAJ_TURLERI_aktif BIT NULL
+    );
+END
+GO
+IF NOT EXISTS (SELECT * FROM sys.tables WHERE name = 'WEB_ROL')
+BEGIN
+    CREATE TABLE dbo.WEB_ROL (
+        RolId INT IDENTITY(1,1) NOT NULL PRIMARY KEY,
+        RolAdi NVARCHAR(100) NULL,
+        RolKodu INT NULL,
+        Aktif BIT NULL
+    );
+END
+GO
+IF NOT EXISTS (SELECT * FROM sys.tables WHERE name = 'WEB_ROLPUANTAJTURLERI')
+BEGIN
+    CREATE TABLE dbo.WEB_ROLPUANTAJTURLERI (
+        WEB_ROLPUANTAJTURLERI_ID INT IDENTITY(1,1) NOT NULL PRIMARY KEY,
+        WEB_ROLPUANTAJTURLERI_kod NVARCHAR(20) NULL
+    );
+END
+GO
+IF NOT EXISTS (SELECT * FROM sys.tables WHERE name = 'WEB_ROLYETKI')
+BEGIN
+    CREATE TABLE dbo.WEB_ROLYETKI (
+        WEB_ROLYETKI_ID INT IDENTITY(1,1) NOT NULL PRIMARY KEY,
+        WEB_ROLYETKI_RolID INT NOT NULL,
+        WEB_ROLYETKI_HedefRolID INT NULL,
+        WEB_ROLYETKI_YetkiId INT NOT NULL
+    );
+END
+GO
+IF NOT EXISTS (SELECT * FROM sys.tables WHERE name = 'WEB_ROL_SAYFA')
+BEGIN
+    CREATE TABLE dbo.WEB_ROL_SAYFA (
+        RolSayfaId INT IDENTITY(1,1) NOT NULL PRIMARY KEY,
+        RolId INT NOT NULL,
+        SayfaId INT NOT NULL
+    );
+END
+GO
+IF NOT EXISTS (SELECT * FROM sys.tables WHERE name = 'WEB_SAYFA')
+BEGIN
+    CREATE TABLE dbo.WEB_SAYFA (
+        SayfaId INT IDENTITY(1,1) NOT NULL PRIMARY KEY,
+        SayfaAdi NVARCHAR(100) NULL,
+        SayfaAciklama NVARCHAR(250) NULL,
+        SayfaUrl NVARCHAR(250) NULL,
+        SayfaIcon NVARCHAR(100) NULL,
+        SayfaIsSubPage BIT NULL,
+        SayfaSubPageId INT NULL,
+        SiraNo INT NULL,
+        Aktif BIT NULL
+    );
+END
+GO
+IF NOT EXISTS (SELECT * FROM sys.tables WHERE name = 'WEB_SURECPROJE')
+BEGIN
+    CREATE TABLE dbo.WEB_SURECPROJE (
+        SurecProjeId INT IDENTITY(1,1) NOT NULL PRIMARY KEY,
+        SurecId INT NOT NULL,
+        ProjeId INT NULL
+    );
+END
+GO
+IF NOT EXISTS (SELECT * FROM sys.tables WHERE name = 'WEB_SURECROL')
+BEGIN
+    CREATE TABLE dbo.WEB_SURECROL (
+        SurecRolID INT IDENTITY(1,1) NOT NULL PRIMARY KEY,
+        SurecID INT NOT NULL,
+        RolId INT NOT NULL,
+        OnayDurumu BIT NULL,
+        SurecTamam BIT NULL,
+        SurecAktif BIT NULL,
+        surecrol_eposta NVARCHAR(250) NULL,
+        WEB_SURECROL_SURECTANIM_Guid UNIQUEIDENTIFIER NULL
+    );
+END
+GO
+IF NOT EXISTS (SELECT * FROM sys.tables WHERE name = 'WEB_SURECTANIM')
+BEGIN
+    CREATE TABLE dbo.WEB_SURECTANIM (
+        SurecId INT IDENTITY(1,1) NOT NULL PRIMARY KEY,
+        SurecAdi NVARCHAR(250) NULL,
+        SurecTip INT NULL,
+        Aktif BIT NULL,
+        RolId INT NULL,
+        Konum INT NULL,
+        surectanim_surecturu INT NULL,
+        WEB_SURECTANIM_FirmaKodu NVARCHAR(50) NULL,
+        WEB_SURECTANIM_Guid UNIQUEIDENTIFIER NULL
+    );
+END
+GO
+IF NOT EXISTS (SELECT * FROM sys.tables WHERE name = 'WEB_SURECTIP')
+BEGIN
+    CREATE TABLE dbo.WEB_SURECTIP (
+        TipId INT NOT NULL PRIMARY KEY,
+        TipAdi NVARCHAR(100) NULL
+    );
+END
+GO
+IF NOT EXISTS (SELECT * FROM sys.tables WHERE name = 'WEB_TOKEN')
+BEGIN
+    CREATE TABLE dbo.WEB_TOKEN (
+        WT_GUID UNIQUEIDENTIFIER NOT NULL PRIMARY KEY,
+        WT_UserID INT NULL,
+        WT_Eposta NVARCHAR(250) NULL,
+        WT_OlusturmaTarihi DATETIME NOT NULL,
+        WT_Token NVARCHAR(500) NULL,
+        WT_Url NVARCHAR(250) NULL
+    );
+END
+GO
+IF NOT EXISTS (SELECT * FROM sys.tables WHERE name = 'WEB_YETKI_SISTEMI')
+BEGIN
+    CREATE TABLE dbo.WEB_YETKI_SISTEMI (
+        WEB_YETKI_SISTEMI_ID INT IDENTITY(1,1) NOT NULL PRIMARY KEY,
+        WEB_YETKI_SISTEMI_Index INT NOT NULL,
+        WEB_YETKI_SISTEMI_YetkiYeri INT NULL,
+        WEB_YETKI_SISTEMI_SayfaAdi NVARCHAR(250) NULL,
+        WEB_YETKI_SISTEMI_SayfaKodu INT NULL,
+        WEB_YETKI_SISTEMI_AltSaayfa INT NULL,
+        WEB_YETKI_SISTEMI_Aktif BIT NULL
+    );
+END
+GO

@@ -1,0 +1,81 @@
+#!/usr/bin/env bash
+# Starts the program on this machine: the SQL Server stand-in, fastcgi-mono-server4 with the web root
+# and nginx on 127.0.0.1:$WEB_PORT (default 8080). "./start.sh stop" stops them again.
+# Settings: WEB_PORT, FCGI_PORT (default 9000), RUN_DIR (default .run: logs, pids, the databases).
+set -uo pipefail
+root=$(cd "$(dirname "$0")" && pwd)
+run=${RUN_DIR:-$root/.run}
+WEB_PORT=${WEB_PORT:-8080}
+FCGI_PORT=${FCGI_PORT:-9000}
+webroot=$root/006_JalviZoMetronicUI/src
+sqlserver=$root/stubs/SqlServer/bin/Debug/net10.0/SqlServerStandIn.dll
+export MONO_IOMAP=all
+
+stop() {
+  [ -f "$run/nginx.pid" ] && nginx -c "$run/nginx.conf" -s stop 2>/dev/null
+  for p in fastcgi sql; do
+    [ -f "$run/$p.pid" ] && kill "$(cat "$run/$p.pid")" 2>/dev/null
+    rm -f "$run/$p.pid"
+  done
+  pkill -f "fastcgi-mono-server4.exe.*$webroot" 2>/dev/null
+  sleep 1
+}
+
+bekle() { # bekle <seconds> <command...>: waits until the command succeeds
+  local sure=$1; shift
+  for _ in $(seq "$sure"); do "$@" >/dev/null 2>&1 && return 0; sleep 1; done
+  return 1
+}
+
+case "${1:-start}" in
+  stop) stop; exit 0 ;;
+  start) ;;
+  *) echo "usage: $0 [start|stop]"; exit 2 ;;
+esac
+
+stop
+mkdir -p "$run"
+if [ ! -f "$webroot/bin/JalviZo.MetronicUI.dll" ] || [ ! -f "$sqlserver" ]; then
+  dotnet build "$root/JalviZo.sln" -nologo -v q -clp:ErrorsOnly || exit 1
+fi
+
+dotnet "$sqlserver" 1433 "$run/sqldata" > "$run/sql.log" 2>&1 &
+echo $! > "$run/sql.pid"
+bekle 60 grep -q "listening" "$run/sql.log" || { echo "SQL Server stand-in did not start"; cat "$run/sql.log"; exit 1; }
+
+fastcgi-mono-server4 /applications=/:"$webroot" /socket=tcp:127.0.0.1:"$FCGI_PORT" /printlog=false > "$run/fastcgi.log" 2>&1 &
+echo $! > "$run/fastcgi.pid"
+
+mkdir -p "$run/nginx"
+cat > "$run/nginx.conf" <<CONF
+worker_processes 1;
+pid $run/nginx.pid;
+error_log $run/nginx-error.log;
+events { worker_connections 64; }
+http {
+  access_log $run/nginx-access.log;
+  client_body_temp_path $run/nginx/body;
+  fastcgi_temp_path $run/nginx/fastcgi;
+  proxy_temp_path $run/nginx/proxy;
+  uwsgi_temp_path $run/nginx/uwsgi;
+  scgi_temp_path $run/nginx/scgi;
+  client_max_body_size 50m;
+  server {
+    listen 127.0.0.1:$WEB_PORT;
+    root $webroot;
+    location / {
+      include /etc/nginx/fastcgi_params;
+      fastcgi_param PATH_INFO "";
+      fastcgi_param SCRIPT_FILENAME \$document_root\$fastcgi_script_name;
+      fastcgi_pass 127.0.0.1:$FCGI_PORT;
+    }
+  }
+}
+CONF
+nginx -c "$run/nginx.conf" || exit 1
+
+if bekle 240 curl -sf -o /dev/null "http://127.0.0.1:$WEB_PORT/KullaniciGiris"; then
+  echo "started: http://127.0.0.1:$WEB_PORT/"
+else
+  echo "the site did not answer"; tail -20 "$run/fastcgi.log"; exit 1
+fi

@@ -1,0 +1,44 @@
+using System.Data.SqlClient;
+using System.Text.RegularExpressions;
+using Xunit;
+
+namespace JalviZo.Tests
+{
+    /// <summary>
+    /// The program as start.sh brings it up.
+    /// </summary>
+    public class WebStartTests
+    {
+        [Fact]
+        public void SignInPageShowsTheFormAndACaptchaQuestion()
+        {
+            var sayfa = Site.Istemci().GetAsync("/KullaniciGiris").Result;
+            Assert.Equal(200, (int)sayfa.StatusCode);
+            var html = sayfa.Oku();
+            Assert.Contains("name=\"userName\"", html);
+            Assert.Contains("name=\"Password\"", html);
+            Assert.Matches(new Regex(@"name=""captchaToken"" value=""[0-9a-f]{32}"""), html);
+            Assert.Matches(new Regex(@"\d+ \+ \d+ ="), html);
+        }
+
+        [Fact]
+        public void HangfireDashboardListsTheUpdateJob()
+        {
+            var sayfa = Site.Istemci().GetAsync("/hangfire/recurring").Result;
+            Assert.Equal(200, (int)sayfa.StatusCode);
+            Assert.Contains("RalvaroUpdateCheck", sayfa.Oku());
+        }
+
+        [Fact]
+        public void SchemaScriptsCreatedTheProgramsTablesOnce()
+        {
+            using (var baglanti = new SqlConnection(Site.Baglanti("ORKAGENELTANIM")))
+            {
+                baglanti.Open();
+                var sorgu = new SqlCommand("SELECT COUNT(*) FROM RalvaroSchemaVersion WHERE ScriptName = '001_WEB_TABLOLARI.sql'", baglanti);
+                Assert.Equal(1, (int)sorgu.ExecuteScalar());
+                Assert.Equal(1, (int)new SqlCommand("SELECT COUNT(*) FROM WEB_ROL WHERE RolKodu = 1", baglanti).ExecuteScalar());
+            }
+        }
+    }
+}

@@ -1,12 +1,14 @@
 #!/usr/bin/env bash
 # Starts the program on this machine: the SQL Server stand-in, fastcgi-mono-server4 with the web root
 # and nginx on 127.0.0.1:$WEB_PORT (default 8080). "./start.sh stop" stops them again.
-# Settings: WEB_PORT, FCGI_PORT (default 9000), RUN_DIR (default .run: logs, pids, the databases).
+# Settings: WEB_PORT, FCGI_PORT (default 9000), SQL_PORT (default 1433; Ayar.XML's Host must name the same port),
+# RUN_DIR (default .run: logs, pids, the databases).
 set -uo pipefail
 root=$(cd "$(dirname "$0")" && pwd)
 run=${RUN_DIR:-$root/.run}
 WEB_PORT=${WEB_PORT:-8080}
 FCGI_PORT=${FCGI_PORT:-9000}
+SQL_PORT=${SQL_PORT:-1433}
 webroot=$root/006_JalviZoMetronicUI/src
 sqlserver=$root/stubs/SqlServer/bin/Debug/net10.0/SqlServerStandIn.dll
 export MONO_IOMAP=all
@@ -39,7 +41,7 @@ if [ ! -f "$webroot/bin/JalviZo.MetronicUI.dll" ] || [ ! -f "$sqlserver" ]; then
   dotnet build "$root/JalviZo.sln" -nologo -v q -clp:ErrorsOnly || exit 1
 fi
 
-dotnet "$sqlserver" 1433 "$run/sqldata" > "$run/sql.log" 2>&1 &
+dotnet "$sqlserver" "$SQL_PORT" "$run/sqldata" > "$run/sql.log" 2>&1 &
 echo $! > "$run/sql.pid"
 bekle 60 grep -q "listening" "$run/sql.log" || { echo "SQL Server stand-in did not start"; cat "$run/sql.log"; exit 1; }
 

@@ -53,11 +53,14 @@ sealed class Store
         }
     }
 
-    static IEnumerable<string> ScriptsFor(string db)
+    /// <summary>The base script and its additions (NAME.sql, then NAME_*.sql in name order).</summary>
+    IEnumerable<string> ScriptsFor(string db)
     {
         var u = db.ToUpperInvariant();
-        if (u is "ORKAGENELTANIM" or "ORKARESIMLER") yield return u + ".sql";
-        else if (u.StartsWith("RALVARO_")) yield return "COMPANY.sql";
+        var name = u is "ORKAGENELTANIM" or "ORKARESIMLER" ? u : u.StartsWith("RALVARO_") ? "COMPANY" : null;
+        if (name == null) return Enumerable.Empty<string>();
+        return Directory.GetFiles(SchemaFolder, name + "*.sql").Select(Path.GetFileName)
+            .Where(f => f == name + ".sql" || f.StartsWith(name + "_")).OrderBy(f => f, StringComparer.Ordinal);
     }
 }
 

@@ -14,7 +14,7 @@ namespace JalviZo.Tests
         public static readonly string Adres = "http://127.0.0.1:" + (Environment.GetEnvironmentVariable("WEB_PORT") ?? "8080");
 
         public static string Baglanti(string veritabani) =>
-            "Data Source=127.0.0.1,1433;Initial Catalog=" + veritabani + ";User ID=sa;Password=RalvaroDemo1;MultipleActiveResultSets=True;pooling=false;";
+            "Data Source=127.0.0.1," + (Environment.GetEnvironmentVariable("SQL_PORT") ?? "1433") + ";Initial Catalog=" + veritabani + ";User ID=sa;Password=RalvaroDemo1;MultipleActiveResultSets=True;pooling=false;";
 
         public const string FirmaDB = "RALVARO_0001_2026";
 

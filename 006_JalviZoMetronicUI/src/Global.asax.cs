@@ -81,9 +81,13 @@ namespace JalviZo.MetronicUI
             {
                 var context = HttpContext.Current;
 
-                // Request zaten baska bir yere yonlendirildiyse cikar
+                // Request zaten baska bir yere yonlendirildiyse cikar; Mono'da bir Response.Redirect
+                // (ör. ParentController'da) hata olarak da buraya gelir, yönlendirme geçerli kalır.
                 if (context?.Response == null || context.Response.IsRequestBeingRedirected)
+                {
+                    Server.ClearError();
                     return;
+                }
 
                 // Login sayfasinda tekrar hata olursa sonsuz dongu yaratmasin
                 if ((Request.Url?.AbsolutePath ?? "").ToLowerInvariant().Contains("kullanicigiris"))

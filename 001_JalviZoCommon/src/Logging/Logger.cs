@@ -4,6 +4,8 @@ using System.Linq;
 using JalviZo.Common.Contracts;
 using log4net;
 
+[assembly: log4net.Config.XmlConfigurator(Watch = true)]
+
 namespace JalviZo.Common.Logging
 {
     /// <summary>

@@ -2,6 +2,7 @@ using System;
 using System.Collections.Generic;
 using System.Net;
 using System.Net.Http;
+using System.Text.RegularExpressions;
 
 namespace JalviZo.Tests
 {
@@ -33,5 +34,41 @@ namespace JalviZo.Tests
         }
 
         public static string Oku(this HttpResponseMessage yanit) => yanit.Content.ReadAsStringAsync().Result;
+
+        /// <summary>
+        /// The path a redirect sends to, without its query.
+        /// </summary>
+        public static string Yer(this HttpResponseMessage yanit) => yanit.Headers.Location?.OriginalString.Split('?')[0].Replace(Adres, "");
+
+        /// <summary>
+        /// Signs in on the sign-in page as a user would, answering its captcha question; returns the
+        /// answer to the sign-in form's POST.
+        /// </summary>
+        public static HttpResponseMessage GirisYap(this HttpClient istemci, string eposta, string sifre)
+        {
+            var sayfa = istemci.GetAsync("/KullaniciGiris").Result.Oku();
+            var token = Regex.Match(sayfa, @"name=""captchaToken"" value=""([0-9a-f]+)""").Groups[1].Value;
+            var soru = Regex.Match(sayfa, @"(\d+) \+ (\d+) =");
+            var cevap = int.Parse(soru.Groups[1].Value) + int.Parse(soru.Groups[2].Value);
+            return istemci.Gonder("/Home/Login", ("userName", eposta), ("Password", sifre), ("captchaToken", token), ("captchaAnswer", cevap.ToString()));
+        }
+
+        /// <summary>
+        /// A signed-in client with the demo company chosen (through the company list and FirmaSec,
+        /// as the company page does).
+        /// </summary>
+        public static HttpClient Oturum(string eposta, string sifre)
+        {
+            var istemci = Istemci();
+            istemci.GirisYap(eposta, sifre);
+            var liste = istemci.GetAsync("/Genel/Firma_Listesini_Getir").Result.Oku();
+            var kod = Regex.Match(liste, @"""VeritabaniKod"":""([^""]+)""").Groups[1].Value;
+            istemci.GetAsync("/Genel/FirmaSec/" + kod).Wait();
+            return istemci;
+        }
+
+        public const string Yonetici = "ahmet.yilmaz@demo.example", YoneticiSifre = "Yonetici2026";
+        public const string Personel = "ayse.demir@demo.example", PersonelSifre = "Personel2026";
+        public const string Mudur = "mehmet.kaya@demo.example", MudurSifre = "Mudur2026";
     }
 }

@@ -22,6 +22,27 @@ namespace JalviZo.Tests
         }
 
         [Fact]
+        public void AnAdministratorSignsInAndChoosesTheCompany()
+        {
+            var istemci = Site.Istemci();
+            var giris = istemci.GirisYap(Site.Yonetici, Site.YoneticiSifre);
+            Assert.Equal("/AnaSayfa", giris.Yer());
+            var liste = istemci.GetAsync("/Genel/Firma_Listesini_Getir").Result;
+            Assert.Contains("\"VeritabaniKodu\":\"" + Site.FirmaDB + "\"", liste.Oku());
+            var kod = Regex.Match(liste.Oku(), @"""VeritabaniKod"":""([^""]+)""").Groups[1].Value;
+            var secim = istemci.GetAsync("/Genel/FirmaSec/" + kod).Result;
+            Assert.Equal("/AnaSayfa", secim.Yer());
+        }
+
+        [Fact]
+        public void AnonymousPagesOfTheSiteSendToTheSignIn()
+        {
+            var yanit = Site.Istemci().GetAsync("/AnaSayfa").Result;
+            Assert.Equal(302, (int)yanit.StatusCode);
+            Assert.Equal("/", yanit.Yer());
+        }
+
+        [Fact]
         public void HangfireDashboardListsTheUpdateJob()
         {
             var sayfa = Site.Istemci().GetAsync("/hangfire/recurring").Result;

@@ -30,12 +30,12 @@ public static bool IsMobileRequest(HttpContextBase? httpContext)
 }
 
 /// <summary>
-/// Response.HeadersWritten; Mono's System.Web has no such member, and there it counts as false.
+/// Response.HeadersWritten; Mono's System.Web lacks it or leaves it unimplemented, and there it counts as false.
 /// </summary>
 public static bool HeadersWritten(HttpResponseBase response)
 {
     try { return HeadersWrittenOku(response); }
-    catch (MissingMethodException) { return false; }
+    catch (Exception ex) when (ex is MissingMethodException || ex is NotImplementedException) { return false; }
 }
 
 [MethodImpl(MethodImplOptions.NoInlining)]

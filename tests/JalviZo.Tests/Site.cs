@@ -4,6 +4,9 @@ using System.Net;
 using System.Net.Http;
 using System.Text.RegularExpressions;
 
+// The tests share one started program and its data, so they run one at a time.
+[assembly: Xunit.CollectionBehavior(DisableTestParallelization = true)]
+
 namespace JalviZo.Tests
 {
     /// <summary>
@@ -22,8 +25,15 @@ namespace JalviZo.Tests
         /// <summary>
         /// A client that keeps its cookies and does not follow redirects, as a browser's session.
         /// </summary>
-        public static HttpClient Istemci() =>
-            new HttpClient(new HttpClientHandler { CookieContainer = new CookieContainer(), AllowAutoRedirect = false }) { BaseAddress = new Uri(Adres) };
+        public static HttpClient Istemci()
+        {
+            var istemci = new HttpClient(new HttpClientHandler { CookieContainer = new CookieContainer(), AllowAutoRedirect = false }) { BaseAddress = new Uri(Adres) };
+            // Each client counts as its own caller for the sign-in failure limit (per forwarded address).
+            istemci.DefaultRequestHeaders.Add("X-Forwarded-For", "127.0." + rastgele.Next(1, 255) + "." + rastgele.Next(1, 255));
+            return istemci;
+        }
+
+        static readonly Random rastgele = new Random();
 
         public static HttpResponseMessage Gonder(this HttpClient istemci, string yol, params (string ad, string deger)[] alanlar)
         {

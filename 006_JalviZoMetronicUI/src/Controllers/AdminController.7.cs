@@ -203,6 +203,7 @@ namespace JalviZo.MetronicUI.Controllers
         }
 
         [HttpPost]
+        [ValidateInput(false)] // Icerik is HTML
         public ActionResult DuyuruKaydet(WEB_DUYURU Duyuru)
         {
             if (!c.User.CheckRol(SystemRole.Yonetici))

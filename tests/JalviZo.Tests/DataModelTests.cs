@@ -46,6 +46,7 @@ namespace JalviZo.Tests
                 var kalan = db.WEB_DUYURU.Where(d => d.DuyuruAdi == ad).ToList();
                 Assert.Single(kalan);
                 Assert.Equal(1, kalan[0].RolId);
+                db.WEB_DUYURU.Where(d => d.DuyuruAdi == ad).Delete();
             }
         }
 

@@ -63,6 +63,8 @@ namespace JalviZo.Repository.Xml
                                     Ards_Param = Ards_Param.Replace("'", " ");
                                     QueryKomut = QueryKomut.Replace(XMLParameters, "'" + Ards_Param + "'");
                                 }
+                                else if (DataType == "SqlParcasi")
+                                    QueryKomut = QueryKomut.Replace(XMLParameters, Ards_Param);
                                 else if (DataType == "byte")
                                 {
                                     QueryKomut = QueryKomut.Replace(XMLParameters, "CAST(N'' AS XML).value('xs:base64Binary(\"" + Ards_Param.Replace("'", " ") + "\")','VARBINARY(MAX)')");

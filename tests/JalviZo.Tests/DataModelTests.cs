@@ -61,7 +61,7 @@ namespace JalviZo.Tests
                 var betikler = typeof(DatabaseSchemaUpdater).Assembly.GetManifestResourceNames().Count(n => n.StartsWith("JalviZo.MetronicUI.SqlUpdates."));
                 Assert.Equal(betikler, (int)new SqlCommand("SELECT COUNT(*) FROM RalvaroSchemaVersion", sql).ExecuteScalar());
                 Assert.Equal(16, (int)new SqlCommand("SELECT COUNT(*) FROM WEB_ROL", sql).ExecuteScalar());
-                Assert.Equal(3, (int)new SqlCommand("SELECT COUNT(*) FROM WEB_KULLANICI", sql).ExecuteScalar());
+                Assert.Equal(4, (int)new SqlCommand("SELECT COUNT(*) FROM WEB_KULLANICI", sql).ExecuteScalar());
             }
         }
     }

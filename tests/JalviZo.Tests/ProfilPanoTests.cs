@@ -78,10 +78,14 @@ namespace JalviZo.Tests
         }
 
         [Fact]
-        public void ProfiliGor_OpensTheProfilePageWithItsPartialsAndTheRaporlamaAnnouncements()
+        public void ProfiliGor_OpensTheOwnProfilePageWithItsPartialsAndTheRaporlamaAnnouncements()
         {
             var personel = Site.Oturum(Site.Personel, Site.PersonelSifre);
+            string Acik() => (string)Json(personel.GetAsync("/Admin/ProfilBilgileriniGetir").Result)["J"]["Kimlikler"]["_ADI"];
+            personel.Gonder("/Admin/KullaniciSecimi", ("Damga", "10000000-0000-4000-8000-000000000003"));
+            Assert.Equal("Mehmet", Acik());
             Assert.Equal("/Admin/KullaniciProfili", personel.GetAsync("/Admin/ProfiliGor").Result.Yer());
+            Assert.Equal("Ayşe", Acik());
             var sayfa = personel.GetAsync("/Admin/KullaniciProfili").Result.Oku();
             Assert.Contains("action=\"/Admin/SifreGuncelle\"", sayfa);
             Assert.Contains("value=\"222******20\"", sayfa);

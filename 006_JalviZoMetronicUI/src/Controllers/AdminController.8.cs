@@ -54,10 +54,9 @@ namespace JalviZo.MetronicUI.Controllers
                 //Bütün sayfa aynı anda upload edildiği için kendinden önceki başka bir anda mı eklendi? diye bir takım yapıyoruz.
                 var ORTAKKAYITDAMGA = Guid.NewGuid();
                 List<PUB_ONPUANTAJSAATDTO> list = new List<PUB_ONPUANTAJSAATDTO>();
-                // Split uses each character of the newline sequence as a separator, so a CRLF line
-                // ending yields an empty entry between lines; the empty-line check below skips
-                // those.
-                foreach (string PDKS_Satir in TextData.Split(Environment.NewLine.ToCharArray()))
+                // Split uses both CR and LF as separators, so a CRLF line ending yields an empty
+                // entry between lines; the empty-line check below skips those.
+                foreach (string PDKS_Satir in TextData.Split("\r\n".ToCharArray()))
                 {
 
                     try

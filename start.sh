@@ -1,21 +1,25 @@
 #!/usr/bin/env bash
-# Starts the program on this machine: the SQL Server stand-in, fastcgi-mono-server4 with the web root
-# and nginx on 127.0.0.1:$WEB_PORT (default 8080). "./start.sh stop" stops them again.
+# Starts the program on this machine: the SQL Server stand-in, the mail stand-in, fastcgi-mono-server4 with the
+# web root and nginx on 127.0.0.1:$WEB_PORT (default 8080). "./start.sh stop" stops them again.
 # Settings: WEB_PORT, FCGI_PORT (default 9000), SQL_PORT (default 1433; Ayar.XML's Host must name the same port),
-# RUN_DIR (default .run: logs, pids, the databases).
+# SMTP_PORT (default 2525; Ayar.XML's <Mail Port> must name it), MAIL_API_PORT (default 2580; Web.config's
+# RalvaroSendMailUrl must name it), RUN_DIR (default .run: logs, pids, the databases, the received mail in mail/).
 set -uo pipefail
 root=$(cd "$(dirname "$0")" && pwd)
 run=${RUN_DIR:-$root/.run}
 WEB_PORT=${WEB_PORT:-8080}
 FCGI_PORT=${FCGI_PORT:-9000}
 SQL_PORT=${SQL_PORT:-1433}
+SMTP_PORT=${SMTP_PORT:-2525}
+MAIL_API_PORT=${MAIL_API_PORT:-2580}
 webroot=$root/006_JalviZoMetronicUI/src
 sqlserver=$root/stubs/SqlServer/bin/Debug/net10.0/SqlServerStandIn.dll
+mailserver=$root/stubs/MailServer/bin/Debug/net10.0/MailServerStandIn.dll
 export MONO_IOMAP=all
 
 stop() {
   [ -f "$run/nginx.pid" ] && nginx -c "$run/nginx.conf" -s stop 2>/dev/null
-  for p in fastcgi sql; do
+  for p in fastcgi sql mail; do
     [ -f "$run/$p.pid" ] && kill "$(cat "$run/$p.pid")" 2>/dev/null
     rm -f "$run/$p.pid"
   done
@@ -37,13 +41,17 @@ esac
 
 stop
 mkdir -p "$run"
-if [ ! -f "$webroot/bin/JalviZo.MetronicUI.dll" ] || [ ! -f "$sqlserver" ]; then
+if [ ! -f "$webroot/bin/JalviZo.MetronicUI.dll" ] || [ ! -f "$sqlserver" ] || [ ! -f "$mailserver" ]; then
   dotnet build "$root/JalviZo.sln" -nologo -v q -clp:ErrorsOnly || exit 1
 fi
 
 dotnet "$sqlserver" "$SQL_PORT" "$run/sqldata" > "$run/sql.log" 2>&1 &
 echo $! > "$run/sql.pid"
 bekle 60 grep -q "listening" "$run/sql.log" || { echo "SQL Server stand-in did not start"; cat "$run/sql.log"; exit 1; }
+
+dotnet "$mailserver" "$SMTP_PORT" "$MAIL_API_PORT" "$run/mail" > "$run/mail.log" 2>&1 &
+echo $! > "$run/mail.pid"
+bekle 60 grep -q "listening" "$run/mail.log" || { echo "mail stand-in did not start"; cat "$run/mail.log"; exit 1; }
 
 fastcgi-mono-server4 /applications=/:"$webroot" /socket=tcp:127.0.0.1:"$FCGI_PORT" /printlog=false > "$run/fastcgi.log" 2>&1 &
 echo $! > "$run/fastcgi.pid"

@@ -262,8 +262,12 @@ namespace JalviZo.MetronicUI.Common.Mail
                     using (var mail = BuildMailMessage(receivers, sender, displayName, mailContent, subject, isBodyHtml, null))
                     {
                         if (mail.To.Count > 0)
-                            return await TrySendSmtpAsync(mail).ConfigureAwait(false);
-                        SetLastError("Geçerli alıcı bulunamadı.");
+                        {
+                            if (await TrySendSmtpAsync(mail).ConfigureAwait(false))
+                                return true;
+                        }
+                        else
+                            SetLastError("Geçerli alıcı bulunamadı.");
                     }
                 }
             }
@@ -273,8 +277,7 @@ namespace JalviZo.MetronicUI.Common.Mail
                 SetLastError(e.Message);
             }
 
-            // Reached when SMTP threw, when there were no valid receivers, or when Init failed.
-            // Failed SMTP attempts return directly above and do not fall through to this line.
+            // Reached when SMTP failed or threw, when there were no valid receivers, or when Init failed.
             return await SendMailWithRalvaroApi(receivers, subject, mailContent).ConfigureAwait(false);
         }
 

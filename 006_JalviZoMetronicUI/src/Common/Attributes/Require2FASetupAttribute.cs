@@ -43,9 +43,9 @@ namespace JalviZo.MetronicUI.Common.Attributes
             var controller = filterContext.RouteData.Values["controller"]?.ToString();
             var action = filterContext.RouteData.Values["action"]?.ToString();
 
-            // The setup pages themselves, and one lookup endpoint, must stay reachable or the
-            // redirect would loop.
-            bool isKurulumPage = (controller == "Admin" && (action == "AuthenticatorKurulum" || action == "AuthenticatorKurulumBasarili"));
+            // The setup pages themselves (with the setup page's choice of e-mail OTP), and one
+            // lookup endpoint, must stay reachable or the redirect would loop.
+            bool isKurulumPage = (controller == "Admin" && (action == "AuthenticatorKurulum" || action == "AuthenticatorKurulumBasarili" || action == "EpostaOtpIleDevam"));
             bool isGenelController = (controller == "Genel" && action == "GetKisaTanimlar");
 
             if (isKurulumPage || isGenelController)

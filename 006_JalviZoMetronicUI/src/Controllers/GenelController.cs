@@ -529,7 +529,7 @@ namespace JalviZo.MetronicUI.Controllers
             {
                 hedefUrl = null;
             }
-            if (!string.IsNullOrEmpty(hedefUrl) && !hedefUrl.In("Firmalar", "FirmaSec", "Login", "KullaniciGiris") && hedefUrl.Length > 2)
+            if (!string.IsNullOrEmpty(hedefUrl) && !hedefUrl.TrimStart('/').In("Firmalar", "FirmaSec", "Login", "KullaniciGiris") && hedefUrl.Length > 2)
             {
                 return this.Redirect(hedefUrl + "?Version=" + RalvaroDefaults.Version);
             }

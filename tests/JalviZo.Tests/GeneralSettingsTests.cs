@@ -1,0 +1,101 @@
+using System;
+using System.Data.SqlClient;
+using System.Linq;
+using System.Net.Http;
+using Newtonsoft.Json.Linq;
+using Xunit;
+
+namespace JalviZo.Tests
+{
+    /// <summary>
+    /// General settings and lookups (jobs I1-I4) through the started program. The settings tests
+    /// put the stored rows back as they found them.
+    /// </summary>
+    public class GeneralSettingsTests
+    {
+        static JToken Json(HttpResponseMessage yanit) => JObject.Parse(yanit.Oku())["J"];
+
+        /// <summary>
+        /// Runs one statement on ORKAGENELTANIM with the given @p0, @p1 ... values; gives the first column.
+        /// </summary>
+        static object Sql(string sql, params object[] degerler)
+        {
+            using (var baglanti = new SqlConnection(Site.Baglanti("ORKAGENELTANIM")))
+            {
+                baglanti.Open();
+                var komut = new SqlCommand(sql, baglanti);
+                for (int i = 0; i < degerler.Length; i++)
+                    komut.Parameters.AddWithValue("@p" + i, degerler[i]);
+                return komut.ExecuteScalar();
+            }
+        }
+
+        [Fact]
+        public void I1_TheAdministratorSavesTheCompanySettings()
+        {
+            var istemci = Site.Oturum(Site.Yonetici, Site.YoneticiSifre);
+            Assert.Contains("name=\"CalismaTip\"", istemci.GetAsync("/Genel/GenelTanimlar").Result.Oku());
+            var onceki = Json(istemci.GetAsync("/Genel/FirmaTanimlariGetir").Result);
+            Assert.Equal(3, (int)onceki["CalismaTip"]);
+            try
+            {
+                Assert.Equal("Başarı ile kaydedildi.", (string)Json(istemci.Gonder("/Genel/FirmaTanimlariKaydet", ("FirmaKodu", Site.FirmaDB), ("CalismaTip", "1"),
+                    ("PuantajKontrolTarih", "01.02.2026"), ("Rapor_SozlesmeBitisKontrol", "45"), ("WEB_GENELTANIM_PuantajKontrolTuru", "1"))));
+                var tanim = Json(istemci.GetAsync("/Genel/FirmaTanimlariGetir").Result);
+                Assert.Equal(1, (int)tanim["CalismaTip"]);
+                Assert.Equal("01.02.2026", (string)tanim["PuantajKontrolTarih"]);
+                Assert.Equal(45, (int)tanim["Rapor_SozlesmeBitisKontrol"]);
+            }
+            finally
+            {
+                Sql("UPDATE WEB_GENELTANIM SET CalismaTip = @p1, PuantajKontrolTarih = @p2, Rapor_SozlesmeBitisKontrol = @p3, WEB_GENELTANIM_PuantajKontrolTuru = @p4 WHERE FirmaKodu = @p0",
+                    Site.FirmaDB, (int)onceki["CalismaTip"], DateTime.ParseExact((string)onceki["PuantajKontrolTarih"], "dd.MM.yyyy", null),
+                    (int)onceki["Rapor_SozlesmeBitisKontrol"], (int)onceki["WEB_GENELTANIM_PuantajKontrolTuru"]);
+            }
+            Assert.Equal("Yetkiniz yok.", (string)Json(Site.Oturum(Site.Personel, Site.PersonelSifre).GetAsync("/Genel/FirmaTanimlariGetir").Result));
+        }
+
+        [Fact]
+        public void I2_TheAdministratorSavesTheSystemSettingsButNoIntervalUnder15Days()
+        {
+            var istemci = Site.Oturum(Site.Yonetici, Site.YoneticiSifre);
+            var onceki = (string)Sql("SELECT AyarData FROM WEB_AYARLAR WHERE AyarKodu = 1");
+            try
+            {
+                Assert.Equal("15 Günden az tanımlanamaz.", (string)Json(istemci.Gonder("/Genel/SistemTanimlariKaydet", ("SifreDegisimiZorunlu", "true"), ("SifreDegisimAraligi", "10"))));
+                Assert.Equal(onceki, Sql("SELECT AyarData FROM WEB_AYARLAR WHERE AyarKodu = 1"));
+
+                Assert.Equal("Başarı ile kaydedildi.", (string)Json(istemci.Gonder("/Genel/SistemTanimlariKaydet", ("SifreDegisimiZorunlu", "true"),
+                    ("SifreDegisimAraligi", "400"), ("BordroGoruntulemeYontemi", "2"), ("CiftDogrulamaYontemi", "0"))));
+                var ayarlar = Json(istemci.GetAsync("/Genel/SistemTanimlariGetir").Result);
+                Assert.True((bool)ayarlar["SifreDegisimiZorunlu"]);
+                Assert.Equal(400, (int)ayarlar["SifreDegisimAraligi"]);
+                Assert.Equal(2, (int)ayarlar["BordroGoruntulemeYontemi"]);
+            }
+            finally
+            {
+                Sql("UPDATE WEB_AYARLAR SET AyarData = @p0 WHERE AyarKodu = 1", onceki);
+            }
+        }
+
+        [Fact]
+        public void I3_ShortDefinitionsAreListedAndFilteredByGroupAndValue()
+        {
+            var istemci = Site.Oturum(Site.Personel, Site.PersonelSifre);
+            Assert.Equal(6, Json(istemci.GetAsync("/Genel/GetKisaTanimlar").Result).Count());
+            var evli = Json(istemci.Gonder("/Genel/GetKisaTanimlar", ("Grup_Adi", "__Medenihali__"), ("SayisalDeger", "2")));
+            Assert.Equal("Evli", (string)evli.Single()["_ACIKLAMA"]);
+            var kadin = Json(istemci.Gonder("/Genel/GetKisaTanimlar", ("Grup_Adi", "__Cinsiyeti__"), ("SayisalDeger", "2")));
+            Assert.Equal("Kadın", (string)kadin.Single()["_ACIKLAMA"]);
+        }
+
+        [Fact]
+        public void I4_AnSgkOccupationCodeIsLookedUp()
+        {
+            var istemci = Site.Oturum(Site.Personel, Site.PersonelSifre);
+            Assert.Equal("Yazılım Geliştirici", (string)Json(istemci.Gonder("/Genel/GetSGKMeslekKod", ("kod", "2512.04"))).Single()["_MESLEKADI"]);
+            Assert.Equal("Muhasebeci", (string)Json(istemci.Gonder("/Genel/GetSGKMeslekKod", ("kod", "2411.01"))).Single()["_MESLEKADI"]);
+            Assert.Empty(Json(istemci.Gonder("/Genel/GetSGKMeslekKod", ("kod", "0000.00"))));
+        }
+    }
+}

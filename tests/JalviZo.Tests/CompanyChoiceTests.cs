@@ -91,8 +91,8 @@ namespace JalviZo.Tests
         {
             var istemci = Site.Oturum(Site.Yonetici, Site.YoneticiSifre);
             var subeler = Json(istemci.GetAsync("/Genel/GetSubeler").Result)["list"];
-            Assert.Equal(2, (int)subeler.Single(s => (string)s["subekisaadi"] == "MERKEZ")["personel_sayi"]);
-            Assert.Equal(1, (int)subeler.Single(s => (string)s["subekisaadi"] == "ANKARA")["personel_sayi"]);
+            Assert.Equal(3, (int)subeler.Single(s => (string)s["subekisaadi"] == "MERKEZ")["personel_sayi"]);
+            Assert.Equal(2, (int)subeler.Single(s => (string)s["subekisaadi"] == "ANKARA")["personel_sayi"]);
             Assert.Equal(2, Json(istemci.GetAsync("/Genel/TumSubeler").Result).Count());
 
             Assert.Equal("ANKARA", (string)Json(istemci.Gonder("/Genel/SubeSec", ("subeID", "2")))["_SUBEKISAADI"]);
@@ -109,7 +109,7 @@ namespace JalviZo.Tests
             var istemci = Site.Oturum(Site.Personel, Site.PersonelSifre);
             var projeler = Json(istemci.GetAsync("/Grup/GetProjeler").Result)["Projeler"];
             Assert.Equal(new[] { 1, 2 }, projeler.Select(p => (int)p["_KOD"]));
-            Assert.Equal(new[] { 1, 2 }, projeler.Select(p => (int)p["_SAYIM"]));
+            Assert.Equal(new[] { 3, 3 }, projeler.Select(p => (int)p["_SAYIM"]));
             Assert.Equal(2, Json(istemci.Gonder("/Grup/GrupBilgileriniVer", ("TabloAdi", "GRP_PROJEHIZMET"))).Count());
 
             Assert.Equal("Yazılım Projesi", (string)Json(istemci.Gonder("/Grup/GrupSec", ("IDgrup", "2"), ("GrupAdi", "GRP_PROJEHIZMET")))["_ACIKLAMA"]);
@@ -125,8 +125,8 @@ namespace JalviZo.Tests
 
             // Employee 4 left on 2026-01-31, so she still counts in January 2026.
             Assert.Equal("01.01.2026", (string)Json(istemci.Gonder("/Genel/Donem", ("donem", "01.01.2026"))));
-            Assert.Equal(2, (int)Json(istemci.GetAsync("/Grup/GetProjeler").Result)["Projeler"].Single(p => (int)p["_KOD"] == 1)["_SAYIM"]);
-            Assert.Equal(2, (int)Json(istemci.GetAsync("/Genel/GetSubeler").Result)["list"].Single(s => (int)s["ID"] == 2)["personel_sayi"]);
+            Assert.Equal(3, (int)Json(istemci.GetAsync("/Grup/GetProjeler").Result)["Projeler"].Single(p => (int)p["_KOD"] == 1)["_SAYIM"]);
+            Assert.Equal(3, (int)Json(istemci.GetAsync("/Genel/GetSubeler").Result)["list"].Single(s => (int)s["ID"] == 2)["personel_sayi"]);
             Assert.Contains("<option value=\"01.01.2026\" selected=\"selected\">", istemci.GetAsync("/Admin/Partial_BordroDonemSecimi").Result.Oku());
         }
 

@@ -98,7 +98,7 @@ namespace DevExpress.XtraReports.UI
                 nesneler.Add("<< /Length " + icerik.Length + " >>\nstream\n" + icerik + "\nendstream");
             }
 
-            var latin = Encoding.GetEncoding(1252);
+            var latin = Encoding.GetEncoding(28591);
             var yazi = new MemoryStream();
             void Ekle(string s) { var b = latin.GetBytes(s); yazi.Write(b, 0, b.Length); }
             Ekle("%PDF-1.4\n");

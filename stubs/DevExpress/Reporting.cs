@@ -229,12 +229,14 @@ namespace DevExpress.Web.Mvc
     public static class ReportDesignerExtension
     {
         /// <summary>
-        /// The layout the designer posted under its name, as bytes.
+        /// The layout the designer posted under its name, as bytes. The designer's client posts it
+        /// base64-encoded, so the markup never meets request validation (requestValidationMode 2.0
+        /// checks the whole form as soon as a filter reads Request.Form).
         /// </summary>
         public static byte[] GetReportXml(string name)
         {
-            var layout = HttpContext.Current.Request.Unvalidated.Form[name];
-            return layout == null ? null : Encoding.UTF8.GetBytes(layout);
+            var layout = HttpContext.Current.Request.Form[name];
+            return layout == null ? null : Convert.FromBase64String(layout);
         }
     }
 

@@ -231,7 +231,7 @@ namespace JalviZo.MetronicUI.Controllers
                 return PartialView("_PartialDocumentViewer", report);
             }
 
-            return RedirectToRoute("/AnaSayfa");
+            return RedirectToRoute("AnaSayfa");
         }
         public ActionResult PartialDocumentViewerExport()
         {
@@ -242,7 +242,7 @@ namespace JalviZo.MetronicUI.Controllers
                 return DevExpress.Web.Mvc.DocumentViewerExtension.ExportTo(report, Request);
             }
 
-            return RedirectToRoute("/AnaSayfa");
+            return RedirectToRoute("AnaSayfa");
         }
         #endregion
 

@@ -53,6 +53,7 @@ namespace JalviZo.MetronicUI
             try
             {
                 using (var mutex = new Mutex(true, UpdateMutexName, out var createdNew))
+                try
                 {
                     if (!createdNew)
                         return UpdateJobResult.Ok(); // Başka bir thread/process güncelleme yapıyor
@@ -113,6 +114,12 @@ namespace JalviZo.MetronicUI
                         SetAppOffline(baseDirectory, false);
                     }
                     return UpdateJobResult.Ok();
+                }
+                finally
+                {
+                    // Sahiplenilen mutex bırakılmadan kapatılırsa Mono'da adı yaşamaya devam eder ve sonraki çalıştırmalar hiçbir şey yapmadan döner.
+                    if (createdNew)
+                        mutex.ReleaseMutex();
                 }
             }
             catch (Exception ex)

@@ -3,6 +3,7 @@
 # and nginx on 127.0.0.1:$WEB_PORT (default 8080). "./start.sh stop" stops them again.
 # Settings: WEB_PORT, FCGI_PORT (default 9000), SQL_PORT (default 1433; Ayar.XML's Host must name the same port),
 # RUN_DIR (default .run: logs, pids, the databases).
+# The update server stand-in (stubs/UpdateServer): https://updates.example/ on 127.0.0.1:443, served from $RUN_DIR/updates.
 set -uo pipefail
 root=$(cd "$(dirname "$0")" && pwd)
 run=${RUN_DIR:-$root/.run}
@@ -12,6 +13,9 @@ SQL_PORT=${SQL_PORT:-1433}
 webroot=$root/006_JalviZoMetronicUI/src
 sqlserver=$root/stubs/SqlServer/bin/Debug/net10.0/SqlServerStandIn.dll
 export MONO_IOMAP=all
+# Mono's inotify watcher can report a short-lived app_offline.htm (UpdateJob's) after its removal, which leaves the
+# site offline for good; the managed watcher polls and does not.
+export MONO_MANAGED_WATCHER=1
 
 stop() {
   [ -f "$run/nginx.pid" ] && nginx -c "$run/nginx.conf" -s stop 2>/dev/null
@@ -48,6 +52,30 @@ bekle 60 grep -q "listening" "$run/sql.log" || { echo "SQL Server stand-in did n
 fastcgi-mono-server4 /applications=/:"$webroot" /socket=tcp:127.0.0.1:"$FCGI_PORT" /printlog=false > "$run/fastcgi.log" 2>&1 &
 echo $! > "$run/fastcgi.pid"
 
+# The update server stand-in: the name on 127.0.0.1, a certificate in Mono's trust store, the files in $run/updates.
+grep -qw "updates.example" /etc/hosts || echo "127.0.0.1 updates.example" >> /etc/hosts
+sertifika=/etc/ssl/updates.example
+if [ ! -f "$sertifika/cert.crt" ]; then
+  mkdir -p "$sertifika"
+  openssl req -x509 -newkey rsa:2048 -nodes -days 3650 -subj "/CN=updates.example" \
+    -addext "subjectAltName=DNS:updates.example" -addext "basicConstraints=critical,CA:FALSE" \
+    -keyout "$sertifika/key.key" -out "$sertifika/cert.crt" > "$run/updates-cert.log" 2>&1
+fi
+# cert-sync makes Mono's machine store (legacy and BTLS) hold exactly the bundle it is given: the system's bundle and this one.
+if [ ! -f "/usr/share/.mono/new-certs/Trust/$(openssl x509 -hash -noout -in "$sertifika/cert.crt").0" ]; then
+  cat /etc/ssl/certs/ca-certificates.crt "$sertifika/cert.crt" > "$run/updates-trust.crt"
+  cert-sync "$run/updates-trust.crt" >> "$run/updates-cert.log" 2>&1
+fi
+mkdir -p "$run/updates"
+cp "$root/stubs/UpdateServer/Version.json" "$run/updates/Version.json"
+(cd "$root/stubs/UpdateServer/site" && rm -f "$run/updates/RalvaroIK.Updates.zip" && zip -qr "$run/updates/RalvaroIK.Updates.zip" .)
+guncelleme=""
+if ! (exec 3<>/dev/tcp/127.0.0.1/443) 2>/dev/null; then
+  guncelleme="server { listen 127.0.0.1:443 ssl; server_name updates.example; ssl_certificate $sertifika/cert.crt; ssl_certificate_key $sertifika/key.key; root $run/updates; }"
+else
+  echo "127.0.0.1:443 is already served (another run): updates.example is left to it"
+fi
+
 mkdir -p "$run/nginx"
 cat > "$run/nginx.conf" <<CONF
 worker_processes 1;
@@ -72,6 +100,7 @@ http {
       fastcgi_pass 127.0.0.1:$FCGI_PORT;
     }
   }
+  $guncelleme
 }
 CONF
 nginx -c "$run/nginx.conf" || exit 1

@@ -67,6 +67,7 @@ if [ ! -f "/usr/share/.mono/new-certs/Trust/$(openssl x509 -hash -noout -in "$se
   cert-sync "$run/updates-trust.crt" >> "$run/updates-cert.log" 2>&1
 fi
 mkdir -p "$run/updates"
+chmod a+x "$run" # nginx's workers read the files (mktemp makes a private folder)
 cp "$root/stubs/UpdateServer/Version.json" "$run/updates/Version.json"
 (cd "$root/stubs/UpdateServer/site" && rm -f "$run/updates/RalvaroIK.Updates.zip" && zip -qr "$run/updates/RalvaroIK.Updates.zip" .)
 guncelleme=""

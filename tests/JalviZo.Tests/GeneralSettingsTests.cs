@@ -15,20 +15,6 @@ namespace JalviZo.Tests
     {
         static JToken Json(HttpResponseMessage yanit) => JObject.Parse(yanit.Oku())["J"];
 
-        /// <summary>
-        /// Runs one statement on ORKAGENELTANIM with the given @p0, @p1 ... values; gives the first column.
-        /// </summary>
-        static object Sql(string sql, params object[] degerler)
-        {
-            using (var baglanti = new SqlConnection(Site.Baglanti("ORKAGENELTANIM")))
-            {
-                baglanti.Open();
-                var komut = new SqlCommand(sql, baglanti);
-                for (int i = 0; i < degerler.Length; i++)
-                    komut.Parameters.AddWithValue("@p" + i, degerler[i]);
-                return komut.ExecuteScalar();
-            }
-        }
 
         [Fact]
         public void I1_TheAdministratorSavesTheCompanySettings()
@@ -48,7 +34,7 @@ namespace JalviZo.Tests
             }
             finally
             {
-                Sql("UPDATE WEB_GENELTANIM SET CalismaTip = @p1, PuantajKontrolTarih = @p2, Rapor_SozlesmeBitisKontrol = @p3, WEB_GENELTANIM_PuantajKontrolTuru = @p4 WHERE FirmaKodu = @p0",
+                Site.Sql("UPDATE WEB_GENELTANIM SET CalismaTip = @p1, PuantajKontrolTarih = @p2, Rapor_SozlesmeBitisKontrol = @p3, WEB_GENELTANIM_PuantajKontrolTuru = @p4 WHERE FirmaKodu = @p0",
                     Site.FirmaDB, (int)onceki["CalismaTip"], DateTime.ParseExact((string)onceki["PuantajKontrolTarih"], "dd.MM.yyyy", null),
                     (int)onceki["Rapor_SozlesmeBitisKontrol"], (int)onceki["WEB_GENELTANIM_PuantajKontrolTuru"]);
             }
@@ -59,11 +45,11 @@ namespace JalviZo.Tests
         public void I2_TheAdministratorSavesTheSystemSettingsButNoIntervalUnder15Days()
         {
             var istemci = Site.Oturum(Site.Yonetici, Site.YoneticiSifre);
-            var onceki = (string)Sql("SELECT AyarData FROM WEB_AYARLAR WHERE AyarKodu = 1");
+            var onceki = (string)Site.Sql("SELECT AyarData FROM WEB_AYARLAR WHERE AyarKodu = 1");
             try
             {
                 Assert.Equal("15 Günden az tanımlanamaz.", (string)Json(istemci.Gonder("/Genel/SistemTanimlariKaydet", ("SifreDegisimiZorunlu", "true"), ("SifreDegisimAraligi", "10"))));
-                Assert.Equal(onceki, Sql("SELECT AyarData FROM WEB_AYARLAR WHERE AyarKodu = 1"));
+                Assert.Equal(onceki, Site.Sql("SELECT AyarData FROM WEB_AYARLAR WHERE AyarKodu = 1"));
 
                 Assert.Equal("Başarı ile kaydedildi.", (string)Json(istemci.Gonder("/Genel/SistemTanimlariKaydet", ("SifreDegisimiZorunlu", "true"),
                     ("SifreDegisimAraligi", "400"), ("BordroGoruntulemeYontemi", "2"), ("CiftDogrulamaYontemi", "0"))));
@@ -74,7 +60,7 @@ namespace JalviZo.Tests
             }
             finally
             {
-                Sql("UPDATE WEB_AYARLAR SET AyarData = @p0 WHERE AyarKodu = 1", onceki);
+                Site.Sql("UPDATE WEB_AYARLAR SET AyarData = @p0 WHERE AyarKodu = 1", onceki);
             }
         }
 

@@ -65,7 +65,7 @@ namespace JalviZo.Tests
             Assert.Equal(4, (int)giris["role"]);
             Assert.Equal("Profile", (string)giris["LandingPage"]);
             Assert.Contains(giris["yetkiler"], y => (string)y["SayfaAdi"] == "Şifre Değiştir" && (bool)y["aktif"]);
-            Assert.Equal(1, Sql("SELECT COUNT(*) FROM WEB_TOKEN WHERE WT_Token = @p0", (string)giris["token"]));
+            Assert.Equal(1, Site.Sql("SELECT COUNT(*) FROM WEB_TOKEN WHERE WT_Token = @p0", (string)giris["token"]));
 
             var eski = KullaniciOlustur(null, new DateTime(2026, 1, 1));
             Assert.Equal("Parolanızın süresi doldu. Şifre sıfırlama talebinde bulunun.", (string)MobilGiris(Site.Istemci(), eski, Sifre)["oHataMesaji"]);
@@ -106,7 +106,7 @@ namespace JalviZo.Tests
             var yanlis = JObject.Parse(istemci.Gonder("/Home/VerifyTwoFactorJson", ("twoFactorToken", (string)giris["otpToken"]), ("code", "12345")).Oku());
             Assert.Equal("Doğrulama kodu hatalı veya süresi dolmuş.", (string)yanlis["oHataMesaji"]);
             var dogru = JObject.Parse(istemci.Gonder("/Home/VerifyTwoFactorJson", ("twoFactorToken", (string)giris["otpToken"]), ("code", kod)).Oku())["oData"];
-            Assert.Equal(1, Sql("SELECT COUNT(*) FROM WEB_TOKEN WHERE WT_Token = @p0", (string)dogru["token"]));
+            Assert.Equal(1, Site.Sql("SELECT COUNT(*) FROM WEB_TOKEN WHERE WT_Token = @p0", (string)dogru["token"]));
         }
 
         [Fact]
@@ -119,7 +119,7 @@ namespace JalviZo.Tests
             var anahtar = Regex.Match(istemci.GetAsync("/Admin/AuthenticatorKurulum").Result.Oku(), "secret=([A-Z2-7]+)").Groups[1].Value;
             var totp = new Totp(Base32Encoding.ToBytes(anahtar));
             Assert.Equal("/KullaniciGiris", istemci.Gonder("/Admin/AuthenticatorKurulum", ("code", totp.ComputeTotp())).Yer());
-            Assert.Equal(anahtar, Sql("SELECT AuthSecretKey FROM WEB_KULLANICI WHERE Eposta = @p0", eposta));
+            Assert.Equal(anahtar, Site.Sql("SELECT AuthSecretKey FROM WEB_KULLANICI WHERE Eposta = @p0", eposta));
 
             var yeni = Site.Istemci();
             var giris = yeni.GirisYap(eposta, Sifre);
@@ -137,7 +137,7 @@ namespace JalviZo.Tests
             var sayfa = istemci.GetAsync("/Admin/AuthenticatorKurulum").Result.Oku();
             var dogrulama = Regex.Match(sayfa, @"name=""__RequestVerificationToken"" type=""hidden"" value=""([^""]+)""").Groups[1].Value;
             Assert.Equal("/KullaniciGiris", istemci.Gonder("/Admin/EpostaOtpIleDevam", ("__RequestVerificationToken", dogrulama)).Yer());
-            Assert.Equal((int)CiftDogrulamaYontemi.Eposta, Sql("SELECT TwoFAKullaniciType FROM WEB_KULLANICI WHERE Eposta = @p0", eposta));
+            Assert.Equal((int)CiftDogrulamaYontemi.Eposta, Site.Sql("SELECT TwoFAKullaniciType FROM WEB_KULLANICI WHERE Eposta = @p0", eposta));
 
             var onceki = Postalar(eposta).Length;
             Assert.Equal("/Home/CiftDogrulama", Site.Istemci().GirisYap(eposta, Sifre).Yer());
@@ -157,7 +157,7 @@ namespace JalviZo.Tests
             var kod = new Totp(Base32Encoding.ToBytes(anahtar)).ComputeTotp();
             var son = JObject.Parse(istemci.Gonder("/Home/CompleteTwoFactorSetupJson", ("setupToken", (string)giris["setupToken"]), ("code", kod)).Oku());
             Assert.True((bool)son["oSonuc"]);
-            Assert.Equal(anahtar, Sql("SELECT AuthSecretKey FROM WEB_KULLANICI WHERE Eposta = @p0", eposta));
+            Assert.Equal(anahtar, Site.Sql("SELECT AuthSecretKey FROM WEB_KULLANICI WHERE Eposta = @p0", eposta));
             Assert.Equal((int)CiftDogrulamaYontemi.GoogleAuthenticator, (int)MobilGiris(istemci, eposta, Sifre)["oData"]["otpMethod"]);
         }
 
@@ -221,7 +221,7 @@ namespace JalviZo.Tests
             Assert.Contains("\"VeritabaniKodu\":\"" + Site.FirmaDB + "\"", Api(token).GetAsync("/Genel/Firma_Listesini_Getir").Result.Oku());
             var yeni = (string)JObject.Parse(Api(token).Gonder("/Genel/FirmaSecJson", ("FirmaKodu", Site.FirmaDB)).Oku())["J"]["token"];
             Assert.Equal(Site.FirmaDB, yeni.Substring(yeni.IndexOf('.') + 1).SifreCoz());
-            Assert.Equal(0, Sql("SELECT COUNT(*) FROM WEB_TOKEN WHERE WT_Token = @p0", token));
+            Assert.Equal(0, Site.Sql("SELECT COUNT(*) FROM WEB_TOKEN WHERE WT_Token = @p0", token));
             var firma = Site.Istemci().GetAsync("/Genel/Firma_Bilgilerini_Getir?token=" + Uri.EscapeDataString(yeni)).Result.Oku();
             Assert.Contains("\"_VERITABANIADI\":\"" + Site.FirmaDB + "\"", firma);
         }
@@ -233,7 +233,7 @@ namespace JalviZo.Tests
             var istemci = Site.Istemci();
             istemci.GirisYap(eposta, Sifre);
             var token = (string)MobilGiris(Site.Istemci(), eposta, Sifre)["oData"]["token"];
-            Sql("UPDATE WEB_KULLANICI SET sonSifreDegistirmeTarihi = @p0 WHERE Eposta = @p1", new DateTime(2026, 2, 4), eposta);
+            Site.Sql("UPDATE WEB_KULLANICI SET sonSifreDegistirmeTarihi = @p0 WHERE Eposta = @p1", new DateTime(2026, 2, 4), eposta);
 
             Assert.Equal("/SifreDegistir", istemci.GetAsync("/Genel/Firma_Listesini_Getir").Result.Yer());
             var yanit = Api(token).GetAsync("/Genel/Firma_Listesini_Getir").Result;
@@ -275,23 +275,12 @@ namespace JalviZo.Tests
         static string KullaniciOlustur(int? ciftDogrulama, DateTime? sonSifreDegisim = null)
         {
             var eposta = "t" + Guid.NewGuid().ToString("N").Substring(0, 12) + "@test.example";
-            Sql("INSERT INTO WEB_KULLANICI (SubeId, Eposta, GirisAdi, Sifre, Aktif, OlustrulmaTarihi, sonSifreDegistirmeTarihi, TwoFAKullaniciType) VALUES (1, @p0, N'Test Kullanıcı', @p1, 1, @p2, @p2, @p3); " +
+            Site.Sql("INSERT INTO WEB_KULLANICI (SubeId, Eposta, GirisAdi, Sifre, Aktif, OlustrulmaTarihi, sonSifreDegistirmeTarihi, TwoFAKullaniciType) VALUES (1, @p0, N'Test Kullanıcı', @p1, 1, @p2, @p2, @p3); " +
                 "INSERT INTO WEB_KULLANICIROL (KullaniciId, RolId) SELECT KullaniciId, (SELECT RolId FROM WEB_ROL WHERE RolKodu = 1) FROM WEB_KULLANICI WHERE Eposta = @p0",
                 eposta, Cryptography.Sifrele(Sifre), sonSifreDegisim ?? new DateTime(2026, 3, 1), (object)ciftDogrulama ?? DBNull.Value);
             return eposta;
         }
 
-        static object Sql(string sorgu, params object[] degerler)
-        {
-            using (var baglanti = new SqlConnection(Site.Baglanti("ORKAGENELTANIM")))
-            {
-                baglanti.Open();
-                var komut = new SqlCommand(sorgu, baglanti);
-                for (int i = 0; i < degerler.Length; i++)
-                    komut.Parameters.AddWithValue("@p" + i, degerler[i]);
-                return komut.ExecuteScalar();
-            }
-        }
 
         static JObject MobilGiris(HttpClient istemci, string eposta, string sifre)
         {

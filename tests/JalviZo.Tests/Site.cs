@@ -1,7 +1,9 @@
 using System;
 using System.Collections.Generic;
 using System.Net;
+using System.Data.SqlClient;
 using System.Net.Http;
+using System.Runtime.CompilerServices;
 using System.Text.RegularExpressions;
 
 // The tests share one started program and its data, so they run one at a time.
@@ -75,6 +77,27 @@ namespace JalviZo.Tests
             var kod = Regex.Match(liste, @"""VeritabaniKod"":""([^""]+)""").Groups[1].Value;
             istemci.GetAsync("/Genel/FirmaSec/" + kod).Wait();
             return istemci;
+        }
+
+        /// <summary>
+        /// Runs one statement on ORKAGENELTANIM and gives the first column: each value is a ("@ad", value)
+        /// pair or, positionally, @p0, @p1 ...
+        /// </summary>
+        public static object Sql(string sorgu, params object[] degerler)
+        {
+            using (var baglanti = new SqlConnection(Baglanti("ORKAGENELTANIM")))
+            {
+                baglanti.Open();
+                var komut = new SqlCommand(sorgu, baglanti);
+                for (int i = 0; i < degerler.Length; i++)
+                {
+                    if (degerler[i] is ITuple cift && cift.Length == 2 && cift[0] is string ad)
+                        komut.Parameters.AddWithValue(ad, cift[1] ?? DBNull.Value);
+                    else
+                        komut.Parameters.AddWithValue("@p" + i, degerler[i] ?? DBNull.Value);
+                }
+                return komut.ExecuteScalar();
+            }
         }
 
         public const string Yonetici = "ahmet.yilmaz@demo.example", YoneticiSifre = "Yonetici2026";

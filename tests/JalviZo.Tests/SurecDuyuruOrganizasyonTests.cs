@@ -17,33 +17,22 @@ namespace JalviZo.Tests
         static string Benzersiz(string ad) => ad + " " + Guid.NewGuid().ToString("N").Substring(0, 8);
 
         /// <summary>Runs SQL on ORKAGENELTANIM and gives the first column of the first row.</summary>
-        static object Sql(string sorgu, params (string ad, object deger)[] parametreler)
-        {
-            using (var baglanti = new SqlConnection(Site.Baglanti("ORKAGENELTANIM")))
-            {
-                baglanti.Open();
-                var komut = new SqlCommand(sorgu, baglanti);
-                foreach (var (ad, deger) in parametreler)
-                    komut.Parameters.AddWithValue(ad, deger ?? DBNull.Value);
-                return komut.ExecuteScalar();
-            }
-        }
 
         static int YeniOrganizasyon(string ad, bool altDugumlu)
         {
-            var id = Convert.ToInt32(Sql("INSERT INTO WEB_ORGANIZASYON (Adi, Aktif) VALUES (@ad, 1); SELECT CAST(SCOPE_IDENTITY() AS INT)", ("@ad", ad)));
-            Sql("INSERT INTO WEB_ORGANIZASYONDETAY (OrganizasyonId, RolId, AltRolId, Aktif) VALUES (@id, 1, NULL, 1)", ("@id", id));
+            var id = Convert.ToInt32(Site.Sql("INSERT INTO WEB_ORGANIZASYON (Adi, Aktif) VALUES (@ad, 1); SELECT CAST(SCOPE_IDENTITY() AS INT)", ("@ad", ad)));
+            Site.Sql("INSERT INTO WEB_ORGANIZASYONDETAY (OrganizasyonId, RolId, AltRolId, Aktif) VALUES (@id, 1, NULL, 1)", ("@id", id));
             if (altDugumlu)
-                Sql("INSERT INTO WEB_ORGANIZASYONDETAY (OrganizasyonId, RolId, AltRolId, Aktif) VALUES (@id, 2, 1, 1)", ("@id", id));
+                Site.Sql("INSERT INTO WEB_ORGANIZASYONDETAY (OrganizasyonId, RolId, AltRolId, Aktif) VALUES (@id, 2, 1, 1)", ("@id", id));
             return id;
         }
 
-        static int Dugum(int orgId, bool kok) => Convert.ToInt32(Sql("SELECT Id FROM WEB_ORGANIZASYONDETAY WHERE OrganizasyonId = @id AND AltRolId IS " + (kok ? "NULL" : "NOT NULL"), ("@id", orgId)));
+        static int Dugum(int orgId, bool kok) => Convert.ToInt32(Site.Sql("SELECT Id FROM WEB_ORGANIZASYONDETAY WHERE OrganizasyonId = @id AND AltRolId IS " + (kok ? "NULL" : "NOT NULL"), ("@id", orgId)));
 
         static void OrganizasyonuSil(int id)
         {
-            Sql("DELETE FROM WEB_ORGANIZASYONDETAY WHERE OrganizasyonId = @id", ("@id", id));
-            Sql("DELETE FROM WEB_ORGANIZASYON WHERE Id = @id", ("@id", id));
+            Site.Sql("DELETE FROM WEB_ORGANIZASYONDETAY WHERE OrganizasyonId = @id", ("@id", id));
+            Site.Sql("DELETE FROM WEB_ORGANIZASYON WHERE Id = @id", ("@id", id));
         }
 
         [Fact]
@@ -68,11 +57,11 @@ namespace JalviZo.Tests
             Assert.Equal(new[] { 1, 2 }, surec["SURECPROJE"].Select(s => (int)s["ProjeId"]));
 
             var id = (int)surec["SurecId"];
-            Sql("INSERT INTO WEB_KULLANICISUREC (Damga, SurecId, RolId, OnayDurumu) VALUES (@damga, @id, 2, 0)", ("@damga", Guid.NewGuid()), ("@id", id));
+            Site.Sql("INSERT INTO WEB_KULLANICISUREC (Damga, SurecId, RolId, OnayDurumu) VALUES (@damga, @id, 2, 0)", ("@damga", Guid.NewGuid()), ("@id", id));
             Assert.Equal("Süreç başarı ile silindi", (string)J(istemci.Gonder("/Admin/SurecSil", ("ID", id.ToString())))["Message"]);
             Assert.DoesNotContain(ad, istemci.GetAsync("/Admin/SurecleriListele").Result.Oku());
             foreach (var tablo in new[] { "WEB_KULLANICISUREC", "WEB_SURECROL", "WEB_SURECPROJE", "WEB_SURECTANIM" })
-                Assert.Equal(0, Convert.ToInt32(Sql("SELECT COUNT(*) FROM " + tablo + " WHERE " + (tablo == "WEB_SURECROL" ? "SurecID" : "SurecId") + " = @id", ("@id", id))));
+                Assert.Equal(0, Convert.ToInt32(Site.Sql("SELECT COUNT(*) FROM " + tablo + " WHERE " + (tablo == "WEB_SURECROL" ? "SurecID" : "SurecId") + " = @id", ("@id", id))));
         }
 
         [Fact]
@@ -168,7 +157,7 @@ namespace JalviZo.Tests
             }
             finally
             {
-                Sql("DELETE FROM WEB_DUYURU WHERE DuyuruAdi IN (@a, @b, @c)", ("@a", personelin), ("@b", herkesin), ("@c", yoneticinin));
+                Site.Sql("DELETE FROM WEB_DUYURU WHERE DuyuruAdi IN (@a, @b, @c)", ("@a", personelin), ("@b", herkesin), ("@c", yoneticinin));
             }
         }
 
@@ -177,19 +166,19 @@ namespace JalviZo.Tests
         {
             var gecmis = Benzersiz("Süresi dolan");
             var gecerli = Benzersiz("Süren");
-            Sql("INSERT INTO WEB_DUYURU (DuyuruAdi, BitisTar, RolId, Aktif) VALUES (@a, DATEADD(DAY, -1, GETDATE()), 4, 1)", ("@a", gecmis));
-            Sql("INSERT INTO WEB_DUYURU (DuyuruAdi, BitisTar, RolId, Aktif) VALUES (@a, DATEADD(DAY, 1, GETDATE()), 4, 1)", ("@a", gecerli));
+            Site.Sql("INSERT INTO WEB_DUYURU (DuyuruAdi, BitisTar, RolId, Aktif) VALUES (@a, DATEADD(DAY, -1, GETDATE()), 4, 1)", ("@a", gecmis));
+            Site.Sql("INSERT INTO WEB_DUYURU (DuyuruAdi, BitisTar, RolId, Aktif) VALUES (@a, DATEADD(DAY, 1, GETDATE()), 4, 1)", ("@a", gecerli));
             try
             {
                 var liste = J(Site.Oturum(Site.Personel, Site.PersonelSifre).GetAsync("/Admin/GetDuyuruListeRole").Result).Select(d => (string)d["DuyuruAdi"]).ToList();
                 Assert.Contains(gecerli, liste);
                 Assert.DoesNotContain(gecmis, liste);
-                Assert.False(Convert.ToBoolean(Sql("SELECT Aktif FROM WEB_DUYURU WHERE DuyuruAdi = @a", ("@a", gecmis))));
-                Assert.True(Convert.ToBoolean(Sql("SELECT Aktif FROM WEB_DUYURU WHERE DuyuruAdi = @a", ("@a", gecerli))));
+                Assert.False(Convert.ToBoolean(Site.Sql("SELECT Aktif FROM WEB_DUYURU WHERE DuyuruAdi = @a", ("@a", gecmis))));
+                Assert.True(Convert.ToBoolean(Site.Sql("SELECT Aktif FROM WEB_DUYURU WHERE DuyuruAdi = @a", ("@a", gecerli))));
             }
             finally
             {
-                Sql("DELETE FROM WEB_DUYURU WHERE DuyuruAdi IN (@a, @b)", ("@a", gecmis), ("@b", gecerli));
+                Site.Sql("DELETE FROM WEB_DUYURU WHERE DuyuruAdi IN (@a, @b)", ("@a", gecmis), ("@b", gecerli));
             }
         }
 
@@ -226,8 +215,8 @@ namespace JalviZo.Tests
             // DugumuSil on the root (no AltRolId) takes the organisation with it
             Assert.True(JObject.Parse(istemci.Gonder("/Admin/DugumuSil", ("dugumId", kok["Id"].ToString())).Oku())["success"].Value<bool>());
             Assert.DoesNotContain(ad, istemci.GetAsync("/Admin/GetOrganizasyonlar").Result.Oku());
-            Assert.Equal(0, Convert.ToInt32(Sql("SELECT COUNT(*) FROM WEB_ORGANIZASYON WHERE Id = @id", ("@id", id))));
-            Assert.Equal(0, Convert.ToInt32(Sql("SELECT COUNT(*) FROM WEB_ORGANIZASYONDETAY WHERE OrganizasyonId = @id", ("@id", id))));
+            Assert.Equal(0, Convert.ToInt32(Site.Sql("SELECT COUNT(*) FROM WEB_ORGANIZASYON WHERE Id = @id", ("@id", id))));
+            Assert.Equal(0, Convert.ToInt32(Site.Sql("SELECT COUNT(*) FROM WEB_ORGANIZASYONDETAY WHERE OrganizasyonId = @id", ("@id", id))));
         }
 
         [Fact]
@@ -239,8 +228,8 @@ namespace JalviZo.Tests
                 var istemci = Site.Oturum(Site.Yonetici, Site.YoneticiSifre);
                 var kalan = J(istemci.Gonder("/Admin/DugumuSil", ("dugumId", Dugum(id, false).ToString())));
                 Assert.Equal(Dugum(id, true), (int)kalan.Single()["Id"]);
-                Assert.Equal(1, Convert.ToInt32(Sql("SELECT COUNT(*) FROM WEB_ORGANIZASYON WHERE Id = @id", ("@id", id))));
-                Assert.Equal(1, Convert.ToInt32(Sql("SELECT COUNT(*) FROM WEB_ORGANIZASYONDETAY WHERE OrganizasyonId = @id", ("@id", id))));
+                Assert.Equal(1, Convert.ToInt32(Site.Sql("SELECT COUNT(*) FROM WEB_ORGANIZASYON WHERE Id = @id", ("@id", id))));
+                Assert.Equal(1, Convert.ToInt32(Site.Sql("SELECT COUNT(*) FROM WEB_ORGANIZASYONDETAY WHERE OrganizasyonId = @id", ("@id", id))));
             }
             finally
             {

@@ -22,17 +22,6 @@ namespace JalviZo.Tests
         static JToken J(HttpResponseMessage yanit) => JObject.Parse(yanit.Oku())["J"];
         static JToken Al(HttpClient istemci, string yol) => J(istemci.GetAsync(yol).Result);
 
-        static object Sql(string sorgu, params (string ad, object deger)[] parametreler)
-        {
-            using (var baglanti = new SqlConnection(Site.Baglanti("ORKAGENELTANIM")))
-            {
-                baglanti.Open();
-                var komut = new SqlCommand(sorgu, baglanti);
-                foreach (var (ad, deger) in parametreler)
-                    komut.Parameters.AddWithValue(ad, deger ?? DBNull.Value);
-                return komut.ExecuteScalar();
-            }
-        }
 
         /// <summary>A new account made as B2 makes it (own e-mail and TCKN); returns its KullaniciId.</summary>
         static int KullaniciOlustur(HttpClient yonetici, string eposta, string sifre = "Gecici2026", int rol = 4)
@@ -110,12 +99,12 @@ namespace JalviZo.Tests
             var id = KullaniciOlustur(yonetici, eposta);
             try
             {
-                var tckn = (string)Sql("SELECT tckimliknr FROM WEB_KULLANICI WHERE KullaniciId = @id", ("@id", id));
+                var tckn = (string)Site.Sql("SELECT tckimliknr FROM WEB_KULLANICI WHERE KullaniciId = @id", ("@id", id));
                 var maskeli = (string)Al(yonetici, "/Admin/GetUserList").Single(k => (int)k["KullaniciId"] == id)["tckimliknr"];
                 var yanit = J(yonetici.Gonder("/Admin/KullaniciDuzelt", ("KullaniciId", id.ToString()), ("GirisAdi", "Yeni Ad"), ("tckimliknr", maskeli), ("Eposta", eposta)));
                 Assert.Equal("Yeni Ad Kullanıcı değiştirildi.", (string)yanit);
-                Assert.Equal("Yeni Ad", (string)Sql("SELECT GirisAdi FROM WEB_KULLANICI WHERE KullaniciId = @id", ("@id", id)));
-                Assert.Equal(tckn, (string)Sql("SELECT tckimliknr FROM WEB_KULLANICI WHERE KullaniciId = @id", ("@id", id)));
+                Assert.Equal("Yeni Ad", (string)Site.Sql("SELECT GirisAdi FROM WEB_KULLANICI WHERE KullaniciId = @id", ("@id", id)));
+                Assert.Equal(tckn, (string)Site.Sql("SELECT tckimliknr FROM WEB_KULLANICI WHERE KullaniciId = @id", ("@id", id)));
 
                 var bos = JObject.Parse(yonetici.Gonder("/Admin/KullaniciDuzelt", ("KullaniciId", id.ToString()), ("GirisAdi", ""), ("tckimliknr", tckn), ("Eposta", eposta)).Oku());
                 Assert.False((bool)bos["success"]);
@@ -132,8 +121,8 @@ namespace JalviZo.Tests
             yonetici.Gonder("/Admin/Personel_Projelerini_Ekle", ("ID", id.ToString()), ("ProjeKodlari", "1"));
             Assert.Equal("Test Kullanıcı Kullanıcı silindi", (string)J(yonetici.Gonder("/Admin/Kullanici_Sil", ("userID", id.ToString()))));
             Assert.DoesNotContain(Al(yonetici, "/Admin/GetUserList"), k => (int)k["KullaniciId"] == id);
-            Assert.Equal(0, (int)Sql("SELECT COUNT(*) FROM WEB_KULLANICIROL WHERE KullaniciId = @id", ("@id", id)));
-            Assert.Equal(0, (int)Sql("SELECT COUNT(*) FROM WEB_KULLANICIPROJE WHERE KullaniciID = @id", ("@id", id)));
+            Assert.Equal(0, (int)Site.Sql("SELECT COUNT(*) FROM WEB_KULLANICIROL WHERE KullaniciId = @id", ("@id", id)));
+            Assert.Equal(0, (int)Site.Sql("SELECT COUNT(*) FROM WEB_KULLANICIPROJE WHERE KullaniciID = @id", ("@id", id)));
         }
 
         [Fact]
@@ -170,13 +159,13 @@ namespace JalviZo.Tests
             try
             {
                 Assert.Equal("İşlem tamamlandı.", (string)J(yonetici.GetAsync("/Admin/Tum_Kullanicilarin_Sifreleri_Guncelle").Result));
-                Assert.Equal(0, (int)Sql("SELECT COUNT(*) FROM WEB_KULLANICI WHERE sonSifreDegistirmeTarihi > @t", ("@t", DateTime.Now.AddDays(-364))));
+                Assert.Equal(0, (int)Site.Sql("SELECT COUNT(*) FROM WEB_KULLANICI WHERE sonSifreDegistirmeTarihi > @t", ("@t", DateTime.Now.AddDays(-364))));
                 Assert.Equal("/SifreDegistir", Site.Istemci().GirisYap(eposta, "Gecici2026").Yer());
             }
             finally
             {
                 foreach (var tarih in tarihler)
-                    Sql("UPDATE WEB_KULLANICI SET sonSifreDegistirmeTarihi = @t WHERE KullaniciId = @id", ("@t", tarih.Value), ("@id", tarih.Key));
+                    Site.Sql("UPDATE WEB_KULLANICI SET sonSifreDegistirmeTarihi = @t WHERE KullaniciId = @id", ("@t", tarih.Value), ("@id", tarih.Key));
                 KullaniciSil(yonetici, id);
             }
         }
@@ -189,10 +178,10 @@ namespace JalviZo.Tests
             try
             {
                 Assert.Equal("Test Kullanıcı için doğrulama yöntemi 'E-posta' olarak ayarlandı.", (string)J(yonetici.Gonder("/Admin/SetUser2FAMethod", ("KullaniciId", id.ToString()), ("TwoFAKullaniciType", "1"))));
-                Assert.Equal(1, (int)Sql("SELECT TwoFAKullaniciType FROM WEB_KULLANICI WHERE KullaniciId = @id", ("@id", id)));
+                Assert.Equal(1, (int)Site.Sql("SELECT TwoFAKullaniciType FROM WEB_KULLANICI WHERE KullaniciId = @id", ("@id", id)));
                 Assert.Equal("Geçersiz doğrulama yöntemi.", (string)JObject.Parse(yonetici.Gonder("/Admin/SetUser2FAMethod", ("KullaniciId", id.ToString()), ("TwoFAKullaniciType", "7")).Oku())["message"]);
 
-                Sql("UPDATE WEB_KULLANICI SET AuthSecretKey = 'JBSWY3DPEHPK3PXP' WHERE KullaniciId = @id", ("@id", id));
+                Site.Sql("UPDATE WEB_KULLANICI SET AuthSecretKey = 'JBSWY3DPEHPK3PXP' WHERE KullaniciId = @id", ("@id", id));
                 Assert.Equal("Test Kullanıcı kullanıcısının OTP ayarı sıfırlandı.", (string)J(yonetici.Gonder("/Admin/ResetUserOtp", ("KullaniciId", id.ToString()))));
                 Assert.False((bool)Al(yonetici, "/Admin/GetUserList").Single(k => (int)k["KullaniciId"] == id)["hasAuthenticator"]);
                 Assert.Equal("Yetkiniz yok.", (string)JObject.Parse(Personel().Gonder("/Admin/ResetUserOtp", ("KullaniciId", id.ToString())).Oku())["message"]);

@@ -22,7 +22,6 @@ namespace JalviZo.Tests
     /// </summary>
     public class CompanyChoiceTests
     {
-        static JToken Json(HttpResponseMessage yanit) => JObject.Parse(yanit.Oku())["J"];
 
         /// <summary>
         /// Opens the company page as coming from the given page and follows its link to the company.
@@ -59,12 +58,12 @@ namespace JalviZo.Tests
                 ("captchaToken", (string)captcha["captchaToken"]), ("captchaAnswer", ((int)captcha["a"] + (int)captcha["b"]).ToString())).Oku());
             var uygulama = Uygulama((string)giris["oData"]["token"]);
 
-            var secim = Json(uygulama.Gonder("/Genel/FirmaSecJson", ("FirmaKodu", Site.FirmaDB)));
+            var secim = Site.J(uygulama.Gonder("/Genel/FirmaSecJson", ("FirmaKodu", Site.FirmaDB)));
             Assert.Equal("Firma başarıyla seçildi", (string)secim["message"]);
             var token = (string)secim["token"];
             Assert.Equal(Site.FirmaDB, JalviZo.MetronicUI.Common.Encrypt.Cryptography.SifreCoz(token.Substring(token.IndexOf('.') + 1)));
 
-            Assert.Equal("DEMO", (string)Json(Uygulama(token).GetAsync("/Genel/Firma_Bilgilerini_Getir").Result)["_FIRMAKISAKOD"]);
+            Assert.Equal("DEMO", (string)Site.J(Uygulama(token).GetAsync("/Genel/Firma_Bilgilerini_Getir").Result)["_FIRMAKISAKOD"]);
             Assert.Equal("/KullaniciGiris", uygulama.GetAsync("/Genel/Firma_Bilgilerini_Getir").Result.Yer());
         }
 
@@ -90,30 +89,30 @@ namespace JalviZo.Tests
         public void H3_BranchesComeWithTheirHeadCountAndTheChoiceIsKeptOrCleared()
         {
             var istemci = Site.Oturum(Site.Yonetici, Site.YoneticiSifre);
-            var subeler = Json(istemci.GetAsync("/Genel/GetSubeler").Result)["list"];
+            var subeler = Site.J(istemci.GetAsync("/Genel/GetSubeler").Result)["list"];
             Assert.Equal(3, (int)subeler.Single(s => (string)s["subekisaadi"] == "MERKEZ")["personel_sayi"]);
             Assert.Equal(2, (int)subeler.Single(s => (string)s["subekisaadi"] == "ANKARA")["personel_sayi"]);
-            Assert.Equal(2, Json(istemci.GetAsync("/Genel/TumSubeler").Result).Count());
+            Assert.Equal(2, Site.J(istemci.GetAsync("/Genel/TumSubeler").Result).Count());
 
-            Assert.Equal("ANKARA", (string)Json(istemci.Gonder("/Genel/SubeSec", ("subeID", "2")))["_SUBEKISAADI"]);
-            Assert.Equal(2, (int)Json(istemci.GetAsync("/Genel/GetSubeler").Result)["subeID"]["_ID"]);
+            Assert.Equal("ANKARA", (string)Site.J(istemci.Gonder("/Genel/SubeSec", ("subeID", "2")))["_SUBEKISAADI"]);
+            Assert.Equal(2, (int)Site.J(istemci.GetAsync("/Genel/GetSubeler").Result)["subeID"]["_ID"]);
             Assert.Contains("<option value=\"2\" selected=\"selected\">ANKARA</option>", istemci.GetAsync("/Genel/PartialSubeListesi").Result.Oku());
 
-            Assert.Equal(JTokenType.Null, Json(istemci.Gonder("/Genel/SubeSec")).Type);
-            Assert.Equal(JTokenType.Null, Json(istemci.GetAsync("/Genel/GetSubeler").Result)["subeID"].Type);
+            Assert.Equal(JTokenType.Null, Site.J(istemci.Gonder("/Genel/SubeSec")).Type);
+            Assert.Equal(JTokenType.Null, Site.J(istemci.GetAsync("/Genel/GetSubeler").Result)["subeID"].Type);
         }
 
         [Fact]
         public void H4_ProjectsComeWithTheStaffOfThePeriodAndTheChoiceIsKept()
         {
             var istemci = Site.Oturum(Site.Personel, Site.PersonelSifre);
-            var projeler = Json(istemci.GetAsync("/Grup/GetProjeler").Result)["Projeler"];
+            var projeler = Site.J(istemci.GetAsync("/Grup/GetProjeler").Result)["Projeler"];
             Assert.Equal(new[] { 1, 2 }, projeler.Select(p => (int)p["_KOD"]));
             Assert.Equal(new[] { 3, 3 }, projeler.Select(p => (int)p["_SAYIM"]));
-            Assert.Equal(2, Json(istemci.Gonder("/Grup/GrupBilgileriniVer", ("TabloAdi", "GRP_PROJEHIZMET"))).Count());
+            Assert.Equal(2, Site.J(istemci.Gonder("/Grup/GrupBilgileriniVer", ("TabloAdi", "GRP_PROJEHIZMET"))).Count());
 
-            Assert.Equal("Yazılım Projesi", (string)Json(istemci.Gonder("/Grup/GrupSec", ("IDgrup", "2"), ("GrupAdi", "GRP_PROJEHIZMET")))["_ACIKLAMA"]);
-            Assert.Equal(2, (int)Json(istemci.GetAsync("/Grup/GetProjeler").Result)["AktifProje"]["_KOD"]);
+            Assert.Equal("Yazılım Projesi", (string)Site.J(istemci.Gonder("/Grup/GrupSec", ("IDgrup", "2"), ("GrupAdi", "GRP_PROJEHIZMET")))["_ACIKLAMA"]);
+            Assert.Equal(2, (int)Site.J(istemci.GetAsync("/Grup/GetProjeler").Result)["AktifProje"]["_KOD"]);
             Assert.Contains("<option value=\"2\" selected=\"selected\">", istemci.GetAsync("/Grup/PartialGruplar").Result.Oku());
         }
 
@@ -124,9 +123,9 @@ namespace JalviZo.Tests
             Assert.Contains("name=\"donem\" value=\"01." + DateTime.Now.ToString("MM.yyyy") + "\"", istemci.GetAsync("/Admin/Partial_DonemSecimi").Result.Oku());
 
             // Employee 4 left on 2026-01-31, so she still counts in January 2026.
-            Assert.Equal("01.01.2026", (string)Json(istemci.Gonder("/Genel/Donem", ("donem", "01.01.2026"))));
-            Assert.Equal(3, (int)Json(istemci.GetAsync("/Grup/GetProjeler").Result)["Projeler"].Single(p => (int)p["_KOD"] == 1)["_SAYIM"]);
-            Assert.Equal(3, (int)Json(istemci.GetAsync("/Genel/GetSubeler").Result)["list"].Single(s => (int)s["ID"] == 2)["personel_sayi"]);
+            Assert.Equal("01.01.2026", (string)Site.J(istemci.Gonder("/Genel/Donem", ("donem", "01.01.2026"))));
+            Assert.Equal(3, (int)Site.J(istemci.GetAsync("/Grup/GetProjeler").Result)["Projeler"].Single(p => (int)p["_KOD"] == 1)["_SAYIM"]);
+            Assert.Equal(3, (int)Site.J(istemci.GetAsync("/Genel/GetSubeler").Result)["list"].Single(s => (int)s["ID"] == 2)["personel_sayi"]);
             Assert.Contains("<option value=\"01.01.2026\" selected=\"selected\">", istemci.GetAsync("/Admin/Partial_BordroDonemSecimi").Result.Oku());
         }
 
@@ -136,12 +135,12 @@ namespace JalviZo.Tests
             var yonetici = Site.Istemci();
             yonetici.GirisYap(Site.Yonetici, Site.YoneticiSifre);
             yonetici.DefaultRequestHeaders.Add("X-Requested-With", "XMLHttpRequest");
-            Assert.Equal(JTokenType.Null, Json(yonetici.GetAsync("/Genel/Firma_Bilgilerini_Getir").Result).Type);
+            Assert.Equal(JTokenType.Null, Site.J(yonetici.GetAsync("/Genel/Firma_Bilgilerini_Getir").Result).Type);
 
             // The employee's company is chosen at sign-in.
             var personel = Site.Istemci();
             personel.GirisYap(Site.Personel, Site.PersonelSifre);
-            var firma = Json(personel.GetAsync("/Genel/Firma_Bilgilerini_Getir").Result);
+            var firma = Site.J(personel.GetAsync("/Genel/Firma_Bilgilerini_Getir").Result);
             Assert.Equal(Site.FirmaDB, (string)firma["_VERITABANIADI"]);
             Assert.Equal("DEMO", (string)firma["_FIRMAKISAKOD"]);
         }

@@ -13,7 +13,6 @@ namespace JalviZo.Tests
     /// </summary>
     public class GeneralSettingsTests
     {
-        static JToken Json(HttpResponseMessage yanit) => JObject.Parse(yanit.Oku())["J"];
 
 
         [Fact]
@@ -21,13 +20,13 @@ namespace JalviZo.Tests
         {
             var istemci = Site.Oturum(Site.Yonetici, Site.YoneticiSifre);
             Assert.Contains("name=\"CalismaTip\"", istemci.GetAsync("/Genel/GenelTanimlar").Result.Oku());
-            var onceki = Json(istemci.GetAsync("/Genel/FirmaTanimlariGetir").Result);
+            var onceki = Site.J(istemci.GetAsync("/Genel/FirmaTanimlariGetir").Result);
             Assert.Equal(3, (int)onceki["CalismaTip"]);
             try
             {
-                Assert.Equal("Başarı ile kaydedildi.", (string)Json(istemci.Gonder("/Genel/FirmaTanimlariKaydet", ("FirmaKodu", Site.FirmaDB), ("CalismaTip", "1"),
+                Assert.Equal("Başarı ile kaydedildi.", (string)Site.J(istemci.Gonder("/Genel/FirmaTanimlariKaydet", ("FirmaKodu", Site.FirmaDB), ("CalismaTip", "1"),
                     ("PuantajKontrolTarih", "01.02.2026"), ("Rapor_SozlesmeBitisKontrol", "45"), ("WEB_GENELTANIM_PuantajKontrolTuru", "1"))));
-                var tanim = Json(istemci.GetAsync("/Genel/FirmaTanimlariGetir").Result);
+                var tanim = Site.J(istemci.GetAsync("/Genel/FirmaTanimlariGetir").Result);
                 Assert.Equal(1, (int)tanim["CalismaTip"]);
                 Assert.Equal("01.02.2026", (string)tanim["PuantajKontrolTarih"]);
                 Assert.Equal(45, (int)tanim["Rapor_SozlesmeBitisKontrol"]);
@@ -38,7 +37,7 @@ namespace JalviZo.Tests
                     Site.FirmaDB, (int)onceki["CalismaTip"], DateTime.ParseExact((string)onceki["PuantajKontrolTarih"], "dd.MM.yyyy", null),
                     (int)onceki["Rapor_SozlesmeBitisKontrol"], (int)onceki["WEB_GENELTANIM_PuantajKontrolTuru"]);
             }
-            Assert.Equal("Yetkiniz yok.", (string)Json(Site.Oturum(Site.Personel, Site.PersonelSifre).GetAsync("/Genel/FirmaTanimlariGetir").Result));
+            Assert.Equal("Yetkiniz yok.", (string)Site.J(Site.Oturum(Site.Personel, Site.PersonelSifre).GetAsync("/Genel/FirmaTanimlariGetir").Result));
         }
 
         [Fact]
@@ -48,12 +47,12 @@ namespace JalviZo.Tests
             var onceki = (string)Site.Sql("SELECT AyarData FROM WEB_AYARLAR WHERE AyarKodu = 1");
             try
             {
-                Assert.Equal("15 Günden az tanımlanamaz.", (string)Json(istemci.Gonder("/Genel/SistemTanimlariKaydet", ("SifreDegisimiZorunlu", "true"), ("SifreDegisimAraligi", "10"))));
+                Assert.Equal("15 Günden az tanımlanamaz.", (string)Site.J(istemci.Gonder("/Genel/SistemTanimlariKaydet", ("SifreDegisimiZorunlu", "true"), ("SifreDegisimAraligi", "10"))));
                 Assert.Equal(onceki, Site.Sql("SELECT AyarData FROM WEB_AYARLAR WHERE AyarKodu = 1"));
 
-                Assert.Equal("Başarı ile kaydedildi.", (string)Json(istemci.Gonder("/Genel/SistemTanimlariKaydet", ("SifreDegisimiZorunlu", "true"),
+                Assert.Equal("Başarı ile kaydedildi.", (string)Site.J(istemci.Gonder("/Genel/SistemTanimlariKaydet", ("SifreDegisimiZorunlu", "true"),
                     ("SifreDegisimAraligi", "400"), ("BordroGoruntulemeYontemi", "2"), ("CiftDogrulamaYontemi", "0"))));
-                var ayarlar = Json(istemci.GetAsync("/Genel/SistemTanimlariGetir").Result);
+                var ayarlar = Site.J(istemci.GetAsync("/Genel/SistemTanimlariGetir").Result);
                 Assert.True((bool)ayarlar["SifreDegisimiZorunlu"]);
                 Assert.Equal(400, (int)ayarlar["SifreDegisimAraligi"]);
                 Assert.Equal(2, (int)ayarlar["BordroGoruntulemeYontemi"]);
@@ -68,10 +67,10 @@ namespace JalviZo.Tests
         public void I3_ShortDefinitionsAreListedAndFilteredByGroupAndValue()
         {
             var istemci = Site.Oturum(Site.Personel, Site.PersonelSifre);
-            Assert.Equal(6, Json(istemci.GetAsync("/Genel/GetKisaTanimlar").Result).Count());
-            var evli = Json(istemci.Gonder("/Genel/GetKisaTanimlar", ("Grup_Adi", "__Medenihali__"), ("SayisalDeger", "2")));
+            Assert.Equal(6, Site.J(istemci.GetAsync("/Genel/GetKisaTanimlar").Result).Count());
+            var evli = Site.J(istemci.Gonder("/Genel/GetKisaTanimlar", ("Grup_Adi", "__Medenihali__"), ("SayisalDeger", "2")));
             Assert.Equal("Evli", (string)evli.Single()["_ACIKLAMA"]);
-            var kadin = Json(istemci.Gonder("/Genel/GetKisaTanimlar", ("Grup_Adi", "__Cinsiyeti__"), ("SayisalDeger", "2")));
+            var kadin = Site.J(istemci.Gonder("/Genel/GetKisaTanimlar", ("Grup_Adi", "__Cinsiyeti__"), ("SayisalDeger", "2")));
             Assert.Equal("Kadın", (string)kadin.Single()["_ACIKLAMA"]);
         }
 
@@ -79,9 +78,9 @@ namespace JalviZo.Tests
         public void I4_AnSgkOccupationCodeIsLookedUp()
         {
             var istemci = Site.Oturum(Site.Personel, Site.PersonelSifre);
-            Assert.Equal("Yazılım Geliştirici", (string)Json(istemci.Gonder("/Genel/GetSGKMeslekKod", ("kod", "2512.04"))).Single()["_MESLEKADI"]);
-            Assert.Equal("Muhasebeci", (string)Json(istemci.Gonder("/Genel/GetSGKMeslekKod", ("kod", "2411.01"))).Single()["_MESLEKADI"]);
-            Assert.Empty(Json(istemci.Gonder("/Genel/GetSGKMeslekKod", ("kod", "0000.00"))));
+            Assert.Equal("Yazılım Geliştirici", (string)Site.J(istemci.Gonder("/Genel/GetSGKMeslekKod", ("kod", "2512.04"))).Single()["_MESLEKADI"]);
+            Assert.Equal("Muhasebeci", (string)Site.J(istemci.Gonder("/Genel/GetSGKMeslekKod", ("kod", "2411.01"))).Single()["_MESLEKADI"]);
+            Assert.Empty(Site.J(istemci.Gonder("/Genel/GetSGKMeslekKod", ("kod", "0000.00"))));
         }
     }
 }

@@ -48,6 +48,11 @@ namespace JalviZo.Tests
         public static string Oku(this HttpResponseMessage yanit) => yanit.Content.ReadAsStringAsync().Result;
 
         /// <summary>
+        /// The "J" of a RalvaroResult answer.
+        /// </summary>
+        public static Newtonsoft.Json.Linq.JToken J(this HttpResponseMessage yanit) => Newtonsoft.Json.Linq.JObject.Parse(yanit.Oku())["J"];
+
+        /// <summary>
         /// The path a redirect sends to, without its query.
         /// </summary>
         public static string Yer(this HttpResponseMessage yanit) => yanit.Headers.Location?.OriginalString.Split('?')[0].Replace(Adres, "");

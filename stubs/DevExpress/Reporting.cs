@@ -1,6 +1,7 @@
 // Stand-in for DevExpress reporting (XtraReports, XtraPrinting, the web designer/viewer), which is not
 // served. It is a plain renderer, not a layout engine: a report keeps the layout it is given, and its
-// PDF lists the title, the watermark and the rows of each query of its SqlDataSource, run for real.
+// PDF lists the title, the watermark, the size of the layout and the rows of each query of its
+// SqlDataSource, run for real.
 using System;
 using System.Collections.Generic;
 using System.Data;
@@ -55,6 +56,8 @@ namespace DevExpress.XtraReports.UI
             var satirlar = new List<string> { options?.DocumentOptions.Title ?? GetType().Name };
             if (!string.IsNullOrEmpty(Watermark.Text))
                 satirlar.Add(Watermark.Text);
+            if (Layout != null)
+                satirlar.Add("Tasarım: " + Layout.Length + " bayt");
             if (DataSource is SqlDataSource kaynak)
             {
                 kaynak.Fill();

@@ -6,9 +6,6 @@ using System.Net;
 using System.Net.Http;
 using System.Text;
 using System.Text.RegularExpressions;
-using JalviZo.Common.Contracts;
-using JalviZo.Repository.Fix;
-using JalviZo.Repository.Xml;
 using Xunit;
 
 namespace JalviZo.Tests
@@ -37,15 +34,17 @@ namespace JalviZo.Tests
         }
 
         /// <summary>
-        /// Report/ResultAsPdf from a fresh caller (no session), and the text of the PDF: the stand-in writes
-        /// plain text streams, with ĞğİıŞş as the codes 128..133 of its font.
+        /// Report/ResultAsPdf from a fresh caller (no session), and the text of the PDF (Metin): the stand-in
+        /// writes plain text streams, with ĞğİıŞş as the codes 128..133 of its font.
         /// </summary>
         static (HttpResponseMessage yanit, string metin) Pdf(string token, string kayit, string donem, int tip)
         {
             var yanit = Site.Istemci().GetAsync("/Report/ResultAsPdf?isegiriscikis_kayitdamga=" + kayit + "&Donem=" + donem + "&raporTip=" + tip + "&token=" + Uri.EscapeDataString(token)).Result;
-            var metin = new string(yanit.Content.ReadAsByteArrayAsync().Result.Select(b => b >= 128 && b < 134 ? "ĞğİıŞş"[b - 128] : (char)b).ToArray());
-            return (yanit, metin);
+            return (yanit, Metin(yanit));
         }
+
+        static string Metin(HttpResponseMessage yanit) =>
+            new string(yanit.Content.ReadAsByteArrayAsync().Result.Select(b => b >= 128 && b < 134 ? "ĞğİıŞş"[b - 128] : (char)b).ToArray());
 
         [Fact]
         public void ResultAsPdf_GivesThePayrollOfTheEmployeeForThePeriod()
@@ -97,41 +96,31 @@ namespace JalviZo.Tests
         }
 
         [Fact]
-        public void DesignerAndViewer_WithoutAPreparedReport()
+        public void L2_TheDesignerGetsAPreparedPayrollReportAndSavesItsLayout()
         {
-            var istemci = Site.Oturum(Site.Yonetici, Site.YoneticiSifre);
-            var kaydet = istemci.Gonder("/Report/ReportDesignerSaveLayout", ("Design", Convert.ToBase64String(Encoding.UTF8.GetBytes("<XtraReportsLayoutSerializer />"))));
-            Assert.Equal("Hata var...", kaydet.Oku());
-            Assert.Contains("/Report/PartialDocumentViewerExport", istemci.GetAsync("/Report/Viewer").Result.Oku());
-            foreach (var eylem in new[] { "Designer", "PartialDocumentViewer", "PartialDocumentViewerExport" })
-                Assert.Equal("/AnaSayfa", istemci.GetAsync("/Report/" + eylem).Result.Yer());
-        }
+            const string hazirla = "/Report/Personel_Raporu_Hazirla?isegiriscikis_kayitdamga=" + Ahmet + "&Donem=01.01.2026&raporTip=3";
+            var yonetici = Site.Oturum(Site.Yonetici, Site.YoneticiSifre);
+            Assert.Equal("/Report/Designer", yonetici.GetAsync(hazirla).Result.Yer());
+            Assert.Equal("/AnaSayfa", yonetici.GetAsync("/Report/Designer").Result.Yer());   // no RaporTasarim role
 
-        [Fact]
-        public void SavingALayoutReplacesTheOneStoredUnderThatFormName()
-        {
-            // The queries ReportDesignerSaveLayout runs with a prepared report (no code in the program prepares
-            // one), with the values GNL_FASTREPORTLARRepository passes, on a form name of the test's own.
-            var gt = new RalvaroBaseRepository(Site.Baglanti("ORKAGENELTANIM"), Site.Baglanti("ORKAGENELTANIM"));
-            var sorgu = new DbHelper();
-            const string form = "TEST_13_FORM";
-            string sil = sorgu.QueryCommand("GNL_FASTREPORTLAR", CommandTypes.Custom, "GNL_FASTREPORTLAR_FormAdindanSil", new List<string> { form });
-            try
-            {
-                foreach (var tasarim in new[] { "<ilk />", "<ikinci />" })
-                {
-                    gt.SorguCalistir(sil);
-                    Assert.True(gt.SorguCalistir(sorgu.QueryCommand("GNL_FASTREPORTLAR", CommandTypes.Insert, new List<string>
-                        { "", "1", "1", "10", null, form, form, "WEB İK - " + form, Convert.ToBase64String(Encoding.UTF8.GetBytes(tasarim)), Guid.NewGuid().ToString(), null, "14.12.2026 10:00:00" })));
-                }
-                var kayitlar = gt.DoldurGT(sorgu.QueryCommand("GNL_FASTREPORTLAR", CommandTypes.Custom, "GNL_FASTREPORTLAR_FormAdindanBul", new List<string> { form }));
-                Assert.Equal("<ikinci />", Encoding.UTF8.GetString((byte[])kayitlar.Rows.Cast<System.Data.DataRow>().Single()["veritabani_dosya"]));
-                Assert.Equal("WEB İK - " + form, kayitlar.Rows[0]["aciklama"]);
-            }
-            finally
-            {
-                gt.SorguCalistir(sil);
-            }
+            var tasarimci = Site.Oturum("elif.sahin@demo.example", "Rapor2026");
+            Assert.Equal("/AnaSayfa", tasarimci.GetAsync(hazirla.Replace("-000000000001", "-000000000099")).Result.Yer());
+            Assert.Equal("/Report/Designer", tasarimci.GetAsync(hazirla).Result.Yer());
+            Assert.Contains("action=\"/Report/ReportDesignerSaveLayout\"", tasarimci.GetAsync("/Report/Designer").Result.Oku());
+            var token = Token();
+            const string ikinci = "<ikinci tasarim />", satir = "Tasarım: 18 bayt";
+            Assert.DoesNotContain(satir, Pdf(token, Ahmet, "01.01.2026", 3).metin);
+            foreach (var tasarim in new[] { "<ilk />", ikinci })
+                Assert.Equal("Başarı ile kaydedildi", tasarimci.Gonder("/Report/ReportDesignerSaveLayout", ("Design", Convert.ToBase64String(Encoding.UTF8.GetBytes(tasarim)))).Oku());
+            Assert.Equal(1, Convert.ToInt32(Site.Sql("SELECT COUNT(*) FROM GNL_FASTREPORTLAR WHERE formadi = @p0", "PERSONEL_BORDRO_DOKUMU")));
+            Assert.Contains("(" + satir + ")", Pdf(token, Ahmet, "01.01.2026", 3).metin);
+
+            Assert.Contains("href=\"/Report/PartialDocumentViewer\"", tasarimci.GetAsync("/Report/Viewer").Result.Oku());
+            Assert.Contains(satir, tasarimci.GetAsync("/Report/PartialDocumentViewer").Result.Oku());
+            var disari = tasarimci.GetAsync("/Report/PartialDocumentViewerExport").Result;
+            Assert.Equal("application/pdf", disari.Content.Headers.ContentType.MediaType);
+            Assert.Contains("Ahmet | Yılmaz", Metin(disari));
+            Assert.Contains("| 64341,90", Metin(disari));
         }
     }
 }

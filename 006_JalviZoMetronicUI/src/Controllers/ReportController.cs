@@ -156,6 +156,24 @@ namespace JalviZo.MetronicUI.Controllers
         #endregion
 
         #region Designer - Viewer
+        public ActionResult Personel_Raporu_Hazirla(string isegiriscikis_kayitdamga, string Donem, int raporTip)
+        {
+            XtraReport report = Raporu_Hazirla(isegiriscikis_kayitdamga, Donem, (RaporTipleri)raporTip);
+
+            if (report == null)
+            {
+                return RedirectToRoute("AnaSayfa");
+            }
+
+            Session["Hazirlanan_Rapor"] = new oReport()
+            {
+                DataSources = report.DataSource as DevExpress.DataAccess.Sql.SqlDataSource,
+                RaporTip = (RaporTipleri)raporTip
+            };
+
+            return RedirectToAction("Designer");
+        }
+
         public ActionResult Designer()
         {
             if (Current.CurrenT.User.CheckRol(SystemRole.RaporTasarim) == true)

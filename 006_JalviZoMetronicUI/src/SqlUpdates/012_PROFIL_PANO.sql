@@ -1,12 +1,14 @@
 -- Issue 12 demo rows for the profile page and the dashboard: the Raporlama user Elif Şahin (employee 1201 of the demo
--- company, password Rapor2026), an announcement for everyone and one for Raporlama, and the pending approval step
--- (role 1, Yönetici) of Ayşe Demir's leave, expense and personnel-file requests in the company database.
+-- company, password Rapor2026; also RaporTasarim, for the report designer), an announcement for everyone and one for
+-- Raporlama, and the pending approval step (role 1, Yönetici) of Ayşe Demir's leave, expense and personnel-file
+-- requests in the company database.
 IF NOT EXISTS (SELECT * FROM dbo.WEB_KULLANICI WHERE Eposta = N'elif.sahin@demo.example')
 BEGIN
     INSERT INTO dbo.WEB_KULLANICI (SubeId, Eposta, GirisAdi, tckimliknr, Sifre, Aktif, OlustrulmaTarihi, sonSifreDegistirmeTarihi) VALUES (1, N'elif.sahin@demo.example', N'Elif Şahin', N'12010000010', N'Oxnq5k9QEbO/ySb+FS4OSw==', 1, '2026-12-01', '2026-12-01');
     DECLARE @KullaniciId INT;
     SELECT @KullaniciId = KullaniciId FROM dbo.WEB_KULLANICI WHERE Eposta = N'elif.sahin@demo.example';
     INSERT INTO dbo.WEB_KULLANICIROL (KullaniciId, RolId) VALUES (@KullaniciId, 16);
+    INSERT INTO dbo.WEB_KULLANICIROL (KullaniciId, RolId) VALUES (@KullaniciId, 15);
 END
 GO
 IF NOT EXISTS (SELECT * FROM dbo.WEB_DUYURU WHERE DuyuruAdi = N'Yıl sonu kapanışı')

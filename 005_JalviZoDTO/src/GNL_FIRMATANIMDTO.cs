@@ -280,7 +280,6 @@ namespace JalviZo.DTO
         public DateTime? _SOZBITISDONEMI { get { return __SOZBITISDONEMI; } set { __SOZBITISDONEMI = value; } }
         [MaxLength(50, ErrorMessageResourceName = "MaxMsg50", ErrorMessageResourceType = typeof(Resources.RalvaroContent))]
         public string _ISVEYAHIZMETNEVI { get { return __ISVEYAHIZMETNEVI; } set { __ISVEYAHIZMETNEVI = value; } }
-        [MaxLength(20, ErrorMessageResourceName = "MaxMsg20", ErrorMessageResourceType = typeof(Resources.RalvaroContent))]
         public int? _BEYANKDVDONEM { get { return __BEYANKDVDONEM; } set { __BEYANKDVDONEM = value; } }
         public int? _BEYANKDV2DONEM { get { return __BEYANKDV2DONEM; } set { __BEYANKDV2DONEM = value; } }
         public int? _BEYANDEFTERTUR { get { return __BEYANDEFTERTUR; } set { __BEYANDEFTERTUR = value; } }

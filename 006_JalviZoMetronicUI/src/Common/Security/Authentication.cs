@@ -41,7 +41,7 @@ namespace JalviZo.MetronicUI.Common.Security
                   userId.ToString(), // kullanıcı id si
                   DateTime.Now, // issue time
                   DateTime.Now.AddMinutes(tmpTimeout), // expires
-                  true, // persistent 
+                  beniHatirla, // persistent 
                     rolesString);
 
             // Construct a cookie and add it to the cookie collection.
@@ -51,7 +51,8 @@ namespace JalviZo.MetronicUI.Common.Security
 
             crpPrayerTimes.Path = FormsAuthentication.FormsCookiePath;
 
-            crpPrayerTimes.Expires = DateTime.Now.AddMinutes(tmpTimeout);
+            if (beniHatirla)
+                crpPrayerTimes.Expires = DateTime.Now.AddMinutes(tmpTimeout);
 
             HttpContext.Current.Response.Cookies.Add(crpPrayerTimes);
             HttpContext.Current.Session.Timeout = tmpTimeout;

@@ -18,8 +18,8 @@ namespace JalviZo.MetronicUI.Common.Security
     public class Current
     {
         static Current _Current;
-        HttpContext oCurrent { get; set; }
-        HttpSessionState oSession { get; set; }
+        HttpContext oCurrent { get { return HttpContext.Current; } set { } }
+        HttpSessionState oSession { get { return HttpContext.Current?.Session; } set { } }
 
         public static Current CurrenT//User and Session Info
         {
@@ -152,7 +152,9 @@ namespace JalviZo.MetronicUI.Common.Security
                 {
                     List<string> Secilebilir_Firma_DBKodlari = PersoneliCalistigiFirmalar.Where(s =>
                     {
-                        return string.IsNullOrEmpty(s.GIRISCIKISisdencikistarihi);
+                        return string.IsNullOrEmpty(s.GIRISCIKISisdencikistarihi)
+                            || s.GIRISCIKISisdencikistarihi.toDateTimeN() == null
+                            || s.GIRISCIKISisdencikistarihi.toDateTimeN().Value.Date > DateTime.Now.Date;
                     }).Select(s => s.Veritabani).ToList();//Giriş yaptığı Personelin Kullanabileceği firmalar
 
                     var Bagli_Cari_Hesaplar = _LoginnedUser.KullaniciProjeListesi.Where(s => s != null).Select(s => s.FirmaKodu).Distinct();
@@ -333,6 +335,11 @@ namespace JalviZo.MetronicUI.Common.Security
 
                     var aga = new ORKAGENELTANIMEntities(Ayarlar.ConnectionStringOlustur(VERITABANIADI.ORKAGENELTANIMCONTEXT));
                     var getCurrentUser = aga.WEB_KULLANICI.FirstOrDefault(z => z.KullaniciId == USER_ID);
+                    if (getCurrentUser == null)
+                    {
+                        aga.Dispose();
+                        return null;
+                    }
 
                     _Current.PuantajKodlari = null;
 

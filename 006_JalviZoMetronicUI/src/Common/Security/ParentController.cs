@@ -109,7 +109,7 @@ namespace JalviZo.MetronicUI.Common.Security
         /// </summary>
         public ContentResult RalvaroResult(object J, bool _sonuc = true, string _HataMesaji = null, Exception @catch = null)
         {
-            var json = JsonConvert.SerializeObject(new { J, success = _sonuc, message = _HataMesaji, exception = @catch }, Newtonsoft.Json.Formatting.None, new JsonSerializerSettings
+            var json = JsonConvert.SerializeObject(new { J, success = _sonuc, message = _HataMesaji, exception = @catch?.Message }, Newtonsoft.Json.Formatting.None, new JsonSerializerSettings
             {
                 ReferenceLoopHandling = ReferenceLoopHandling.Ignore,
                 DateFormatHandling = DateFormatHandling.IsoDateFormat,
@@ -222,7 +222,7 @@ namespace JalviZo.MetronicUI.Common.Security
                     c.User.ProjeKullanilacak)
                 {
                     //Personelin seçili projesi (GRP_PROJEHIZMET kaydı)
-                    if (c.User.IsegirisCikis._GRPPROJEHIZMET != null)
+                    if (c.User.IsegirisCikis?._GRPPROJEHIZMET != null)
                     {
                         GRP_PROJE = ProjeService.GetGRP_PROJEHIZMETGenericList()
                             .Where(s => s._KOD == c.User.IsegirisCikis._GRPPROJEHIZMET)

@@ -88,7 +88,7 @@ namespace JalviZo.MetronicUI.Common.Security
             {
                 return true;
             }
-            if (db != null && thisUserRol != null)
+            if (db != null && thisUserRol != null && thisUserRol.Any())
             {
                 //Profilde girilen yetki seçilen profilin tipinin içerisinde yer almak zorunda, (Siste ile ilgili Personel Modülüne ait yetkiler kullanıcıya gözükmeyecek)
                 int? Profiline_Bakilan_Personelin_Rolu = null;
@@ -101,8 +101,8 @@ namespace JalviZo.MetronicUI.Common.Security
                     Profiline_Bakilan_Personelin_Rolu = db.WEB_KULLANICIROL.FirstOrDefault(s => s.KullaniciId == Secili_WEB_KULLANICI.KullaniciId)?.RolId;
                 }
 
-                // Only the first role is checked. If the role list is empty, FirstOrDefault
-                // returns null and this line throws.
+                // Only the first role is checked. An empty role list never reaches this line;
+                // it is denied above.
                 int Sistemdeki_Kullanici_Rolu = thisUserRol.FirstOrDefault().RolId;
 
                 return db.WEB_ROLYETKI.Where(s => s.WEB_ROLYETKI_RolID == Sistemdeki_Kullanici_Rolu && s.WEB_ROLYETKI_HedefRolID == Profiline_Bakilan_Personelin_Rolu).ToList().Any(s => s.WEB_ROLYETKI_YetkiId.In(Yetkiler));

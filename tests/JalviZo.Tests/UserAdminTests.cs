@@ -197,6 +197,8 @@ namespace JalviZo.Tests
             try
             {
                 Assert.Equal("Kullanıcıya Rol Ataması yapıldı...", (string)J(yonetici.Gonder("/Admin/KullaniciRolEkle", ("userId", id.ToString()), ("RolId", "3"))));
+                // an employee may not assign roles
+                Assert.Equal("Yetkiniz yok.", (string)JObject.Parse(Personel().Gonder("/Admin/KullaniciRolEkle", ("userId", id.ToString()), ("RolId", "1")).Oku())["message"]);
                 var roller = J(yonetici.Gonder("/Admin/GetUserRoleList", ("KullaniciId", id.ToString())));
                 Assert.Equal("Muhasebe", (string)roller.Single()["RolAdi"]);
             }

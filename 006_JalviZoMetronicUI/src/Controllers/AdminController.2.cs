@@ -314,6 +314,8 @@ namespace JalviZo.MetronicUI.Controllers
         [HttpPost]
         public ActionResult Personel_Projelerini_Sil(int ID)
         {
+            if (!c.User.CheckRol(SystemRole.Yonetici))
+                return RalvaroResult(null, false, "Yetkiniz yok.", null);
             try
             {
                 db.WEB_KULLANICIPROJE.Where(x => x.KullaniciID == ID && x.FirmaKodu == c.User.AktifFirma._VERITABANIADI).Delete();
@@ -353,6 +355,8 @@ namespace JalviZo.MetronicUI.Controllers
         [HttpGet]
         public ActionResult Tum_Kullanicilarin_Sifreleri_Guncelle()
         {
+            if (!c.User.CheckRol(SystemRole.Yonetici))
+                return RalvaroResult(null, false, "Yetkiniz yok.", null);
             try
             {
                 foreach (var item in db.WEB_KULLANICI.ToList())
@@ -416,6 +420,8 @@ namespace JalviZo.MetronicUI.Controllers
 
         public ActionResult RolSil(int RolID)
         {
+            if (!c.User.CheckRol(SystemRole.Yonetici))
+                return RalvaroResult(null, false, "Yetkiniz yok.", null);
 
             if (RolID > 0)
             {
@@ -443,6 +449,8 @@ namespace JalviZo.MetronicUI.Controllers
         [Compress]
         public ActionResult RolEkle(WEB_ROL itemRol)
         {
+            if (!c.User.CheckRol(SystemRole.Yonetici))
+                return RalvaroResult(null, false, "Yetkiniz yok.", null);
 
             if (itemRol.RolId == 0)
             {
@@ -452,8 +460,8 @@ namespace JalviZo.MetronicUI.Controllers
                     db.WEB_ROL.Add(itemRol);
                     db.SaveChanges();
                 }
-                catch (Exception)
-                { }
+                catch (Exception exc)
+                { return RalvaroResult(null, false, exc.Message, exc); }
             }
             else
             {
@@ -466,7 +474,7 @@ namespace JalviZo.MetronicUI.Controllers
                     rol.RolKodu = itemRol.RolKodu;
                     db.SaveChanges();
                 }
-                catch (Exception) { }
+                catch (Exception exc) { return RalvaroResult(null, false, exc.Message, exc); }
 
             }
 
@@ -476,6 +484,8 @@ namespace JalviZo.MetronicUI.Controllers
         [HttpPost]
         public ActionResult KullaniciRolEkle(int? userId, int?RolId)
         {
+            if (!c.User.CheckRol(SystemRole.Yonetici))
+                return RalvaroResult(null, false, "Yetkiniz yok.", null);
             // Eğer Atama yapıldıysa tüm rolleri sil
             db.WEB_KULLANICIROL.Where(z => z.KullaniciId == userId).Delete();
 

@@ -111,7 +111,7 @@ namespace JalviZo.MetronicUI.Controllers
                 var izinBilgi = IzinlerServis.GetPUB_IZINLER_kayitdamga_Search_GenericList(damga).LastOrDefault();
                 var iseGirisCikis = IseGirisCikisService.GetPUB_ISEGIRISCIKIS_kayitdamga_Search_GenericList(izinBilgi?._ISEGIRISCIKIS_KAYITDAMGA).FirstOrDefault();
                 // First() throws when no identity record matches the employment record.
-                var kimlik = KimlikService.GetPUB_KIMLIKLER_kayitdamga_Search_GenericList(iseGirisCikis._PERSONEL_KAYITDAMGA).First();
+                var kimlik = iseGirisCikis == null ? null : KimlikService.GetPUB_KIMLIKLER_kayitdamga_Search_GenericList(iseGirisCikis._PERSONEL_KAYITDAMGA).First();
                 data = new
                 {
                     DisplayedData = displayedData,

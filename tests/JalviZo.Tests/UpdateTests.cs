@@ -81,7 +81,10 @@ namespace JalviZo.Tests
             Yayinla("2026.01.15");
             try
             {
-                var istemci = Site.Oturum(Site.Personel, Site.PersonelSifre);
+                Assert.Equal("{\"data\":{\"Message\":\"Yetkiniz yok\",\"Forced\":true},\"success\":false,\"message\":null}",
+                    Site.Oturum(Site.Personel, Site.PersonelSifre).GetAsync("/Admin/StartUpdateJob?forced=true").Result.Oku());
+                Assert.False(File.Exists(Path.Combine(SiteKlasoru, PaketDosyasi)));
+                var istemci = Site.Oturum(Site.Yonetici, Site.YoneticiSifre);
                 Assert.Equal("{\"data\":{\"Message\":\"UpdateJob çalıştırıldı.\",\"Forced\":false},\"success\":true,\"message\":null}",
                     istemci.GetAsync("/Admin/StartUpdateJob").Result.Oku());
                 Assert.False(File.Exists(Path.Combine(SiteKlasoru, PaketDosyasi)));

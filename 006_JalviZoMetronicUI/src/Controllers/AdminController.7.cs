@@ -189,6 +189,8 @@ namespace JalviZo.MetronicUI.Controllers
         [HttpPost]
         public ActionResult DuyuruAktifPasif(int DuyuruId, bool Durum)
         {
+            if (!c.User.CheckRol(SystemRole.Yonetici))
+                return RalvaroResult(new { Message = "Yetkiniz yok", Success = false }, true);
             var item = db.WEB_DUYURU.FirstOrDefault(s => s.DuyuruId == DuyuruId);
             if (item != null)
             {
@@ -229,6 +231,14 @@ namespace JalviZo.MetronicUI.Controllers
         {
             try
             {
+                if (!c.User.CheckRol(SystemRole.Yonetici))
+                    return Content(JsonConvert.SerializeObject(new
+                    {
+                        data = new { Message = "Yetkiniz yok", Forced = forced },
+                        success = false,
+                        message = (string)null
+                    }), "application/json");
+
                 var updateResult = UpdateJob.CheckAndUpdate(forced);
                 if (!updateResult.Success)
                 {
@@ -254,7 +264,7 @@ namespace JalviZo.MetronicUI.Controllers
                     data = (object)null,
                     success = false,
                     message = ex.Message,
-                    stackTrace = ex.ToString()
+                    stackTrace = (string)null
                 }), "application/json");
             }
         }

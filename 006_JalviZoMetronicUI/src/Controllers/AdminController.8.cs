@@ -94,15 +94,14 @@ namespace JalviZo.MetronicUI.Controllers
                                             FieldValue = deviceLine._SABITDEGER;
                                         }
                                         //Datanın alanı eğer belli bir yerden keseceksek onun kontrolünü yapıyoruz. (Örn: Tarih bugün değeri 31/05/2017 13:12:57 ama biz sadece 31/05/2017 değerini istiyoruz.)
-                                        if (deviceLine._BAS_KAREKTER > 0)
+                                        if (deviceLine._BAS_KAREKTER >= 0)
                                         {
                                             if (deviceLine._COPY_KAREKTER > 0)
                                             {
-                                                // Cutting happens only when both the start and the
-                                                // length are positive, so cutting from index 0 is
-                                                // never applied. Example: start 0 and length 10 on
-                                                // "31/05/2017 13:12:57" would give "31/05/2017", but
-                                                // start 0 skips the cut entirely.
+                                                // Cutting happens when the start is zero or more
+                                                // and the length is positive. Example: start 0 and
+                                                // length 10 on "31/05/2017 13:12:57" gives
+                                                // "31/05/2017".
                                                 FieldValue = FieldValue.Substring(deviceLine._BAS_KAREKTER.Value, deviceLine._COPY_KAREKTER.Value);
                                             }
                                         }

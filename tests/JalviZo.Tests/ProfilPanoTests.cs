@@ -114,8 +114,11 @@ namespace JalviZo.Tests
                 Assert.True((bool)j["PersonelBordroDonemListesi"].Single()["kilit"]);
                 Assert.Equal(2, j["chartData"].Count());
 
-                Assert.Equal("Mehmet", (string)Json(ayse.Istemci.GetAsync("/Admin/ProfilBilgileriniGetir?userId=3").Result)["J"]["Kimlikler"]["_ADI"]);
-                Assert.Equal("Ahmet", (string)Json(ayse.Istemci.GetAsync("/Admin/ProfilBilgileriniGetir?kayitDamga=10000000-0000-4000-8000-000000000001").Result)["J"]["Kimlikler"]["_ADI"]);
+                // another person's profile: the administrator reads it, an employee is refused
+                using (var yonetici = new Jetonlu(1, Site.FirmaDB))
+                    Assert.Equal("Mehmet", (string)Json(yonetici.Istemci.GetAsync("/Admin/ProfilBilgileriniGetir?userId=3").Result)["J"]["Kimlikler"]["_ADI"]);
+                foreach (var baskasi in new[] { "userId=3", "kayitDamga=10000000-0000-4000-8000-000000000001" })
+                    Assert.Equal("Bu personelin bilgilerine erişim yetkiniz bulunmuyor", (string)Json(ayse.Istemci.GetAsync("/Admin/ProfilBilgileriniGetir?" + baskasi).Result)["message"]);
                 var yok = Json(ayse.Istemci.GetAsync("/Admin/ProfilBilgileriniGetir?userId=999999").Result);
                 Assert.False((bool)yok["success"]);
                 Assert.Equal("Kullanıcı bulunamadı", (string)yok["message"]);

@@ -157,6 +157,10 @@ namespace JalviZo.MetronicUI.Controllers
             {
                 // kayitDamga verilmezse kullanıcının kendi session'ından al
                 string selectKayitDamga = kayitDamga ?? c.User.Secili_Personel_Kimlik_Damga;
+                if (!KayitDamgaErisimiVar(kayitDamga))
+                {
+                    return RalvaroResult(default, false, "Bu personelin bilgilerine erişim yetkiniz bulunmuyor");
+                }
                 if (string.IsNullOrEmpty(selectKayitDamga))
                 {
                     return RalvaroResult(default, false, "003 - Oturum bilginiz sağlanamadı, Tekrar giriş yapınız");
@@ -205,6 +209,10 @@ namespace JalviZo.MetronicUI.Controllers
                 
                 if (!string.IsNullOrEmpty(kayitDamga))
                 {
+                    if (!KayitDamgaErisimiVar(kayitDamga))
+                    {
+                        return RalvaroResult(default, false, "Bu personelin bilgilerine erişim yetkiniz bulunmuyor");
+                    }
                     // Personel seçimi: kayitDamga direkt kullanılır
                     firstLoadselectKayitDamga = kayitDamga;
                 }
@@ -217,6 +225,10 @@ namespace JalviZo.MetronicUI.Controllers
                     if (kullanici == null)
                     {
                         return RalvaroResult(default, false, "Kullanıcı bulunamadı");
+                    }
+                    if (!c.User.CheckRol(SystemRole.Yonetici) && userId.Value != c.User.Kullanici?.KullaniciId)
+                    {
+                        return RalvaroResult(default, false, "Bu personelin bilgilerine erişim yetkiniz bulunmuyor");
                     }
                     
                     // WEB_KULLANICI'dan TC Kimlik No veya Email ile PUB_KIMLIKLER'da personel bul
@@ -339,6 +351,15 @@ namespace JalviZo.MetronicUI.Controllers
             {
                 return RalvaroResult(default, false, ex.Message, ex);
             }
+        }
+
+        // Kullanıcı kendi kaydına, seçili kayda veya yönetici yetkisiyle erişebilir
+        private bool KayitDamgaErisimiVar(string damga)
+        {
+            return damga == null
+                || c.User.CheckRol(SystemRole.Yonetici)
+                || damga == c.User.Secili_Personel_Kimlik_Damga
+                || damga == c.User.Personel_Kimlik?._KAYITDAMGA;
         }
 
         // TC Kimlik numarasını maskele: ilk 3 + "******" + son 2 hane

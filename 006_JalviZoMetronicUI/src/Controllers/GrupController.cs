@@ -52,6 +52,11 @@ namespace JalviZo.MetronicUI.Controllers
                 {
                     if (GrupAdi == nameof(GRP_PROJEHIZMET))
                     {
+                        if (c.User.CheckRol(SystemRole.Kontrolor) && !c.User.KullaniciProjeListesi.Any(s => s.ProjeID == IDgrup))
+                        {
+                            throw new UnauthorizedAccessException("Bu projeye erişim yetkiniz yok.");
+                        }
+
                         c.User.AktifProje = ProjeService.GetGRP_PROJEHIZMETGenericList().First(s => s._KOD == IDgrup);
 
                     }

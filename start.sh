@@ -102,6 +102,8 @@ http {
   server {
     listen 127.0.0.1:$WEB_PORT;
     root $webroot;
+    set_real_ip_from 127.0.0.1;
+    real_ip_header X-Forwarded-For;
     location / {
       include /etc/nginx/fastcgi_params;
       fastcgi_param PATH_INFO "";

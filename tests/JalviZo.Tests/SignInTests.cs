@@ -191,6 +191,8 @@ namespace JalviZo.Tests
             Assert.Contains("Yeni Şifrenizin uzunluğu 5 haneden küçük olamaz", Sayfa(istemci, "/SifreDegistir"));
             Assert.Equal("/KullaniciGiris", istemci.Gonder("/Genel/SifreDegistir", ("Sifre", "Yeni2026")).Yer());
             Assert.Equal("/AnaSayfa", Site.Istemci().GirisYap(eposta, "Yeni2026").Yer());
+            // with a second factor the code is asked for before the overdue password
+            Assert.Equal("/Home/CiftDogrulama", Site.Istemci().GirisYap(KullaniciOlustur((int)CiftDogrulamaYontemi.Eposta, new DateTime(2026, 1, 1)), Sifre).Yer());
         }
 
         [Fact]

@@ -337,10 +337,12 @@ namespace JalviZo.MetronicUI.Controllers
             }
             ResetRateLimit(bruteForceKey);
 
-            // 3) Parola süresi dolmuşsa şifre değiştirme sayfasına (2FA öncesi)
+            // 3) Parola süresi dolmuşsa şifre değiştirme sayfasına (2FA gerekiyorsa önce doğrulama ekranına)
             var pwdResult = RedirectIfPasswordExpired(user);
             if (pwdResult != null)
             {
+                var pwdTwoFaResult = RedirectFor2FAIfNeeded(user);
+                if (pwdTwoFaResult != null) return pwdTwoFaResult;
                 user.SonGirisTarihi = DateTime.Now;
                 db.Entry(user).Property(u => u.SonGirisTarihi).IsModified = true;
                 db.SaveChanges();
@@ -1069,9 +1071,6 @@ namespace JalviZo.MetronicUI.Controllers
         {
             try
             {
-                var xff = Request.ServerVariables["HTTP_X_FORWARDED_FOR"];
-                if (!string.IsNullOrWhiteSpace(xff))
-                    return xff.Split(',')[0].Trim();
                 return Request.UserHostAddress ?? "unknown";
             }
             catch { return "unknown"; }

@@ -332,9 +332,9 @@ namespace JalviZo.MetronicUI.Controllers
                 }
             }
             CurrenT.User.Secili_Personel_Kimlik_Damga = CurrenT.User.Personel_Kimlik?._KAYITDAMGA;
-            // FirstOrDefault throws here if the user has no role at all, since RolId is read from
-            // a null result.
-            return View(DuyurulariListele(CurrenT.User.thisUserRol.FirstOrDefault().RolId));
+            // A user with no role at all gets the default role id, since RolId is selected before
+            // FirstOrDefault.
+            return View(DuyurulariListele(CurrenT.User.thisUserRol.Select(r => r.RolId).FirstOrDefault()));
         }
 
 

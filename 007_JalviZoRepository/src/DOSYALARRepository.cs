@@ -36,7 +36,7 @@ namespace JalviZo.Repository
             List<DOSYALARDTO> genericList = new List<DOSYALARDTO>();
             factory.Open();
             DOSYALARDTO t = null;
-            var dr = factory.CreateReader(sql, false);
+            using (var dr = factory.CreateReader(sql, false))
             if (dr.HasRows)
             {
                 while (dr.Read())
@@ -72,7 +72,7 @@ namespace JalviZo.Repository
             List<DOSYALARDTO> genericList = new List<DOSYALARDTO>();
             factory.Open();
             DOSYALARDTO t = null;
-            var dr = factory.CreateReader(sql, false);
+            using (var dr = factory.CreateReader(sql, false))
             if (dr.HasRows)
             {
                 while (dr.Read())
@@ -111,7 +111,7 @@ param.Add(DOSYALARdto._KAYITKOD);
 param.Add(DOSYALARdto._KAYITADI);
 param.Add(DOSYALARdto._DOSYA_KAYITDAMGA);
 param.Add(DOSYALARdto._DOSYAADI);
-param.Add(Convert.ToBase64String(DOSYALARdto._VERITABANI_DOSYA));
+param.Add(DOSYALARdto._VERITABANI_DOSYA == null ? (string)null : Convert.ToBase64String(DOSYALARdto._VERITABANI_DOSYA));
 param.Add(DOSYALARdto._KAYITDAMGA);
 param.Add(DOSYALARdto._FIRSTUSER);
 param.Add(DOSYALARdto._FIRSTDATE == null ? (string)null : string.Format("{0:d.M.yyyy}", DOSYALARdto._FIRSTDATE));
@@ -134,7 +134,7 @@ param.Add(DOSYALARdto._IMGIDX.ToString());
             param.Add(ID.ToString());
             string sql = helper.QueryCommand("DOSYALAR", CommandTypes.SelectForParam, param);
             factory.Open();
-            var dr = factory.CreateReader(sql, false);
+            using (var dr = factory.CreateReader(sql, false))
             if (dr.HasRows)
             {
                 while (dr.Read())
@@ -171,7 +171,7 @@ param.Add(DOSYALARdto._IMGIDX.ToString());
             param.Add(DOSYALARdto._KAYITADI);
             param.Add(DOSYALARdto._DOSYA_KAYITDAMGA);
             param.Add(DOSYALARdto._DOSYAADI);
-            param.Add(Convert.ToBase64String(DOSYALARdto._VERITABANI_DOSYA));
+            param.Add(DOSYALARdto._VERITABANI_DOSYA == null ? (string)null : Convert.ToBase64String(DOSYALARdto._VERITABANI_DOSYA));
             param.Add(DOSYALARdto._KAYITDAMGA);
             param.Add(DOSYALARdto._FIRSTUSER);
             param.Add(DOSYALARdto._FIRSTDATE == null ? (string)null : string.Format("{0:d.M.yyyy}", DOSYALARdto._FIRSTDATE));
@@ -214,7 +214,7 @@ param.Add(DOSYALARdto._IMGIDX.ToString());
             param.Add(DOSYALARdto._KAYITADI);
             param.Add(DOSYALARdto._DOSYA_KAYITDAMGA);
             param.Add(DOSYALARdto._DOSYAADI);
-            param.Add(Convert.ToBase64String(DOSYALARdto._VERITABANI_DOSYA));
+            param.Add(DOSYALARdto._VERITABANI_DOSYA == null ? (string)null : Convert.ToBase64String(DOSYALARdto._VERITABANI_DOSYA));
             param.Add(DOSYALARdto._KAYITDAMGA);
             param.Add(DOSYALARdto._FIRSTUSER);
             param.Add(DOSYALARdto._FIRSTDATE == null ? (string)null : string.Format("{0:d.M.yyyy}", DOSYALARdto._FIRSTDATE));

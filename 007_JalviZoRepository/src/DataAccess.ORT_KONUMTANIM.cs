@@ -95,18 +95,19 @@ namespace JalviZo.Repository
             // ORT_KONUMTANIM.ID is qualified because both joined tables are referenced; konum on
             // PUB_ISEGIRISCIKIS is matched against it in the ON clause. The other columns are left
             // bare, so they must stay unique across the two tables.
-            string sqlString = " SELECT ORT_KONUMTANIM.ID,adres1,adres2,il,ilce,subekisaadi,unvan1,unvan2,soyadi,vergidairekod,vergidairesi,vergino,tckimliknr,COUNT(*) personel_sayi FROM ORT_KONUMTANIM WITH(NOLOCK) \n "
+            string sqlString = " SELECT ORT_KONUMTANIM.ID,adres1,adres2,il,ilce,subekisaadi,unvan1,unvan2,soyadi,vergidairekod,vergidairesi,vergino,tckimliknr,COUNT(PUB_ISEGIRISCIKIS.konum) personel_sayi FROM ORT_KONUMTANIM WITH(NOLOCK) \n "
                              + "\n LEFT JOIN PUB_ISEGIRISCIKIS WITH(NOLOCK) \n"
-                             + " ON PUB_ISEGIRISCIKIS.konum = ORT_KONUMTANIM.ID WHERE aktifpasif = 1";
+                             + " ON PUB_ISEGIRISCIKIS.konum = ORT_KONUMTANIM.ID";
+            string kosulS = " \n WHERE aktifpasif = 1";
 
             // konumS1 is empty only when the list was null or empty, and then no ID restriction is
             // added.
             if (!string.IsNullOrEmpty(konumS1))
             {
-                sqlString += " AND ORT_KONUMTANIM.ID IN (" + konumS1 + ") \n";
+                kosulS += " AND ORT_KONUMTANIM.ID IN (" + konumS1 + ") \n";
             }
-            // Keeps rows whose entry date is on or before Donem, or is missing. The IS NULL branch
-            // also lets through the workplace-only rows produced by the LEFT JOIN. Style 103 in
+            // Keeps rows whose entry date is on or before Donem, or is missing. These conditions are
+            // part of the ON clause, so a workplace with no matching rows is still listed. Style 103 in
             // CONVERT reads the text as day/month/year, which is the order "dd/MM/yyyy" writes.
             sqlString += " \n AND (PUB_ISEGIRISCIKIS.isegiristarihi IS NULL or (PUB_ISEGIRISCIKIS.isegiristarihi  <=  CONVERT(DATETIME,'" + Donem.ToString("dd/MM/yyyy") + "',103)))";
 
@@ -114,6 +115,8 @@ namespace JalviZo.Repository
             // Donem on the 1st of a month, someone who left on the last day of the previous month
             // is still counted.
             sqlString += " \n AND (PUB_ISEGIRISCIKIS.isdencikistarihi IS NULL or (PUB_ISEGIRISCIKIS.isdencikistarihi  >=  CONVERT(DATETIME,'" + Donem.AddDays(-1).ToString("dd/MM/yyyy") + "',103)))";
+
+            sqlString += kosulS;
 
             // The GROUP BY must list every column in the SELECT except the COUNT. A column added
             // to one list has to be added to the other, or the server rejects the statement.
@@ -418,8 +421,8 @@ namespace JalviZo.Repository
             paramValue.Add(ORT_KONUMTANIMdto._SSKMUDURLUKADI);
             // A null date sends a null parameter. DateTime.MinValue is not null and is sent as a
             // value.
-            paramValue.Add(ORT_KONUMTANIMdto._SSKACILISTARIHI == null ? null : String.Format("{0:d.M.yyyy}", ORT_KONUMTANIMdto._SSKACILISTARIHI.ToString()));
-            paramValue.Add(ORT_KONUMTANIMdto._SSKKAPANISTARIHI == null ? null : String.Format("{0:d.M.yyyy}", ORT_KONUMTANIMdto._SSKKAPANISTARIHI.ToString()));
+            paramValue.Add(ORT_KONUMTANIMdto._SSKACILISTARIHI == null ? null : String.Format("{0:d.M.yyyy}", ORT_KONUMTANIMdto._SSKACILISTARIHI));
+            paramValue.Add(ORT_KONUMTANIMdto._SSKKAPANISTARIHI == null ? null : String.Format("{0:d.M.yyyy}", ORT_KONUMTANIMdto._SSKKAPANISTARIHI));
             paramValue.Add(ORT_KONUMTANIMdto._ISYERITURU.ToString());
             paramValue.Add(ORT_KONUMTANIMdto._ISYERIKODU.ToString());
             paramValue.Add(ORT_KONUMTANIMdto._ISYERIMULKIYETDURUMU.ToString());
@@ -450,7 +453,7 @@ namespace JalviZo.Repository
             paramValue.Add(ORT_KONUMTANIMdto._BEYANDEFTERTUR.ToString());
             paramValue.Add(ORT_KONUMTANIMdto._EDEFTER_KAYITDAMGA);
             paramValue.Add((Convert.ToInt16(ORT_KONUMTANIMdto._EFATURAUYGULAMASINATABI)).ToString());
-            paramValue.Add(ORT_KONUMTANIMdto._EFATURA_BASDONEMI == null ? null : String.Format("{0:d.M.yyyy}", ORT_KONUMTANIMdto._EFATURA_BASDONEMI.ToString()));
+            paramValue.Add(ORT_KONUMTANIMdto._EFATURA_BASDONEMI == null ? null : String.Format("{0:d.M.yyyy}", ORT_KONUMTANIMdto._EFATURA_BASDONEMI));
             paramValue.Add(ORT_KONUMTANIMdto._EFATURA_GONDERIMARACI.ToString());
             paramValue.Add(ORT_KONUMTANIMdto._EFATURA_PROGRAMFATURASERINO);
             paramValue.Add(ORT_KONUMTANIMdto._EFATURA_PROGRAMFATURANO.ToString());
@@ -464,9 +467,9 @@ namespace JalviZo.Repository
             paramValue.Add(ORT_KONUMTANIMdto._FIRMNMBR.ToString());
             paramValue.Add(ORT_KONUMTANIMdto._FIRMYEAR.ToString());
             paramValue.Add(ORT_KONUMTANIMdto._FIRSTUSER);
-            paramValue.Add(ORT_KONUMTANIMdto._FIRSTDATE == null ? null : String.Format("{0:d.M.yyyy}", ORT_KONUMTANIMdto._FIRSTDATE.ToString()));
+            paramValue.Add(ORT_KONUMTANIMdto._FIRSTDATE == null ? null : String.Format("{0:d.M.yyyy}", ORT_KONUMTANIMdto._FIRSTDATE));
             paramValue.Add(ORT_KONUMTANIMdto._EDITUSER);
-            paramValue.Add(ORT_KONUMTANIMdto._EDITDATE == null ? null : String.Format("{0:d.M.yyyy}", ORT_KONUMTANIMdto._EDITDATE.ToString()));
+            paramValue.Add(ORT_KONUMTANIMdto._EDITDATE == null ? null : String.Format("{0:d.M.yyyy}", ORT_KONUMTANIMdto._EDITDATE));
             string sqlString = helper.QueryCommand("ORT_KONUMTANIM", CommandTypes.Insert, paramValue);
             // Success means the reported affected count is above zero. An insert that touches no
             // row returns false instead of throwing.
@@ -640,8 +643,8 @@ namespace JalviZo.Repository
             paramValue.Add(ORT_KONUMTANIMdto._EPOSTA);
             paramValue.Add(ORT_KONUMTANIMdto._WEBADRESI);
             paramValue.Add(ORT_KONUMTANIMdto._SSKMUDURLUKADI);
-            paramValue.Add(ORT_KONUMTANIMdto._SSKACILISTARIHI == null ? null : String.Format("{0:d.M.yyyy}", ORT_KONUMTANIMdto._SSKACILISTARIHI.ToString()));
-            paramValue.Add(ORT_KONUMTANIMdto._SSKKAPANISTARIHI == null ? null : String.Format("{0:d.M.yyyy}", ORT_KONUMTANIMdto._SSKKAPANISTARIHI.ToString()));
+            paramValue.Add(ORT_KONUMTANIMdto._SSKACILISTARIHI == null ? null : String.Format("{0:d.M.yyyy}", ORT_KONUMTANIMdto._SSKACILISTARIHI));
+            paramValue.Add(ORT_KONUMTANIMdto._SSKKAPANISTARIHI == null ? null : String.Format("{0:d.M.yyyy}", ORT_KONUMTANIMdto._SSKKAPANISTARIHI));
             paramValue.Add(ORT_KONUMTANIMdto._ISYERITURU.ToString());
             paramValue.Add(ORT_KONUMTANIMdto._ISYERIKODU.ToString());
             paramValue.Add(ORT_KONUMTANIMdto._ISYERIMULKIYETDURUMU.ToString());
@@ -670,7 +673,7 @@ namespace JalviZo.Repository
             paramValue.Add(ORT_KONUMTANIMdto._BEYANDEFTERTUR.ToString());
             paramValue.Add(ORT_KONUMTANIMdto._EDEFTER_KAYITDAMGA);
             paramValue.Add((Convert.ToInt16(ORT_KONUMTANIMdto._EFATURAUYGULAMASINATABI)).ToString());
-            paramValue.Add(ORT_KONUMTANIMdto._EFATURA_BASDONEMI == null ? null : String.Format("{0:d.M.yyyy}", ORT_KONUMTANIMdto._EFATURA_BASDONEMI.ToString()));
+            paramValue.Add(ORT_KONUMTANIMdto._EFATURA_BASDONEMI == null ? null : String.Format("{0:d.M.yyyy}", ORT_KONUMTANIMdto._EFATURA_BASDONEMI));
             paramValue.Add(ORT_KONUMTANIMdto._EFATURA_GONDERIMARACI.ToString());
             paramValue.Add(ORT_KONUMTANIMdto._EFATURA_PROGRAMFATURASERINO);
             paramValue.Add(ORT_KONUMTANIMdto._EFATURA_PROGRAMFATURANO.ToString());
@@ -684,9 +687,9 @@ namespace JalviZo.Repository
             paramValue.Add(ORT_KONUMTANIMdto._FIRMNMBR.ToString());
             paramValue.Add(ORT_KONUMTANIMdto._FIRMYEAR.ToString());
             paramValue.Add(ORT_KONUMTANIMdto._FIRSTUSER);
-            paramValue.Add(ORT_KONUMTANIMdto._FIRSTDATE == null ? null : String.Format("{0:d.M.yyyy}", ORT_KONUMTANIMdto._FIRSTDATE.ToString()));
+            paramValue.Add(ORT_KONUMTANIMdto._FIRSTDATE == null ? null : String.Format("{0:d.M.yyyy}", ORT_KONUMTANIMdto._FIRSTDATE));
             paramValue.Add(ORT_KONUMTANIMdto._EDITUSER);
-            paramValue.Add(ORT_KONUMTANIMdto._EDITDATE == null ? null : String.Format("{0:d.M.yyyy}", ORT_KONUMTANIMdto._EDITDATE.ToString()));
+            paramValue.Add(ORT_KONUMTANIMdto._EDITDATE == null ? null : String.Format("{0:d.M.yyyy}", ORT_KONUMTANIMdto._EDITDATE));
             string sqlString = helper.QueryCommand("ORT_KONUMTANIM", CommandTypes.Insert, paramValue);
             int InsertId = factory.CreateNonQuery(sqlString, false);
             // Zero or a negative value is treated as a failed insert and yields null without a
@@ -766,8 +769,8 @@ namespace JalviZo.Repository
             paramValue.Add(ORT_KONUMTANIMdto._EPOSTA);
             paramValue.Add(ORT_KONUMTANIMdto._WEBADRESI);
             paramValue.Add(ORT_KONUMTANIMdto._SSKMUDURLUKADI);
-            paramValue.Add(ORT_KONUMTANIMdto._SSKACILISTARIHI == null ? null : String.Format("{0:d.M.yyyy}", ORT_KONUMTANIMdto._SSKACILISTARIHI.ToString()));
-            paramValue.Add(ORT_KONUMTANIMdto._SSKKAPANISTARIHI == null ? null : String.Format("{0:d.M.yyyy}", ORT_KONUMTANIMdto._SSKKAPANISTARIHI.ToString()));
+            paramValue.Add(ORT_KONUMTANIMdto._SSKACILISTARIHI == null ? null : String.Format("{0:d.M.yyyy}", ORT_KONUMTANIMdto._SSKACILISTARIHI));
+            paramValue.Add(ORT_KONUMTANIMdto._SSKKAPANISTARIHI == null ? null : String.Format("{0:d.M.yyyy}", ORT_KONUMTANIMdto._SSKKAPANISTARIHI));
             paramValue.Add(ORT_KONUMTANIMdto._ISYERITURU.ToString());
             paramValue.Add(ORT_KONUMTANIMdto._ISYERIKODU.ToString());
             paramValue.Add(ORT_KONUMTANIMdto._ISYERIMULKIYETDURUMU.ToString());
@@ -796,7 +799,7 @@ namespace JalviZo.Repository
             paramValue.Add(ORT_KONUMTANIMdto._BEYANDEFTERTUR.ToString());
             paramValue.Add(ORT_KONUMTANIMdto._EDEFTER_KAYITDAMGA);
             paramValue.Add((Convert.ToInt16(ORT_KONUMTANIMdto._EFATURAUYGULAMASINATABI)).ToString());
-            paramValue.Add(ORT_KONUMTANIMdto._EFATURA_BASDONEMI == null ? null : String.Format("{0:d.M.yyyy}", ORT_KONUMTANIMdto._EFATURA_BASDONEMI.ToString()));
+            paramValue.Add(ORT_KONUMTANIMdto._EFATURA_BASDONEMI == null ? null : String.Format("{0:d.M.yyyy}", ORT_KONUMTANIMdto._EFATURA_BASDONEMI));
             paramValue.Add(ORT_KONUMTANIMdto._EFATURA_GONDERIMARACI.ToString());
             paramValue.Add(ORT_KONUMTANIMdto._EFATURA_PROGRAMFATURASERINO);
             paramValue.Add(ORT_KONUMTANIMdto._EFATURA_PROGRAMFATURANO.ToString());
@@ -810,9 +813,9 @@ namespace JalviZo.Repository
             paramValue.Add(ORT_KONUMTANIMdto._FIRMNMBR.ToString());
             paramValue.Add(ORT_KONUMTANIMdto._FIRMYEAR.ToString());
             paramValue.Add(ORT_KONUMTANIMdto._FIRSTUSER);
-            paramValue.Add(ORT_KONUMTANIMdto._FIRSTDATE == null ? null : String.Format("{0:d.M.yyyy}", ORT_KONUMTANIMdto._FIRSTDATE.ToString()));
+            paramValue.Add(ORT_KONUMTANIMdto._FIRSTDATE == null ? null : String.Format("{0:d.M.yyyy}", ORT_KONUMTANIMdto._FIRSTDATE));
             paramValue.Add(ORT_KONUMTANIMdto._EDITUSER);
-            paramValue.Add(ORT_KONUMTANIMdto._EDITDATE == null ? null : String.Format("{0:d.M.yyyy}", ORT_KONUMTANIMdto._EDITDATE.ToString()));
+            paramValue.Add(ORT_KONUMTANIMdto._EDITDATE == null ? null : String.Format("{0:d.M.yyyy}", ORT_KONUMTANIMdto._EDITDATE));
             string sqlString = helper.QueryCommand("ORT_KONUMTANIM", CommandTypes.Update, paramValue);
             // false means no row had the given ID, or nothing was reported as affected.
             if (factory.CreateNonQuery(sqlString, false) > 0)

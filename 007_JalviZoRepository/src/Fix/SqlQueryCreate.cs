@@ -10,7 +10,11 @@ namespace JalviZo.Repository.Fix
     {
        public string CreateSqlBulkInsert(List<string> exists,string TableName,  List<T> InsertedData) 
         {
+            lock (insertLock)
+            {
             SqlQueryCreate<T>.InsertQueryliste.Clear();
+            this.fieldList.Clear();
+            this.parameters.Clear();
             foreach (PropertyInfo item in typeof(T).GetProperties())
             {
                 string propertyName = item.Name;
@@ -63,6 +67,7 @@ namespace JalviZo.Repository.Fix
             }
             
             return stringField.ToString();
+            }
         }
 
 
@@ -84,9 +89,11 @@ namespace JalviZo.Repository.Fix
         string InsertQueryvalue = "";
         private static List<string> InsertQueryliste = new List<string>();
         private static List<string> assignedValues = new List<string>();
+        private static readonly object insertLock = new object();
 
         private static void ChangeQueryEditor(List<T> InsertedData,List<string> exists)
         {
+            assignedValues.Clear();
             for (int i = 0; i < InsertedData.Count; i++)
             {
                 var item = InsertedData[i];
@@ -100,10 +107,14 @@ namespace JalviZo.Repository.Fix
                     if (!exists.Contains(propertyName))
                     {
                         var value = GetPropValue(item, prop.Name);
+                        if (value == null)
+                        {
+                            SqlQueryCreate<T>.InsertQueryliste[i] = SqlQueryCreate<T>.InsertQueryliste[i].Replace("CONVERT(DATETIME,'@" + prop.Name + "@',103)", "NULL").Replace("'@" + prop.Name + "@'", "NULL").Replace("@" + prop.Name + "@", "NULL");
+                        }
                         
                         if(value !=null)
                         {
-                            if(value.ToString().Contains(','))
+                            if(!(value is string) && value.ToString().Contains(','))
                             {
                                 value = value.ToString().Replace(',', '.');
                             }

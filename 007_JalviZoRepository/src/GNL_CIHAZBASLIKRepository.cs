@@ -35,7 +35,7 @@ namespace JalviZo.Repository
             List<GNL_CIHAZBASLIKDTO> dtoList = new List<GNL_CIHAZBASLIKDTO>();
             factory.Open();
             GNL_CIHAZBASLIKDTO GNL_CIHAZBASLIKdto = null;
-            DbDataReader reader = factory.CreateReader(commandText, false);
+            using (DbDataReader reader = factory.CreateReader(commandText, false))
             if (reader.HasRows)
             {
                 while (reader.Read())
@@ -83,7 +83,7 @@ namespace JalviZo.Repository
             parameters.Add(ID.ToString());
             string commandText = helper.QueryCommand("GNL_CIHAZBASLIK", CommandTypes.SelectForParam, parameters);
             factory.Open();
-            DbDataReader reader = factory.CreateReader(commandText, false);
+            using (DbDataReader reader = factory.CreateReader(commandText, false))
             if (reader.HasRows)
             {
                 while (reader.Read())

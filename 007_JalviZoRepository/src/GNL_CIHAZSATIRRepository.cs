@@ -49,6 +49,8 @@ namespace JalviZo.Repository
                 }
             }
 
+            dr.Close();
+
             return dlist;
         }
 
@@ -100,6 +102,8 @@ namespace JalviZo.Repository
                 }
             }
 
+            dr.Close();
+
             return dlist;
         }
 
@@ -137,6 +141,8 @@ namespace JalviZo.Repository
                     dlist.Add(dto);
                 }
             }
+
+            dr.Close();
 
             return dlist;
         }
@@ -211,6 +217,7 @@ namespace JalviZo.Repository
 
                 }
             }
+            dr.Close();
             return dto;
         }
 

@@ -48,7 +48,7 @@ List<string> parameters = new List<string>{};
 	string commandText = this.helper.QueryCommand("GNL_FASTREPORTLAR", CommandTypes.Select, parameters);
 	factory.Open();
 	GNL_FASTREPORTLARDTO gnl_fastreportlarnesne = null;
-	DbDataReader dr = factory.CreateReader(commandText,false);
+	using (DbDataReader dr = factory.CreateReader(commandText,false))
 	if (dr.HasRows)
 	{
 	   while (dr.Read())
@@ -86,7 +86,7 @@ public List<GNL_FASTREPORTLARDTO> GetGNL_FASTREPORTLAR_kayitdamga_Search_Generic
 	string commandText = this.helper.QueryCommand("GNL_FASTREPORTLAR", CommandTypes.Custom,"GNL_FASTREPORTLAR_kayitdamga_Search",prm);
 	factory.Open();
 	GNL_FASTREPORTLARDTO gnl_fastreportlarnesne = null;
-	DbDataReader dr = factory.CreateReader(commandText,false);
+	using (DbDataReader dr = factory.CreateReader(commandText,false))
 	if (dr.HasRows)
 	{
 	   while (dr.Read())
@@ -125,7 +125,7 @@ public List<GNL_FASTREPORTLARDTO> GNL_FASTREPORTLAR_FormAdindanBul(string Form_A
 	string commandText = this.helper.QueryCommand("GNL_FASTREPORTLAR", CommandTypes.Custom, "GNL_FASTREPORTLAR_FormAdindanBul",prm);
 	factory.Open();
 	GNL_FASTREPORTLARDTO gnl_fastreportlarnesne = null;
-	DbDataReader dr = factory.CreateReader(commandText,false);
+	using (DbDataReader dr = factory.CreateReader(commandText,false))
 	if (dr.HasRows)
 	{
 	   while (dr.Read())
@@ -168,7 +168,7 @@ public bool GNL_FASTREPORTLARInsert(GNL_FASTREPORTLARDTO GNL_FASTREPORTLARdto)
                       prm.Add(GNL_FASTREPORTLARdto._FORMADI); 
                       prm.Add(GNL_FASTREPORTLARdto._ANAFORMADI); 
                       prm.Add(GNL_FASTREPORTLARdto._ACIKLAMA); 
-                      prm.Add(Convert.ToBase64String(GNL_FASTREPORTLARdto._VERITABANI_DOSYA));
+                      prm.Add(GNL_FASTREPORTLARdto._VERITABANI_DOSYA == null ? null : Convert.ToBase64String(GNL_FASTREPORTLARdto._VERITABANI_DOSYA));
                       prm.Add(GNL_FASTREPORTLARdto._KAYITDAMGA); 
                       prm.Add(GNL_FASTREPORTLARdto._FIRSTUSER); 
                       prm.Add(GNL_FASTREPORTLARdto._FIRSTDATE == null ? null : String.Format("{0:d.M.yyyy}",GNL_FASTREPORTLARdto._FIRSTDATE.ToString()));
@@ -193,7 +193,7 @@ public GNL_FASTREPORTLARDTO GetGNL_FASTREPORTLAR(int ID)
                    prm.Add(ID.ToString());                   
 	string commandText = this.helper.QueryCommand("GNL_FASTREPORTLAR", CommandTypes.SelectForParam,prm);
 	factory.Open();
-	DbDataReader dr = factory.CreateReader(commandText,false);
+	using (DbDataReader dr = factory.CreateReader(commandText,false))
 	if (dr.HasRows)
 	{
 	   while (dr.Read())
@@ -235,7 +235,7 @@ public GNL_FASTREPORTLARDTO InsertedandgetGetGNL_FASTREPORTLAR(GNL_FASTREPORTLAR
                       prm.Add(GNL_FASTREPORTLARdto._FORMADI); 
                       prm.Add(GNL_FASTREPORTLARdto._ANAFORMADI); 
                       prm.Add(GNL_FASTREPORTLARdto._ACIKLAMA); 
-                      prm.Add(Convert.ToBase64String(GNL_FASTREPORTLARdto._VERITABANI_DOSYA)); 
+                      prm.Add(GNL_FASTREPORTLARdto._VERITABANI_DOSYA == null ? null : Convert.ToBase64String(GNL_FASTREPORTLARdto._VERITABANI_DOSYA)); 
                       prm.Add(GNL_FASTREPORTLARdto._KAYITDAMGA); 
                       prm.Add(GNL_FASTREPORTLARdto._FIRSTUSER); 
                       prm.Add(GNL_FASTREPORTLARdto._FIRSTDATE == null ? null : String.Format("{0:d.M.yyyy}",GNL_FASTREPORTLARdto._FIRSTDATE.ToString()));
@@ -286,7 +286,7 @@ public bool GNL_FASTREPORTLARUpdate(GNL_FASTREPORTLARDTO GNL_FASTREPORTLARdto)
                       prm.Add(GNL_FASTREPORTLARdto._FORMADI); 
                       prm.Add(GNL_FASTREPORTLARdto._ANAFORMADI); 
                       prm.Add(GNL_FASTREPORTLARdto._ACIKLAMA); 
-                      prm.Add(Convert.ToBase64String(GNL_FASTREPORTLARdto._VERITABANI_DOSYA)); 
+                      prm.Add(GNL_FASTREPORTLARdto._VERITABANI_DOSYA == null ? null : Convert.ToBase64String(GNL_FASTREPORTLARdto._VERITABANI_DOSYA)); 
                       prm.Add(GNL_FASTREPORTLARdto._KAYITDAMGA); 
                       prm.Add(GNL_FASTREPORTLARdto._FIRSTUSER); 
                       prm.Add(GNL_FASTREPORTLARdto._FIRSTDATE == null ? null : String.Format("{0:d.M.yyyy}",GNL_FASTREPORTLARdto._FIRSTDATE.ToString()));

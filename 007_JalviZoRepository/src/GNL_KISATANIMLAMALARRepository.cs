@@ -39,7 +39,7 @@ namespace JalviZo.Repository
             List<GNL_KISATANIMLAMALARDTO> list = new List<GNL_KISATANIMLAMALARDTO>();
             factory.Open();
             GNL_KISATANIMLAMALARDTO item = null;
-            DbDataReader registers = factory.CreateReader(query, false);
+            using (DbDataReader registers = factory.CreateReader(query, false))
             if (registers.HasRows)
             {
                 while (registers.Read())
@@ -81,7 +81,7 @@ namespace JalviZo.Repository
             prms.Add(ID.ToString());
             string query = helper.QueryCommand("GNL_KISATANIMLAMALAR", CommandTypes.SelectForParam, prms);
             factory.Open();
-            DbDataReader registers = factory.CreateReader(query, false);
+            using (DbDataReader registers = factory.CreateReader(query, false))
             if (registers.HasRows)
             {
                 while (registers.Read())

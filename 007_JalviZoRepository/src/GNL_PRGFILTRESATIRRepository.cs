@@ -30,6 +30,7 @@ namespace JalviZo.Repository
             factory.Open();
             GNL_PRGFILTRESATIRDTO GNL_PRGFILTRESATIRdto = null;
             System.Data.Common.DbDataReader dataReader = factory.CreateReader(query, false);
+            using (dataReader)
             if (dataReader.HasRows)
             {
                 while (dataReader.Read())
@@ -75,6 +76,7 @@ namespace JalviZo.Repository
             factory.Open();
             GNL_PRGFILTRESATIRDTO GNL_PRGFILTRESATIRdto = null;
             System.Data.Common.DbDataReader dataReader = factory.CreateReader(query, false);
+            using (dataReader)
             if (dataReader.HasRows)
             {
                 while (dataReader.Read())
@@ -155,6 +157,7 @@ namespace JalviZo.Repository
             string query = helper.QueryCommand("GNL_PRGFILTRESATIR", CommandTypes.SelectForParam, _list);
             factory.Open();
             System.Data.Common.DbDataReader dataReader = factory.CreateReader(query, false);
+            using (dataReader)
             if (dataReader.HasRows)
             {
                 while (dataReader.Read())

@@ -36,6 +36,8 @@ namespace JalviZo.Repository
 
             GNL_PRGFILTREVERIDTO dtoGNL_PRGFILTREVERI = null;
             var dr = factory.CreateReader(commandElement, false);
+            try
+            {
             // HasRows only guards the loop. When the search matches no rows, the method still
             // returns an empty list, never null, so callers can iterate the result without a null
             // check.
@@ -434,6 +436,11 @@ namespace JalviZo.Repository
                     // with the exception.
                     genericList.Add(dtoGNL_PRGFILTREVERI);
                 }
+            }
+            }
+            finally
+            {
+                dr.Close();
             }
             // Rows are returned in the order the command produced them. No sorting or removal of
             // duplicates happens here.

@@ -22,7 +22,7 @@ namespace JalviZo.Repository
             List<GNL_PRGFILTREVERIDTO> GNL_PRGFILTREVERIList = new List<GNL_PRGFILTREVERIDTO>();
             this.factory.Open();
             GNL_PRGFILTREVERIDTO GetModelObject = null;
-            System.Data.Common.DbDataReader reader = factory.CreateReader(Query, false);
+            using (System.Data.Common.DbDataReader reader = factory.CreateReader(Query, false))
             if (reader.HasRows)
             {
                 while (reader.Read())

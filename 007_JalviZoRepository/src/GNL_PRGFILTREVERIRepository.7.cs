@@ -33,6 +33,8 @@ namespace JalviZo.Repository
             // open connection to run the command.
             factory.Open();
             DbDataReader reader = factory.CreateReader(commandText, false);
+            try
+            {
             // With no matching row the loop never runs, and the method returns null rather than an
             // empty object, so callers must check for null.
             if (reader.HasRows)
@@ -435,6 +437,11 @@ namespace JalviZo.Repository
                     gNL_PRGFILTREVERIDTO._07_BUYUKTAMSAYI = reader["07.BüyükTamSayı"].ToString() != "" ? Convert.ToInt64(reader["07.BüyükTamSayı"]) : 0;
                     gNL_PRGFILTREVERIDTO._05_BUYUKTAMSAYI_ = reader["05.BüyükTamSayı_"].ToString() != "" ? Convert.ToInt64(reader["05.BüyükTamSayı_"]) : 0;
                 }
+            }
+            }
+            finally
+            {
+                reader.Close();
             }
             // The result is null when no row matched. Otherwise it is the object filled from the
             // last row read.

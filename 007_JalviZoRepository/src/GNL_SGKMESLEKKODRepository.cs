@@ -68,6 +68,7 @@ namespace JalviZo.Repository
                     GNL_SGKMESLEKKODdtoList.Add(GNL_SGKMESLEKKODdto);
                 }
             }
+            reader.Close();
             return GNL_SGKMESLEKKODdtoList;
         }
 
@@ -113,6 +114,7 @@ namespace JalviZo.Repository
                     GNL_SGKMESLEKKODdto._ISKURMESLEKKODU = reader["iskurmeslekkodu"].ToString();
                 }
             }
+            reader.Close();
             return GNL_SGKMESLEKKODdto;
         }
         /// <summary>

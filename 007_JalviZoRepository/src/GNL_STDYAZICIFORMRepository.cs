@@ -69,10 +69,11 @@ namespace JalviZo.Repository
                     GNL_STDYAZICIFORMdto._VERITABANI_DOSYA = (reader["veritabani_dosya"].ToString() != "" ? (byte[])reader["veritabani_dosya"] : null);
                     GNL_STDYAZICIFORMdto._KAYITDAMGA = reader["kayitdamga"].ToString();
                     GNL_STDYAZICIFORMdto._FIRSTUSER = reader["firstuser"].ToString();
-                    GNL_STDYAZICIFORMdto._FIRSTDATE = (reader["firstdate"] == DBNull.Value ? DateTime.MinValue : (DateTime?)reader["firstdate"]);
+                    GNL_STDYAZICIFORMdto._FIRSTDATE = (reader["firstdate"] == DBNull.Value ? (DateTime?)null : (DateTime?)reader["firstdate"]);
                     GNL_STDYAZICIFORMdtoList.Add(GNL_STDYAZICIFORMdto);
                 }
             }
+            reader.Close();
             return GNL_STDYAZICIFORMdtoList;
         }
 
@@ -106,10 +107,11 @@ namespace JalviZo.Repository
                     GNL_STDYAZICIFORMdto._VERITABANI_DOSYA = (reader["veritabani_dosya"].ToString() != "" ? (byte[])reader["veritabani_dosya"] : null);
                     GNL_STDYAZICIFORMdto._KAYITDAMGA = reader["kayitdamga"].ToString();
                     GNL_STDYAZICIFORMdto._FIRSTUSER = reader["firstuser"].ToString();
-                    GNL_STDYAZICIFORMdto._FIRSTDATE = (reader["firstdate"] == DBNull.Value ? DateTime.MinValue : (DateTime?)reader["firstdate"]);
+                    GNL_STDYAZICIFORMdto._FIRSTDATE = (reader["firstdate"] == DBNull.Value ? (DateTime?)null : (DateTime?)reader["firstdate"]);
                     GNL_STDYAZICIFORMdtoList.Add(GNL_STDYAZICIFORMdto);
                 }
             }
+            reader.Close();
             return GNL_STDYAZICIFORMdtoList;
         }
 
@@ -141,10 +143,11 @@ namespace JalviZo.Repository
                     GNL_STDYAZICIFORMdto._VERITABANI_DOSYA = (reader["veritabani_dosya"].ToString() != "" ? (byte[])reader["veritabani_dosya"] : null);
                     GNL_STDYAZICIFORMdto._KAYITDAMGA = reader["kayitdamga"].ToString();
                     GNL_STDYAZICIFORMdto._FIRSTUSER = reader["firstuser"].ToString();
-                    GNL_STDYAZICIFORMdto._FIRSTDATE = (reader["firstdate"] == DBNull.Value ? DateTime.MinValue : (DateTime?)reader["firstdate"]);
+                    GNL_STDYAZICIFORMdto._FIRSTDATE = (reader["firstdate"] == DBNull.Value ? (DateTime?)null : (DateTime?)reader["firstdate"]);
                     GNL_STDYAZICIFORMdtoList.Add(GNL_STDYAZICIFORMdto);
                 }
             }
+            reader.Close();
             return GNL_STDYAZICIFORMdtoList;
         }
         public bool GNL_STDYAZICIFORM_FormAdindanSil(string FormAdi)
@@ -175,10 +178,10 @@ namespace JalviZo.Repository
             ParameterValues.Add(GNL_STDYAZICIFORMdto._FORMADI);
             ParameterValues.Add(GNL_STDYAZICIFORMdto._ANAFORMADI);
             ParameterValues.Add(GNL_STDYAZICIFORMdto._ACIKLAMA);
-            ParameterValues.Add(Convert.ToBase64String(GNL_STDYAZICIFORMdto._VERITABANI_DOSYA));
+            ParameterValues.Add(GNL_STDYAZICIFORMdto._VERITABANI_DOSYA == null ? null : Convert.ToBase64String(GNL_STDYAZICIFORMdto._VERITABANI_DOSYA));
             ParameterValues.Add(GNL_STDYAZICIFORMdto._KAYITDAMGA);
             ParameterValues.Add(GNL_STDYAZICIFORMdto._FIRSTUSER);
-            ParameterValues.Add(GNL_STDYAZICIFORMdto._FIRSTDATE == null ? null : string.Format("{0:d.M.yyyy}", GNL_STDYAZICIFORMdto._FIRSTDATE.ToString()));
+            ParameterValues.Add(GNL_STDYAZICIFORMdto._FIRSTDATE == null ? null : string.Format("{0:d.M.yyyy}", GNL_STDYAZICIFORMdto._FIRSTDATE));
             string query = helper.QueryCommand("GNL_STDYAZICIFORM", CommandTypes.Insert, ParameterValues);
             int i = factory.CreateNonQuery(query);
             if (i > 0)
@@ -217,9 +220,10 @@ namespace JalviZo.Repository
                     GNL_STDYAZICIFORMdto._VERITABANI_DOSYA = (reader["veritabani_dosya"].ToString() != "" ? (byte[])reader["veritabani_dosya"] : null);
                     GNL_STDYAZICIFORMdto._KAYITDAMGA = reader["kayitdamga"].ToString();
                     GNL_STDYAZICIFORMdto._FIRSTUSER = reader["firstuser"].ToString();
-                    GNL_STDYAZICIFORMdto._FIRSTDATE = (reader["firstdate"] == DBNull.Value ? DateTime.MinValue : (DateTime?)reader["firstdate"]);
+                    GNL_STDYAZICIFORMdto._FIRSTDATE = (reader["firstdate"] == DBNull.Value ? (DateTime?)null : (DateTime?)reader["firstdate"]);
                 }
             }
+            reader.Close();
             return GNL_STDYAZICIFORMdto;
         }
         /// <summary>
@@ -237,10 +241,10 @@ namespace JalviZo.Repository
             ParameterValues.Add(GNL_STDYAZICIFORMdto._FORMADI);
             ParameterValues.Add(GNL_STDYAZICIFORMdto._ANAFORMADI);
             ParameterValues.Add(GNL_STDYAZICIFORMdto._ACIKLAMA);
-            ParameterValues.Add(Convert.ToBase64String(GNL_STDYAZICIFORMdto._VERITABANI_DOSYA));
+            ParameterValues.Add(GNL_STDYAZICIFORMdto._VERITABANI_DOSYA == null ? null : Convert.ToBase64String(GNL_STDYAZICIFORMdto._VERITABANI_DOSYA));
             ParameterValues.Add(GNL_STDYAZICIFORMdto._KAYITDAMGA);
             ParameterValues.Add(GNL_STDYAZICIFORMdto._FIRSTUSER);
-            ParameterValues.Add(GNL_STDYAZICIFORMdto._FIRSTDATE == null ? null : string.Format("{0:d.M.yyyy}", GNL_STDYAZICIFORMdto._FIRSTDATE.ToString()));
+            ParameterValues.Add(GNL_STDYAZICIFORMdto._FIRSTDATE == null ? null : string.Format("{0:d.M.yyyy}", GNL_STDYAZICIFORMdto._FIRSTDATE));
             string query = helper.QueryCommand("GNL_STDYAZICIFORM", CommandTypes.Insert, ParameterValues);
             int i = factory.CreateNonQuery(query);
             if (i > 0)
@@ -280,10 +284,10 @@ namespace JalviZo.Repository
             ParameterValues.Add(GNL_STDYAZICIFORMdto._FORMADI);
             ParameterValues.Add(GNL_STDYAZICIFORMdto._ANAFORMADI);
             ParameterValues.Add(GNL_STDYAZICIFORMdto._ACIKLAMA);
-            ParameterValues.Add(Convert.ToBase64String(GNL_STDYAZICIFORMdto._VERITABANI_DOSYA));
+            ParameterValues.Add(GNL_STDYAZICIFORMdto._VERITABANI_DOSYA == null ? null : Convert.ToBase64String(GNL_STDYAZICIFORMdto._VERITABANI_DOSYA));
             ParameterValues.Add(GNL_STDYAZICIFORMdto._KAYITDAMGA);
             ParameterValues.Add(GNL_STDYAZICIFORMdto._FIRSTUSER);
-            ParameterValues.Add(GNL_STDYAZICIFORMdto._FIRSTDATE == null ? null : string.Format("{0:d.M.yyyy}", GNL_STDYAZICIFORMdto._FIRSTDATE.ToString()));
+            ParameterValues.Add(GNL_STDYAZICIFORMdto._FIRSTDATE == null ? null : string.Format("{0:d.M.yyyy}", GNL_STDYAZICIFORMdto._FIRSTDATE));
             string query = helper.QueryCommand("GNL_STDYAZICIFORM", CommandTypes.Update, ParameterValues);
             int i = factory.CreateNonQuery(query);
             if (i > 0)

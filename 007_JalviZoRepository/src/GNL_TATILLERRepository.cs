@@ -43,6 +43,7 @@ namespace JalviZo.Repository
                     dtoList.Add(GNL_TATILLERdto);
                 }
             }
+            reader.Close();
             return dtoList;
         }
 
@@ -72,12 +73,13 @@ namespace JalviZo.Repository
                     GNL_TATILLERdto._ID = (reader["ID"].ToString() != "" ? Convert.ToInt32(reader["ID"]) : 0);
                     GNL_TATILLERdto._TARIH = (DateTime)(reader["tarih"] == DBNull.Value ? DateTime.MinValue : reader["tarih"]);
                     GNL_TATILLERdto._ACIKLAMA = reader["aciklama"].ToString();
-                    GNL_TATILLERdto._TARIH_GIRIS = new DateTime?((DateTime)(reader["tarih_giris"] == DBNull.Value ? DateTime.MinValue : reader["tarih_giris"]));
-                    GNL_TATILLERdto._TARIH_CIKIS = new DateTime?((DateTime)(reader["tarih_cikis"] == DBNull.Value ? DateTime.MinValue : reader["tarih_cikis"]));
+                    GNL_TATILLERdto._TARIH_GIRIS = reader["tarih_giris"] == DBNull.Value ? (DateTime?)null : (DateTime)reader["tarih_giris"];
+                    GNL_TATILLERdto._TARIH_CIKIS = reader["tarih_cikis"] == DBNull.Value ? (DateTime?)null : (DateTime)reader["tarih_cikis"];
                     GNL_TATILLERdto._CALISMATIPI = (reader["calismatipi"].ToString() != "" ? Convert.ToInt32(reader["calismatipi"]) : 0);
                     dtoList.Add(GNL_TATILLERdto);
                 }
             }
+            reader.Close();
             return dtoList;
         }
 
@@ -85,10 +87,10 @@ namespace JalviZo.Repository
         {
             bool result = false;
             List<string> parameters = new List<string>();
-            parameters.Add(string.Format("{0:d.M.yyyy}", GNL_TATILLERdto._TARIH.ToString()));
+            parameters.Add(string.Format("{0:d.M.yyyy}", GNL_TATILLERdto._TARIH));
             parameters.Add(GNL_TATILLERdto._ACIKLAMA);
-            parameters.Add(!GNL_TATILLERdto._TARIH_GIRIS.HasValue ? null : string.Format("{0:d.M.yyyy}", GNL_TATILLERdto._TARIH_GIRIS.ToString()));
-            parameters.Add(!GNL_TATILLERdto._TARIH_CIKIS.HasValue ? null : string.Format("{0:d.M.yyyy}", GNL_TATILLERdto._TARIH_CIKIS.ToString()));
+            parameters.Add(!GNL_TATILLERdto._TARIH_GIRIS.HasValue ? null : string.Format("{0:d.M.yyyy}", GNL_TATILLERdto._TARIH_GIRIS.Value));
+            parameters.Add(!GNL_TATILLERdto._TARIH_CIKIS.HasValue ? null : string.Format("{0:d.M.yyyy}", GNL_TATILLERdto._TARIH_CIKIS.Value));
             parameters.Add(GNL_TATILLERdto._CALISMATIPI.ToString());
             string commandText = helper.QueryCommand("GNL_TATILLER", CommandTypes.Insert, parameters);
             if (factory.CreateNonQuery(commandText, false) > 0)
@@ -114,11 +116,12 @@ namespace JalviZo.Repository
                     GNL_TATILLERdto._ID = (reader["ID"].ToString() != "" ? Convert.ToInt32(reader["ID"]) : 0);
                     GNL_TATILLERdto._TARIH = (DateTime)(reader["tarih"] == DBNull.Value ? DateTime.MinValue : reader["tarih"]);
                     GNL_TATILLERdto._ACIKLAMA = reader["aciklama"].ToString();
-                    GNL_TATILLERdto._TARIH_GIRIS = new DateTime?((DateTime)(reader["tarih_giris"] == DBNull.Value ? DateTime.MinValue : reader["tarih_giris"]));
-                    GNL_TATILLERdto._TARIH_CIKIS = new DateTime?((DateTime)(reader["tarih_cikis"] == DBNull.Value ? DateTime.MinValue : reader["tarih_cikis"]));
+                    GNL_TATILLERdto._TARIH_GIRIS = reader["tarih_giris"] == DBNull.Value ? (DateTime?)null : (DateTime)reader["tarih_giris"];
+                    GNL_TATILLERdto._TARIH_CIKIS = reader["tarih_cikis"] == DBNull.Value ? (DateTime?)null : (DateTime)reader["tarih_cikis"];
                     GNL_TATILLERdto._CALISMATIPI = (reader["calismatipi"].ToString() != "" ? Convert.ToInt32(reader["calismatipi"]) : 0);
                 }
             }
+            reader.Close();
             return GNL_TATILLERdto;
         }
 
@@ -126,10 +129,10 @@ namespace JalviZo.Repository
         {
             GNL_TATILLERDTO result = null;
             List<string> parameters = new List<string>();
-            parameters.Add(string.Format("{0:d.M.yyyy}", GNL_TATILLERdto._TARIH.ToString()));
+            parameters.Add(string.Format("{0:d.M.yyyy}", GNL_TATILLERdto._TARIH));
             parameters.Add(GNL_TATILLERdto._ACIKLAMA);
-            parameters.Add(!GNL_TATILLERdto._TARIH_GIRIS.HasValue ? null : string.Format("{0:d.M.yyyy}", GNL_TATILLERdto._TARIH_GIRIS.ToString()));
-            parameters.Add(!GNL_TATILLERdto._TARIH_CIKIS.HasValue ? null : string.Format("{0:d.M.yyyy}", GNL_TATILLERdto._TARIH_CIKIS.ToString()));
+            parameters.Add(!GNL_TATILLERdto._TARIH_GIRIS.HasValue ? null : string.Format("{0:d.M.yyyy}", GNL_TATILLERdto._TARIH_GIRIS.Value));
+            parameters.Add(!GNL_TATILLERdto._TARIH_CIKIS.HasValue ? null : string.Format("{0:d.M.yyyy}", GNL_TATILLERdto._TARIH_CIKIS.Value));
             parameters.Add(GNL_TATILLERdto._CALISMATIPI.ToString());
             string commandText = helper.QueryCommand("GNL_TATILLER", CommandTypes.Insert, parameters);
             int newID = factory.CreateNonQuery(commandText, false);
@@ -158,10 +161,10 @@ namespace JalviZo.Repository
             bool result = false;
             List<string> parameters = new List<string>();
             parameters.Add(GNL_TATILLERdto._ID.ToString());
-            parameters.Add(string.Format("{0:d.M.yyyy}", GNL_TATILLERdto._TARIH.ToString()));
+            parameters.Add(string.Format("{0:d.M.yyyy}", GNL_TATILLERdto._TARIH));
             parameters.Add(GNL_TATILLERdto._ACIKLAMA);
-            parameters.Add(!GNL_TATILLERdto._TARIH_GIRIS.HasValue ? null : string.Format("{0:d.M.yyyy}", GNL_TATILLERdto._TARIH_GIRIS.ToString()));
-            parameters.Add(!GNL_TATILLERdto._TARIH_CIKIS.HasValue ? null : string.Format("{0:d.M.yyyy}", GNL_TATILLERdto._TARIH_CIKIS.ToString()));
+            parameters.Add(!GNL_TATILLERdto._TARIH_GIRIS.HasValue ? null : string.Format("{0:d.M.yyyy}", GNL_TATILLERdto._TARIH_GIRIS.Value));
+            parameters.Add(!GNL_TATILLERdto._TARIH_CIKIS.HasValue ? null : string.Format("{0:d.M.yyyy}", GNL_TATILLERdto._TARIH_CIKIS.Value));
             parameters.Add(GNL_TATILLERdto._CALISMATIPI.ToString());
             string commandText = helper.QueryCommand("GNL_TATILLER", CommandTypes.Update, parameters);
             if (factory.CreateNonQuery(commandText, false) > 0)

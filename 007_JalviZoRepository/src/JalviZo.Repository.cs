@@ -30,7 +30,7 @@ namespace JalviZo.Repository
             List<DTO.PUB_KNTPERSONELDTO> PUB_KNTPERSONELdtoList = new List<DTO.PUB_KNTPERSONELDTO>();
             factory.Open();
             DTO.PUB_KNTPERSONELDTO dto = null;
-            DbDataReader r = factory.CreateReader(query, false);
+            using (DbDataReader r = factory.CreateReader(query, false))
 
             if (r.HasRows)
             {
@@ -79,7 +79,7 @@ string query = helper.QueryCommand("PUB_KNTPERSONEL", CommandTypes.Custom, "PUB_
 List<DTO.PUB_KNTPERSONELDTO> PUB_KNTPERSONELdtoList = new List<DTO.PUB_KNTPERSONELDTO>();
 factory.Open();
 DTO.PUB_KNTPERSONELDTO dto = null;
-DbDataReader r = factory.CreateReader(query, false);
+using (DbDataReader r = factory.CreateReader(query, false))
 
 if (r.HasRows)
 {
@@ -127,11 +127,11 @@ return PUB_KNTPERSONELdtoList;
             parameter.Add(PUB_KNTPERSONELdto._IMGIDX.ToString());
             parameter.Add(PUB_KNTPERSONELdto._ISEGIRISCIKIS_KAYITDAMGA);
             parameter.Add(PUB_KNTPERSONELdto._KNT_KAYITDAMGA);
-      string tarih = (PUB_KNTPERSONELdto._TARIH == null) ? null : string.Format("{0:d.M.yyyy}",PUB_KNTPERSONELdto._TARIH.ToString()); 
+      string tarih = (PUB_KNTPERSONELdto._TARIH == null) ? null : string.Format("{0:d.M.yyyy}",PUB_KNTPERSONELdto._TARIH); 
            parameter.Add(tarih);
-      string bastarih = (PUB_KNTPERSONELdto._BAS_TARIH == null) ? null : string.Format("{0:d.M.yyyy}",PUB_KNTPERSONELdto._BAS_TARIH.ToString()); 
+      string bastarih = (PUB_KNTPERSONELdto._BAS_TARIH == null) ? null : string.Format("{0:d.M.yyyy}",PUB_KNTPERSONELdto._BAS_TARIH); 
            parameter.Add(bastarih);
-      string bittarih = (PUB_KNTPERSONELdto._BIT_TARIH == null) ? null : string.Format("{0:d.M.yyyy}",PUB_KNTPERSONELdto._BIT_TARIH.ToString()); 
+      string bittarih = (PUB_KNTPERSONELdto._BIT_TARIH == null) ? null : string.Format("{0:d.M.yyyy}",PUB_KNTPERSONELdto._BIT_TARIH); 
            parameter.Add(bittarih);
             parameter.Add(PUB_KNTPERSONELdto._DEGER.ToString());
             parameter.Add(PUB_KNTPERSONELdto._ACIKLAMA);
@@ -143,10 +143,10 @@ return PUB_KNTPERSONELdtoList;
             parameter.Add(PUB_KNTPERSONELdto._FIRMNMBR.ToString());
             parameter.Add(PUB_KNTPERSONELdto._FIRMYEAR.ToString());
             parameter.Add(PUB_KNTPERSONELdto._FIRSTUSER);
-      string firstdate = (PUB_KNTPERSONELdto._FIRSTDATE == null) ? null : string.Format("{0:d.M.yyyy}",PUB_KNTPERSONELdto._FIRSTDATE.ToString()); 
+      string firstdate = (PUB_KNTPERSONELdto._FIRSTDATE == null) ? null : string.Format("{0:d.M.yyyy}",PUB_KNTPERSONELdto._FIRSTDATE); 
             parameter.Add(firstdate);
             parameter.Add(PUB_KNTPERSONELdto._EDITUSER);
-      string editdate = (PUB_KNTPERSONELdto._EDITDATE == null) ? null : string.Format("{0:d.M.yyyy}",PUB_KNTPERSONELdto._EDITDATE.ToString()); 
+      string editdate = (PUB_KNTPERSONELdto._EDITDATE == null) ? null : string.Format("{0:d.M.yyyy}",PUB_KNTPERSONELdto._EDITDATE); 
             parameter.Add(editdate);
 
             string query = helper.QueryCommand("PUB_KNTPERSONEL", CommandTypes.Insert, parameter);
@@ -168,7 +168,7 @@ return PUB_KNTPERSONELdtoList;
             string query = helper.QueryCommand("PUB_KNTPERSONEL", CommandTypes.SelectForParam, parameter);
 
             factory.Open();
-            DbDataReader r = factory.CreateReader(query, false);
+            using (DbDataReader r = factory.CreateReader(query, false))
             if (r.HasRows)
             {
                 while (r.Read())
@@ -214,11 +214,11 @@ return PUB_KNTPERSONELdtoList;
             parameter.Add(PUB_KNTPERSONELdto._IMGIDX.ToString());
             parameter.Add(PUB_KNTPERSONELdto._ISEGIRISCIKIS_KAYITDAMGA);
             parameter.Add(PUB_KNTPERSONELdto._KNT_KAYITDAMGA);
-      string tarih = (PUB_KNTPERSONELdto._TARIH == null) ? null : string.Format("{0:d.M.yyyy}",PUB_KNTPERSONELdto._TARIH.ToString()); 
+      string tarih = (PUB_KNTPERSONELdto._TARIH == null) ? null : string.Format("{0:d.M.yyyy}",PUB_KNTPERSONELdto._TARIH); 
            parameter.Add(tarih);
-      string bastarih = (PUB_KNTPERSONELdto._BAS_TARIH == null) ? null : string.Format("{0:d.M.yyyy}",PUB_KNTPERSONELdto._BAS_TARIH.ToString()); 
+      string bastarih = (PUB_KNTPERSONELdto._BAS_TARIH == null) ? null : string.Format("{0:d.M.yyyy}",PUB_KNTPERSONELdto._BAS_TARIH); 
            parameter.Add(bastarih);
-      string bittarih = (PUB_KNTPERSONELdto._BIT_TARIH == null) ? null : string.Format("{0:d.M.yyyy}",PUB_KNTPERSONELdto._BIT_TARIH.ToString()); 
+      string bittarih = (PUB_KNTPERSONELdto._BIT_TARIH == null) ? null : string.Format("{0:d.M.yyyy}",PUB_KNTPERSONELdto._BIT_TARIH); 
            parameter.Add(bittarih);
             parameter.Add(PUB_KNTPERSONELdto._DEGER.ToString());
             parameter.Add(PUB_KNTPERSONELdto._ACIKLAMA);
@@ -230,10 +230,10 @@ return PUB_KNTPERSONELdtoList;
             parameter.Add(PUB_KNTPERSONELdto._FIRMNMBR.ToString());
             parameter.Add(PUB_KNTPERSONELdto._FIRMYEAR.ToString());
             parameter.Add(PUB_KNTPERSONELdto._FIRSTUSER);
-      string firstdate = (PUB_KNTPERSONELdto._FIRSTDATE == null) ? null : string.Format("{0:d.M.yyyy}",PUB_KNTPERSONELdto._FIRSTDATE.ToString()); 
+      string firstdate = (PUB_KNTPERSONELdto._FIRSTDATE == null) ? null : string.Format("{0:d.M.yyyy}",PUB_KNTPERSONELdto._FIRSTDATE); 
             parameter.Add(firstdate);
             parameter.Add(PUB_KNTPERSONELdto._EDITUSER);
-      string editdate = (PUB_KNTPERSONELdto._EDITDATE == null) ? null : string.Format("{0:d.M.yyyy}",PUB_KNTPERSONELdto._EDITDATE.ToString()); 
+      string editdate = (PUB_KNTPERSONELdto._EDITDATE == null) ? null : string.Format("{0:d.M.yyyy}",PUB_KNTPERSONELdto._EDITDATE); 
             parameter.Add(editdate);
 
             string query = helper.QueryCommand("PUB_KNTPERSONEL", CommandTypes.Insert, parameter);
@@ -273,11 +273,11 @@ return PUB_KNTPERSONELdtoList;
             parameter.Add(PUB_KNTPERSONELdto._IMGIDX.ToString());
             parameter.Add(PUB_KNTPERSONELdto._ISEGIRISCIKIS_KAYITDAMGA);
             parameter.Add(PUB_KNTPERSONELdto._KNT_KAYITDAMGA);
-      string tarih = (PUB_KNTPERSONELdto._TARIH == null) ? null : string.Format("{0:d.M.yyyy}",PUB_KNTPERSONELdto._TARIH.ToString()); 
+      string tarih = (PUB_KNTPERSONELdto._TARIH == null) ? null : string.Format("{0:d.M.yyyy}",PUB_KNTPERSONELdto._TARIH); 
            parameter.Add(tarih);
-      string bastarih = (PUB_KNTPERSONELdto._BAS_TARIH == null) ? null : string.Format("{0:d.M.yyyy}",PUB_KNTPERSONELdto._BAS_TARIH.ToString()); 
+      string bastarih = (PUB_KNTPERSONELdto._BAS_TARIH == null) ? null : string.Format("{0:d.M.yyyy}",PUB_KNTPERSONELdto._BAS_TARIH); 
            parameter.Add(bastarih);
-      string bittarih = (PUB_KNTPERSONELdto._BIT_TARIH == null) ? null : string.Format("{0:d.M.yyyy}",PUB_KNTPERSONELdto._BIT_TARIH.ToString()); 
+      string bittarih = (PUB_KNTPERSONELdto._BIT_TARIH == null) ? null : string.Format("{0:d.M.yyyy}",PUB_KNTPERSONELdto._BIT_TARIH); 
            parameter.Add(bittarih);
             parameter.Add(PUB_KNTPERSONELdto._DEGER.ToString());
             parameter.Add(PUB_KNTPERSONELdto._ACIKLAMA);
@@ -289,10 +289,10 @@ return PUB_KNTPERSONELdtoList;
             parameter.Add(PUB_KNTPERSONELdto._FIRMNMBR.ToString());
             parameter.Add(PUB_KNTPERSONELdto._FIRMYEAR.ToString());
             parameter.Add(PUB_KNTPERSONELdto._FIRSTUSER);
-      string firstdate = (PUB_KNTPERSONELdto._FIRSTDATE == null) ? null : string.Format("{0:d.M.yyyy}",PUB_KNTPERSONELdto._FIRSTDATE.ToString()); 
+      string firstdate = (PUB_KNTPERSONELdto._FIRSTDATE == null) ? null : string.Format("{0:d.M.yyyy}",PUB_KNTPERSONELdto._FIRSTDATE); 
             parameter.Add(firstdate);
             parameter.Add(PUB_KNTPERSONELdto._EDITUSER);
-      string editdate = (PUB_KNTPERSONELdto._EDITDATE == null) ? null : string.Format("{0:d.M.yyyy}",PUB_KNTPERSONELdto._EDITDATE.ToString()); 
+      string editdate = (PUB_KNTPERSONELdto._EDITDATE == null) ? null : string.Format("{0:d.M.yyyy}",PUB_KNTPERSONELdto._EDITDATE); 
             parameter.Add(editdate);
 
             string query = helper.QueryCommand("PUB_KNTPERSONEL", CommandTypes.Update, parameter);

@@ -23,7 +23,7 @@ namespace JalviZo.Repository
             string query = helper.QueryCommand("ORT_DOSYALAR", CommandTypes.Custom, "ORT_DOSYALAR_kayitdamga_Search",parameters);
 
             factory.Open();
-            DbDataReader reader = factory.CreateReader(query, false);
+            using (DbDataReader reader = factory.CreateReader(query, false))
             if (reader.HasRows)
             {
                 while (reader.Read())
@@ -102,7 +102,7 @@ namespace JalviZo.Repository
             List<ORT_DOSYALARDTO> ortDosyalarDtoList = new List<ORT_DOSYALARDTO>();
             factory.Open();
             ORT_DOSYALARDTO ortDosyalarDto = null;
-            DbDataReader reader = factory.CreateReader(query, false);
+            using (DbDataReader reader = factory.CreateReader(query, false))
             if (reader.HasRows)
             {
                 while (reader.Read())
@@ -203,7 +203,7 @@ namespace JalviZo.Repository
             List<ORT_DOSYALARDTO> ortDosyalarDtoList = new List<ORT_DOSYALARDTO>();
             factory.Open();
             ORT_DOSYALARDTO ortDosyalarDto = null;
-            DbDataReader reader = factory.CreateReader(query, false);
+            using (DbDataReader reader = factory.CreateReader(query, false))
             if (reader.HasRows)
             {
                 while (reader.Read())
@@ -289,7 +289,7 @@ namespace JalviZo.Repository
             List<ORT_DOSYALARDTO> ortDosyalarDtoList = new List<ORT_DOSYALARDTO>();
             factory.Open();
             ORT_DOSYALARDTO ortDosyalarDto = null;
-            DbDataReader reader = factory.CreateReader(query, false);
+            using (DbDataReader reader = factory.CreateReader(query, false))
             if (reader.HasRows)
             {
                 while (reader.Read())
@@ -443,7 +443,7 @@ namespace JalviZo.Repository
             string query = helper.QueryCommand("ORT_DOSYALAR", CommandTypes.SelectForParam, parameters);
 
             factory.Open();
-            DbDataReader reader = factory.CreateReader(query, false);
+            using (DbDataReader reader = factory.CreateReader(query, false))
             if (reader.HasRows)
             {
                 while (reader.Read())

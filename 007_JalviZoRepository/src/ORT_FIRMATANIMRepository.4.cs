@@ -69,18 +69,18 @@ namespace JalviZo.Repository
             parameters.Add(ORT_FIRMATANIMdto._MUHASEBEUCRETI.ToString());
             parameters.Add(ORT_FIRMATANIMdto._MUHASEBEHIZMETNEVI);
             parameters.Add(ORT_FIRMATANIMdto._MUHASEBEHIZMETSURE);
-            parameters.Add((ORT_FIRMATANIMdto._MUHASEBESOZLESMETARIHI == null ? null : String.Format("{0:d.M.yyyy}", ORT_FIRMATANIMdto._MUHASEBESOZLESMETARIHI.ToString())));
+            parameters.Add((ORT_FIRMATANIMdto._MUHASEBESOZLESMETARIHI == null ? null : String.Format("{0:d.M.yyyy}", ORT_FIRMATANIMdto._MUHASEBESOZLESMETARIHI)));
             parameters.Add(ORT_FIRMATANIMdto._MUHASEBESOZLESMENO);
-            parameters.Add((ORT_FIRMATANIMdto._SOZBASLADONEMI == null ? null : String.Format("{0:d.M.yyyy}", ORT_FIRMATANIMdto._SOZBASLADONEMI.ToString())));
-            parameters.Add((ORT_FIRMATANIMdto._SOZBITISDONEMI == null ? null : String.Format("{0:d.M.yyyy}", ORT_FIRMATANIMdto._SOZBITISDONEMI.ToString())));
+            parameters.Add((ORT_FIRMATANIMdto._SOZBASLADONEMI == null ? null : String.Format("{0:d.M.yyyy}", ORT_FIRMATANIMdto._SOZBASLADONEMI)));
+            parameters.Add((ORT_FIRMATANIMdto._SOZBITISDONEMI == null ? null : String.Format("{0:d.M.yyyy}", ORT_FIRMATANIMdto._SOZBITISDONEMI)));
             parameters.Add(ORT_FIRMATANIMdto._YMMUCRETBRUTNET.ToString());
             parameters.Add(ORT_FIRMATANIMdto._YMMUCRETI.ToString());
             parameters.Add(ORT_FIRMATANIMdto._YMMHIZMETNEVI);
             parameters.Add(ORT_FIRMATANIMdto._YMMHIZMETSURE);
-            parameters.Add((ORT_FIRMATANIMdto._YMMSOZLESMETARIHI == null ? null : String.Format("{0:d.M.yyyy}", ORT_FIRMATANIMdto._YMMSOZLESMETARIHI.ToString())));
+            parameters.Add((ORT_FIRMATANIMdto._YMMSOZLESMETARIHI == null ? null : String.Format("{0:d.M.yyyy}", ORT_FIRMATANIMdto._YMMSOZLESMETARIHI)));
             parameters.Add(ORT_FIRMATANIMdto._YMMSOZLESMENO);
-            parameters.Add((ORT_FIRMATANIMdto._YMMSOZBASLADONEMI == null ? null : String.Format("{0:d.M.yyyy}", ORT_FIRMATANIMdto._YMMSOZBASLADONEMI.ToString())));
-            parameters.Add((ORT_FIRMATANIMdto._YMMSOZBITISDONEMI == null ? null : String.Format("{0:d.M.yyyy}", ORT_FIRMATANIMdto._YMMSOZBITISDONEMI.ToString())));
+            parameters.Add((ORT_FIRMATANIMdto._YMMSOZBASLADONEMI == null ? null : String.Format("{0:d.M.yyyy}", ORT_FIRMATANIMdto._YMMSOZBASLADONEMI)));
+            parameters.Add((ORT_FIRMATANIMdto._YMMSOZBITISDONEMI == null ? null : String.Format("{0:d.M.yyyy}", ORT_FIRMATANIMdto._YMMSOZBITISDONEMI)));
             parameters.Add(ORT_FIRMATANIMdto._ORKASIFRE);
             parameters.Add(ORT_FIRMATANIMdto._BEYANDEFTERTUR.ToString());
             parameters.Add(ORT_FIRMATANIMdto._BEYANFIRMATUR.ToString());
@@ -97,10 +97,10 @@ namespace JalviZo.Repository
             parameters.Add(ORT_FIRMATANIMdto._TICARETSICILNO);
             parameters.Add(ORT_FIRMATANIMdto._TICARETSICILMUDUR.ToString());
             parameters.Add(ORT_FIRMATANIMdto._ISVEYAHIZMETNEVI);
-            parameters.Add((ORT_FIRMATANIMdto._VDACILISTARIHI == null ? null : String.Format("{0:d.M.yyyy}", ORT_FIRMATANIMdto._VDACILISTARIHI.ToString())));
-            parameters.Add((ORT_FIRMATANIMdto._VDKAPANISTARIHI == null ? null : String.Format("{0:d.M.yyyy}", ORT_FIRMATANIMdto._VDKAPANISTARIHI.ToString())));
+            parameters.Add((ORT_FIRMATANIMdto._VDACILISTARIHI == null ? null : String.Format("{0:d.M.yyyy}", ORT_FIRMATANIMdto._VDACILISTARIHI)));
+            parameters.Add((ORT_FIRMATANIMdto._VDKAPANISTARIHI == null ? null : String.Format("{0:d.M.yyyy}", ORT_FIRMATANIMdto._VDKAPANISTARIHI)));
             parameters.Add(Convert.ToInt16((ORT_FIRMATANIMdto._EDEFTERUYGULAMASINATABI)).ToString());
-            parameters.Add((ORT_FIRMATANIMdto._EDEFTER_BASDONEMI == null ? null : String.Format("{0:d.M.yyyy}", ORT_FIRMATANIMdto._EDEFTER_BASDONEMI.ToString())));
+            parameters.Add((ORT_FIRMATANIMdto._EDEFTER_BASDONEMI == null ? null : String.Format("{0:d.M.yyyy}", ORT_FIRMATANIMdto._EDEFTER_BASDONEMI)));
             parameters.Add(ORT_FIRMATANIMdto._EDEFTER_ZAMANDAMGA_KULKODU);
             parameters.Add(ORT_FIRMATANIMdto._EDEFTER_ZAMANDAMGA_KULPAROLA);
             parameters.Add(ORT_FIRMATANIMdto._EDEFTER_DEVIRPARCAADETI.ToString());
@@ -108,7 +108,7 @@ namespace JalviZo.Repository
             parameters.Add(Convert.ToInt16((ORT_FIRMATANIMdto._EDEFTER_DOVIZGONDER)).ToString());
             parameters.Add(Convert.ToInt16((ORT_FIRMATANIMdto._EDEFTER_SUBELI)).ToString());
             parameters.Add(Convert.ToInt16((ORT_FIRMATANIMdto._EFATURAUYGULAMASINATABI)).ToString());
-            parameters.Add((ORT_FIRMATANIMdto._EFATURA_BASDONEMI == null ? null : String.Format("{0:d.M.yyyy}", ORT_FIRMATANIMdto._EFATURA_BASDONEMI.ToString())));
+            parameters.Add((ORT_FIRMATANIMdto._EFATURA_BASDONEMI == null ? null : String.Format("{0:d.M.yyyy}", ORT_FIRMATANIMdto._EFATURA_BASDONEMI)));
             parameters.Add(ORT_FIRMATANIMdto._EFATURA_GONDERIMARACI.ToString());
             parameters.Add(ORT_FIRMATANIMdto._EFATURA_PROGRAMFATURASERINO);
             parameters.Add(ORT_FIRMATANIMdto._EFATURA_PROGRAMFATURANO.ToString());
@@ -119,7 +119,7 @@ namespace JalviZo.Repository
             parameters.Add(ORT_FIRMATANIMdto._EARSIV_SENDINGTYPE.ToString());
             parameters.Add(ORT_FIRMATANIMdto._FISNUMARALAMADUZENI.ToString());
             parameters.Add(ORT_FIRMATANIMdto._FISNUMARALAMATIPI.ToString());
-            parameters.Add((ORT_FIRMATANIMdto._SONYEVMIYETARIH == null ? null : String.Format("{0:d.M.yyyy}", ORT_FIRMATANIMdto._SONYEVMIYETARIH.ToString())));
+            parameters.Add((ORT_FIRMATANIMdto._SONYEVMIYETARIH == null ? null : String.Format("{0:d.M.yyyy}", ORT_FIRMATANIMdto._SONYEVMIYETARIH)));
             parameters.Add(ORT_FIRMATANIMdto._SONYEVMIYENO.ToString());
             parameters.Add(ORT_FIRMATANIMdto._YEVMIYEDEVIRTUTAR.ToString());
             parameters.Add(Convert.ToInt16((ORT_FIRMATANIMdto._RESIMCARILER)).ToString());
@@ -137,8 +137,8 @@ namespace JalviZo.Repository
             parameters.Add(ORT_FIRMATANIMdto._FIRMASEKTOR.ToString());
             parameters.Add(ORT_FIRMATANIMdto._FIRMACALISMADURUMU.ToString());
             parameters.Add(ORT_FIRMATANIMdto._EVRAKDONEMI.ToString());
-            parameters.Add((ORT_FIRMATANIMdto._DONEMBASLA == null ? null : String.Format("{0:d.M.yyyy}", ORT_FIRMATANIMdto._DONEMBASLA.ToString())));
-            parameters.Add((ORT_FIRMATANIMdto._DONEMBITIS == null ? null : String.Format("{0:d.M.yyyy}", ORT_FIRMATANIMdto._DONEMBITIS.ToString())));
+            parameters.Add((ORT_FIRMATANIMdto._DONEMBASLA == null ? null : String.Format("{0:d.M.yyyy}", ORT_FIRMATANIMdto._DONEMBASLA)));
+            parameters.Add((ORT_FIRMATANIMdto._DONEMBITIS == null ? null : String.Format("{0:d.M.yyyy}", ORT_FIRMATANIMdto._DONEMBITIS)));
             parameters.Add(Convert.ToInt16((ORT_FIRMATANIMdto._SEFFAFKULLAN)).ToString());
             parameters.Add(Convert.ToInt16((ORT_FIRMATANIMdto._SUBESORULACAKMI)).ToString());
             parameters.Add(ORT_FIRMATANIMdto._VERIYOGUNLUKSEVIYESI.ToString());
@@ -330,9 +330,9 @@ namespace JalviZo.Repository
             parameters.Add(ORT_FIRMATANIMdto._FIRMNMBR.ToString());
             parameters.Add(ORT_FIRMATANIMdto._FIRMYEAR.ToString());
             parameters.Add(ORT_FIRMATANIMdto._FIRSTUSER);
-            parameters.Add((ORT_FIRMATANIMdto._FIRSTDATE == null ? null : String.Format("{0:d.M.yyyy}", ORT_FIRMATANIMdto._FIRSTDATE.ToString())));
+            parameters.Add((ORT_FIRMATANIMdto._FIRSTDATE == null ? null : String.Format("{0:d.M.yyyy}", ORT_FIRMATANIMdto._FIRSTDATE)));
             parameters.Add(ORT_FIRMATANIMdto._EDITUSER);
-            parameters.Add((ORT_FIRMATANIMdto._EDITDATE == null ? null : String.Format("{0:d.M.yyyy}", ORT_FIRMATANIMdto._EDITDATE.ToString())));
+            parameters.Add((ORT_FIRMATANIMdto._EDITDATE == null ? null : String.Format("{0:d.M.yyyy}", ORT_FIRMATANIMdto._EDITDATE)));
             string cmd = helper.QueryCommand("ORT_FIRMATANIM", CommandTypes.Insert, parameters);
 
             if (factory.CreateNonQuery(cmd, false) > 0)

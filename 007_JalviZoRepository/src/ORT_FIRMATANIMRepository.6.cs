@@ -75,18 +75,18 @@ namespace JalviZo.Repository
 				insertArray.Add(ORT_FIRMATANIMdto._MUHASEBEHIZMETSURE);
 				// Optional dates add null when they have no value, which keeps the list the same
 				// length and the positions aligned. Only a date that is set is turned into text.
-				insertArray.Add(!ORT_FIRMATANIMdto._MUHASEBESOZLESMETARIHI.HasValue ? null : string.Format("{0:d.M.yyyy}", ORT_FIRMATANIMdto._MUHASEBESOZLESMETARIHI.ToString()));
+				insertArray.Add(!ORT_FIRMATANIMdto._MUHASEBESOZLESMETARIHI.HasValue ? null : string.Format("{0:d.M.yyyy}", ORT_FIRMATANIMdto._MUHASEBESOZLESMETARIHI.Value));
 				insertArray.Add(ORT_FIRMATANIMdto._MUHASEBESOZLESMENO);
-				insertArray.Add(!ORT_FIRMATANIMdto._SOZBASLADONEMI.HasValue ? null : string.Format("{0:d.M.yyyy}", ORT_FIRMATANIMdto._SOZBASLADONEMI.ToString()));
-				insertArray.Add(!ORT_FIRMATANIMdto._SOZBITISDONEMI.HasValue ? null : string.Format("{0:d.M.yyyy}", ORT_FIRMATANIMdto._SOZBITISDONEMI.ToString()));
+				insertArray.Add(!ORT_FIRMATANIMdto._SOZBASLADONEMI.HasValue ? null : string.Format("{0:d.M.yyyy}", ORT_FIRMATANIMdto._SOZBASLADONEMI.Value));
+				insertArray.Add(!ORT_FIRMATANIMdto._SOZBITISDONEMI.HasValue ? null : string.Format("{0:d.M.yyyy}", ORT_FIRMATANIMdto._SOZBITISDONEMI.Value));
 				insertArray.Add(ORT_FIRMATANIMdto._YMMUCRETBRUTNET.ToString());
 				insertArray.Add(ORT_FIRMATANIMdto._YMMUCRETI.ToString());
 				insertArray.Add(ORT_FIRMATANIMdto._YMMHIZMETNEVI);
 				insertArray.Add(ORT_FIRMATANIMdto._YMMHIZMETSURE);
-				insertArray.Add(!ORT_FIRMATANIMdto._YMMSOZLESMETARIHI.HasValue ? null : string.Format("{0:d.M.yyyy}", ORT_FIRMATANIMdto._YMMSOZLESMETARIHI.ToString()));
+				insertArray.Add(!ORT_FIRMATANIMdto._YMMSOZLESMETARIHI.HasValue ? null : string.Format("{0:d.M.yyyy}", ORT_FIRMATANIMdto._YMMSOZLESMETARIHI.Value));
 				insertArray.Add(ORT_FIRMATANIMdto._YMMSOZLESMENO);
-				insertArray.Add(!ORT_FIRMATANIMdto._YMMSOZBASLADONEMI.HasValue ? null : string.Format("{0:d.M.yyyy}", ORT_FIRMATANIMdto._YMMSOZBASLADONEMI.ToString()));
-				insertArray.Add(!ORT_FIRMATANIMdto._YMMSOZBITISDONEMI.HasValue ? null : string.Format("{0:d.M.yyyy}", ORT_FIRMATANIMdto._YMMSOZBITISDONEMI.ToString()));
+				insertArray.Add(!ORT_FIRMATANIMdto._YMMSOZBASLADONEMI.HasValue ? null : string.Format("{0:d.M.yyyy}", ORT_FIRMATANIMdto._YMMSOZBASLADONEMI.Value));
+				insertArray.Add(!ORT_FIRMATANIMdto._YMMSOZBITISDONEMI.HasValue ? null : string.Format("{0:d.M.yyyy}", ORT_FIRMATANIMdto._YMMSOZBITISDONEMI.Value));
 				// Credential-like fields such as this one, the e-ledger time-stamp password and
 				// the SQL transfer password go into the row as the text the DTO holds.
 				insertArray.Add(ORT_FIRMATANIMdto._ORKASIFRE);
@@ -105,13 +105,13 @@ namespace JalviZo.Repository
 				insertArray.Add(ORT_FIRMATANIMdto._TICARETSICILNO);
 				insertArray.Add(ORT_FIRMATANIMdto._TICARETSICILMUDUR.ToString());
 				insertArray.Add(ORT_FIRMATANIMdto._ISVEYAHIZMETNEVI);
-				insertArray.Add(!ORT_FIRMATANIMdto._VDACILISTARIHI.HasValue ? null : string.Format("{0:d.M.yyyy}", ORT_FIRMATANIMdto._VDACILISTARIHI.ToString()));
-				insertArray.Add(!ORT_FIRMATANIMdto._VDKAPANISTARIHI.HasValue ? null : string.Format("{0:d.M.yyyy}", ORT_FIRMATANIMdto._VDKAPANISTARIHI.ToString()));
+				insertArray.Add(!ORT_FIRMATANIMdto._VDACILISTARIHI.HasValue ? null : string.Format("{0:d.M.yyyy}", ORT_FIRMATANIMdto._VDACILISTARIHI.Value));
+				insertArray.Add(!ORT_FIRMATANIMdto._VDKAPANISTARIHI.HasValue ? null : string.Format("{0:d.M.yyyy}", ORT_FIRMATANIMdto._VDKAPANISTARIHI.Value));
 				// The e-ledger block follows: the flag, then start period, time-stamp user and
 				// password, transfer part count, currency source and the two sub-flags. Keep these
 				// in this order.
 				insertArray.Add(Convert.ToInt16(ORT_FIRMATANIMdto._EDEFTERUYGULAMASINATABI).ToString());
-				insertArray.Add(!ORT_FIRMATANIMdto._EDEFTER_BASDONEMI.HasValue ? null : string.Format("{0:d.M.yyyy}", ORT_FIRMATANIMdto._EDEFTER_BASDONEMI.ToString()));
+				insertArray.Add(!ORT_FIRMATANIMdto._EDEFTER_BASDONEMI.HasValue ? null : string.Format("{0:d.M.yyyy}", ORT_FIRMATANIMdto._EDEFTER_BASDONEMI.Value));
 				insertArray.Add(ORT_FIRMATANIMdto._EDEFTER_ZAMANDAMGA_KULKODU);
 				insertArray.Add(ORT_FIRMATANIMdto._EDEFTER_ZAMANDAMGA_KULPAROLA);
 				insertArray.Add(ORT_FIRMATANIMdto._EDEFTER_DEVIRPARCAADETI.ToString());
@@ -122,7 +122,7 @@ namespace JalviZo.Repository
 				// may be null, while the sender tool, series number method and signed flag are
 				// always written.
 				insertArray.Add(Convert.ToInt16(ORT_FIRMATANIMdto._EFATURAUYGULAMASINATABI).ToString());
-				insertArray.Add(!ORT_FIRMATANIMdto._EFATURA_BASDONEMI.HasValue ? null : string.Format("{0:d.M.yyyy}", ORT_FIRMATANIMdto._EFATURA_BASDONEMI.ToString()));
+				insertArray.Add(!ORT_FIRMATANIMdto._EFATURA_BASDONEMI.HasValue ? null : string.Format("{0:d.M.yyyy}", ORT_FIRMATANIMdto._EFATURA_BASDONEMI.Value));
 				insertArray.Add(ORT_FIRMATANIMdto._EFATURA_GONDERIMARACI.ToString());
 				insertArray.Add(ORT_FIRMATANIMdto._EFATURA_PROGRAMFATURASERINO);
 				insertArray.Add(ORT_FIRMATANIMdto._EFATURA_PROGRAMFATURANO.ToString());
@@ -135,7 +135,7 @@ namespace JalviZo.Repository
 				insertArray.Add(ORT_FIRMATANIMdto._FISNUMARALAMATIPI.ToString());
 				// The last journal date may be null. The journal number and carried-over amount
 				// always go in as text.
-				insertArray.Add(!ORT_FIRMATANIMdto._SONYEVMIYETARIH.HasValue ? null : string.Format("{0:d.M.yyyy}", ORT_FIRMATANIMdto._SONYEVMIYETARIH.ToString()));
+				insertArray.Add(!ORT_FIRMATANIMdto._SONYEVMIYETARIH.HasValue ? null : string.Format("{0:d.M.yyyy}", ORT_FIRMATANIMdto._SONYEVMIYETARIH.Value));
 				insertArray.Add(ORT_FIRMATANIMdto._SONYEVMIYENO.ToString());
 				insertArray.Add(ORT_FIRMATANIMdto._YEVMIYEDEVIRTUTAR.ToString());
 				insertArray.Add(Convert.ToInt16(ORT_FIRMATANIMdto._RESIMCARILER).ToString());
@@ -153,8 +153,8 @@ namespace JalviZo.Repository
 				insertArray.Add(ORT_FIRMATANIMdto._FIRMASEKTOR.ToString());
 				insertArray.Add(ORT_FIRMATANIMdto._FIRMACALISMADURUMU.ToString());
 				insertArray.Add(ORT_FIRMATANIMdto._EVRAKDONEMI.ToString());
-				insertArray.Add(!ORT_FIRMATANIMdto._DONEMBASLA.HasValue ? null : string.Format("{0:d.M.yyyy}", ORT_FIRMATANIMdto._DONEMBASLA.ToString()));
-				insertArray.Add(!ORT_FIRMATANIMdto._DONEMBITIS.HasValue ? null : string.Format("{0:d.M.yyyy}", ORT_FIRMATANIMdto._DONEMBITIS.ToString()));
+				insertArray.Add(!ORT_FIRMATANIMdto._DONEMBASLA.HasValue ? null : string.Format("{0:d.M.yyyy}", ORT_FIRMATANIMdto._DONEMBASLA.Value));
+				insertArray.Add(!ORT_FIRMATANIMdto._DONEMBITIS.HasValue ? null : string.Format("{0:d.M.yyyy}", ORT_FIRMATANIMdto._DONEMBITIS.Value));
 				insertArray.Add(Convert.ToInt16(ORT_FIRMATANIMdto._SEFFAFKULLAN).ToString());
 				insertArray.Add(Convert.ToInt16(ORT_FIRMATANIMdto._SUBESORULACAKMI).ToString());
 				insertArray.Add(ORT_FIRMATANIMdto._VERIYOGUNLUKSEVIYESI.ToString());
@@ -361,9 +361,9 @@ namespace JalviZo.Repository
 				insertArray.Add(ORT_FIRMATANIMdto._FIRMNMBR.ToString());
 				insertArray.Add(ORT_FIRMATANIMdto._FIRMYEAR.ToString());
 				insertArray.Add(ORT_FIRMATANIMdto._FIRSTUSER);
-				insertArray.Add(!ORT_FIRMATANIMdto._FIRSTDATE.HasValue ? null : string.Format("{0:d.M.yyyy}", ORT_FIRMATANIMdto._FIRSTDATE.ToString()));
+				insertArray.Add(!ORT_FIRMATANIMdto._FIRSTDATE.HasValue ? null : string.Format("{0:d.M.yyyy}", ORT_FIRMATANIMdto._FIRSTDATE.Value));
 				insertArray.Add(ORT_FIRMATANIMdto._EDITUSER);
-				insertArray.Add(!ORT_FIRMATANIMdto._EDITDATE.HasValue ? null : string.Format("{0:d.M.yyyy}", ORT_FIRMATANIMdto._EDITDATE.ToString()));
+				insertArray.Add(!ORT_FIRMATANIMdto._EDITDATE.HasValue ? null : string.Format("{0:d.M.yyyy}", ORT_FIRMATANIMdto._EDITDATE.Value));
 
             // The whole list is turned into one insert command, so the row is written as a single
             // statement rather than field by field.

@@ -54,7 +54,7 @@ namespace JalviZo.Repository
 					List<PUB_ADRESLERDTO> PUB_ADRESLERListesi = new List<PUB_ADRESLERDTO>();
 					factory.Open();
 					PUB_ADRESLERDTO PUB_ADRESLERdto = null;
-					DbDataReader reader = factory.CreateReader(commandText, false);
+					using (DbDataReader reader = factory.CreateReader(commandText, false))
 					if (reader.HasRows)
 					{
 						while (reader.Read())
@@ -108,7 +108,7 @@ namespace JalviZo.Repository
 					List<PUB_ADRESLERDTO> PUB_ADRESLERListesi = new List<PUB_ADRESLERDTO>();
 					factory.Open();
 					PUB_ADRESLERDTO PUB_ADRESLERdto = null;
-					DbDataReader reader = factory.CreateReader(commandText, false);
+					using (DbDataReader reader = factory.CreateReader(commandText, false))
 					if (reader.HasRows)
 					{
 						while (reader.Read())
@@ -188,9 +188,9 @@ namespace JalviZo.Repository
 					paramList.Add(PUB_ADRESLERdto._FIRMNMBR.ToString());
 					paramList.Add(PUB_ADRESLERdto._FIRMYEAR.ToString());
 					paramList.Add(PUB_ADRESLERdto._FIRSTUSER);
-					paramList.Add(PUB_ADRESLERdto._FIRSTDATE == null ? (string)null : string.Format("{0:d.M.yyyy}", PUB_ADRESLERdto._FIRSTDATE.ToString()));
+					paramList.Add(PUB_ADRESLERdto._FIRSTDATE == null ? (string)null : string.Format("{0:d.M.yyyy}", PUB_ADRESLERdto._FIRSTDATE));
 					paramList.Add(PUB_ADRESLERdto._EDITUSER);
-					paramList.Add(PUB_ADRESLERdto._EDITDATE == null ? (string)null : string.Format("{0:d.M.yyyy}", PUB_ADRESLERdto._EDITDATE.ToString()));
+					paramList.Add(PUB_ADRESLERdto._EDITDATE == null ? (string)null : string.Format("{0:d.M.yyyy}", PUB_ADRESLERdto._EDITDATE));
 					var commandText = helper.QueryCommand("PUB_ADRESLER", CommandTypes.Insert, paramList);
 					if (factory.CreateNonQuery(commandText, false) > 0)
 					{
@@ -205,7 +205,7 @@ namespace JalviZo.Repository
 					paramList.Add(ID.ToString());
 					var commandText = helper.QueryCommand("PUB_ADRESLER", CommandTypes.SelectForParam, paramList);
 					factory.Open();
-					DbDataReader reader = factory.CreateReader(commandText, false);
+					using (DbDataReader reader = factory.CreateReader(commandText, false))
 					if (reader.HasRows)
 					{
 						while (reader.Read())
@@ -283,9 +283,9 @@ namespace JalviZo.Repository
 					paramList.Add(PUB_ADRESLERdto._FIRMNMBR.ToString());
 					paramList.Add(PUB_ADRESLERdto._FIRMYEAR.ToString());
 					paramList.Add(PUB_ADRESLERdto._FIRSTUSER);
-					paramList.Add(PUB_ADRESLERdto._FIRSTDATE == null ? (string)null : string.Format("{0:d.M.yyyy}", PUB_ADRESLERdto._FIRSTDATE.ToString()));
+					paramList.Add(PUB_ADRESLERdto._FIRSTDATE == null ? (string)null : string.Format("{0:d.M.yyyy}", PUB_ADRESLERdto._FIRSTDATE));
 					paramList.Add(PUB_ADRESLERdto._EDITUSER);
-					paramList.Add(PUB_ADRESLERdto._EDITDATE == null ? (string)null : string.Format("{0:d.M.yyyy}", PUB_ADRESLERdto._EDITDATE.ToString()));
+					paramList.Add(PUB_ADRESLERdto._EDITDATE == null ? (string)null : string.Format("{0:d.M.yyyy}", PUB_ADRESLERdto._EDITDATE));
 					var commandText = helper.QueryCommand("PUB_ADRESLER", CommandTypes.Insert, paramList);
 					int _ID = factory.CreateNonQuery(commandText, false);
 					if (_ID > 0)
@@ -341,9 +341,9 @@ namespace JalviZo.Repository
 					paramList.Add(PUB_ADRESLERdto._FIRMNMBR.ToString());
 					paramList.Add(PUB_ADRESLERdto._FIRMYEAR.ToString());
 					paramList.Add(PUB_ADRESLERdto._FIRSTUSER);
-					paramList.Add(PUB_ADRESLERdto._FIRSTDATE == null ? (string)null : string.Format("{0:d.M.yyyy}", PUB_ADRESLERdto._FIRSTDATE.ToString()));
+					paramList.Add(PUB_ADRESLERdto._FIRSTDATE == null ? (string)null : string.Format("{0:d.M.yyyy}", PUB_ADRESLERdto._FIRSTDATE));
 					paramList.Add(PUB_ADRESLERdto._EDITUSER);
-					paramList.Add(PUB_ADRESLERdto._EDITDATE == null ? (string)null : string.Format("{0:d.M.yyyy}", PUB_ADRESLERdto._EDITDATE.ToString()));
+					paramList.Add(PUB_ADRESLERdto._EDITDATE == null ? (string)null : string.Format("{0:d.M.yyyy}", PUB_ADRESLERdto._EDITDATE));
 					var commandText = helper.QueryCommand("PUB_ADRESLER", CommandTypes.Update, paramList);
 					if (factory.CreateNonQuery(commandText, false) > 0)
 					{

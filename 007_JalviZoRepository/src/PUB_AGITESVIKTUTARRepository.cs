@@ -53,6 +53,7 @@ namespace JalviZo.Repository
      obj._FIRSTDATE=(rd["firstdate"] == DBNull.Value) ? DateTime.MinValue : ((DateTime)rd["firstdate"]);
      obj._EDITUSER=rd["edituser"].ToString();
      obj._EDITDATE=(rd["editdate"] == DBNull.Value) ? DateTime.MinValue : ((DateTime)rd["editdate"]);objs.Add(obj); } }
+   rd.Close();
    return objs;
   }
   public List<PUB_AGITESVIKTUTARDTO> GetPUB_AGITESVIKTUTAR_kayitdamga_Search_GenericList(string kayitdamga)
@@ -85,6 +86,7 @@ namespace JalviZo.Repository
      obj._FIRSTDATE=(rd["firstdate"] == DBNull.Value) ? DateTime.MinValue : ((DateTime)rd["firstdate"]);
      obj._EDITUSER=rd["edituser"].ToString();
      obj._EDITDATE=(rd["editdate"] == DBNull.Value) ? DateTime.MinValue : ((DateTime)rd["editdate"]);objs.Add(obj); } }
+   rd.Close();
    return objs;
   }
   public bool PUB_AGITESVIKTUTARInsert(PUB_AGITESVIKTUTARDTO PUB_AGITESVIKTUTARdto)
@@ -95,7 +97,7 @@ namespace JalviZo.Repository
    prms.Add(PUB_AGITESVIKTUTARdto._KONUM.ToString());
    prms.Add(PUB_AGITESVIKTUTARdto._ISARET.ToString());
    prms.Add(PUB_AGITESVIKTUTARdto._IMGIDX.ToString());
-   prms.Add(string.Format("{0:d.M.yyyy}", PUB_AGITESVIKTUTARdto._DONEM.ToString()));
+   prms.Add(string.Format("{0:d.M.yyyy}", PUB_AGITESVIKTUTARdto._DONEM));
    prms.Add(Convert.ToInt16(PUB_AGITESVIKTUTARdto._MUDAHALE_ET).ToString());
    prms.Add(PUB_AGITESVIKTUTARdto._GECENYIL_SGKGUN.ToString());
    prms.Add(PUB_AGITESVIKTUTARdto._BUYIL_SGKGUN.ToString());
@@ -109,9 +111,9 @@ namespace JalviZo.Repository
    prms.Add(PUB_AGITESVIKTUTARdto._FIRMNMBR.ToString());
    prms.Add(PUB_AGITESVIKTUTARdto._FIRMYEAR.ToString());
    prms.Add(PUB_AGITESVIKTUTARdto._FIRSTUSER);
-   prms.Add(PUB_AGITESVIKTUTARdto._FIRSTDATE.HasValue ? string.Format("{0:d.M.yyyy}", PUB_AGITESVIKTUTARdto._FIRSTDATE.ToString()) : null);
+   prms.Add(PUB_AGITESVIKTUTARdto._FIRSTDATE.HasValue ? string.Format("{0:d.M.yyyy}", PUB_AGITESVIKTUTARdto._FIRSTDATE) : null);
    prms.Add(PUB_AGITESVIKTUTARdto._EDITUSER);
-   prms.Add(PUB_AGITESVIKTUTARdto._EDITDATE.HasValue ? string.Format("{0:d.M.yyyy}", PUB_AGITESVIKTUTARdto._EDITDATE.ToString()) : null);
+   prms.Add(PUB_AGITESVIKTUTARdto._EDITDATE.HasValue ? string.Format("{0:d.M.yyyy}", PUB_AGITESVIKTUTARdto._EDITDATE) : null);
    string SQL=helper.QueryCommand("PUB_AGITESVIKTUTAR",CommandTypes.Insert,prms);
    if(factory.CreateNonQuery(SQL)> 0) ret=true;
    return ret;
@@ -147,6 +149,7 @@ namespace JalviZo.Repository
      PUB_AGITESVIKTUTARdto._FIRSTDATE=(rd["firstdate"] == DBNull.Value) ? DateTime.MinValue : ((DateTime)rd["firstdate"]);
      PUB_AGITESVIKTUTARdto._EDITUSER=rd["edituser"].ToString();
      PUB_AGITESVIKTUTARdto._EDITDATE=(rd["editdate"] == DBNull.Value) ? DateTime.MinValue : ((DateTime)rd["editdate"]); } }
+   rd.Close();
    return PUB_AGITESVIKTUTARdto;
   }
   public PUB_AGITESVIKTUTARDTO InsertedandgetGetPUB_AGITESVIKTUTAR(PUB_AGITESVIKTUTARDTO PUB_AGITESVIKTUTARdto)
@@ -157,7 +160,7 @@ namespace JalviZo.Repository
    prms.Add(PUB_AGITESVIKTUTARdto._KONUM.ToString());
    prms.Add(PUB_AGITESVIKTUTARdto._ISARET.ToString());
    prms.Add(PUB_AGITESVIKTUTARdto._IMGIDX.ToString());
-   prms.Add(string.Format("{0:d.M.yyyy}", PUB_AGITESVIKTUTARdto._DONEM.ToString()));
+   prms.Add(string.Format("{0:d.M.yyyy}", PUB_AGITESVIKTUTARdto._DONEM));
    prms.Add(Convert.ToInt16(PUB_AGITESVIKTUTARdto._MUDAHALE_ET).ToString());
    prms.Add(PUB_AGITESVIKTUTARdto._GECENYIL_SGKGUN.ToString());
    prms.Add(PUB_AGITESVIKTUTARdto._BUYIL_SGKGUN.ToString());
@@ -171,9 +174,9 @@ namespace JalviZo.Repository
    prms.Add(PUB_AGITESVIKTUTARdto._FIRMNMBR.ToString());
    prms.Add(PUB_AGITESVIKTUTARdto._FIRMYEAR.ToString());
    prms.Add(PUB_AGITESVIKTUTARdto._FIRSTUSER);
-   prms.Add(PUB_AGITESVIKTUTARdto._FIRSTDATE.HasValue ? string.Format("{0:d.M.yyyy}", PUB_AGITESVIKTUTARdto._FIRSTDATE.ToString()) : null);
+   prms.Add(PUB_AGITESVIKTUTARdto._FIRSTDATE.HasValue ? string.Format("{0:d.M.yyyy}", PUB_AGITESVIKTUTARdto._FIRSTDATE) : null);
    prms.Add(PUB_AGITESVIKTUTARdto._EDITUSER);
-   prms.Add(PUB_AGITESVIKTUTARdto._EDITDATE.HasValue ? string.Format("{0:d.M.yyyy}", PUB_AGITESVIKTUTARdto._EDITDATE.ToString()) : null);
+   prms.Add(PUB_AGITESVIKTUTARdto._EDITDATE.HasValue ? string.Format("{0:d.M.yyyy}", PUB_AGITESVIKTUTARdto._EDITDATE) : null);
    string SQL=helper.QueryCommand("PUB_AGITESVIKTUTAR",CommandTypes.Insert,prms);
    int i=factory.CreateNonQuery(SQL);
    if(i> 0) ret=GetPUB_AGITESVIKTUTAR(i);
@@ -197,7 +200,7 @@ namespace JalviZo.Repository
    prms.Add(PUB_AGITESVIKTUTARdto._KONUM.ToString());
    prms.Add(PUB_AGITESVIKTUTARdto._ISARET.ToString());
    prms.Add(PUB_AGITESVIKTUTARdto._IMGIDX.ToString());
-   prms.Add(string.Format("{0:d.M.yyyy}", PUB_AGITESVIKTUTARdto._DONEM.ToString()));
+   prms.Add(string.Format("{0:d.M.yyyy}", PUB_AGITESVIKTUTARdto._DONEM));
    prms.Add(Convert.ToInt16(PUB_AGITESVIKTUTARdto._MUDAHALE_ET).ToString());
    prms.Add(PUB_AGITESVIKTUTARdto._GECENYIL_SGKGUN.ToString());
    prms.Add(PUB_AGITESVIKTUTARdto._BUYIL_SGKGUN.ToString());
@@ -211,9 +214,9 @@ namespace JalviZo.Repository
    prms.Add(PUB_AGITESVIKTUTARdto._FIRMNMBR.ToString());
    prms.Add(PUB_AGITESVIKTUTARdto._FIRMYEAR.ToString());
    prms.Add(PUB_AGITESVIKTUTARdto._FIRSTUSER);
-   prms.Add(PUB_AGITESVIKTUTARdto._FIRSTDATE.HasValue ? string.Format("{0:d.M.yyyy}", PUB_AGITESVIKTUTARdto._FIRSTDATE.ToString()) : null);
+   prms.Add(PUB_AGITESVIKTUTARdto._FIRSTDATE.HasValue ? string.Format("{0:d.M.yyyy}", PUB_AGITESVIKTUTARdto._FIRSTDATE) : null);
    prms.Add(PUB_AGITESVIKTUTARdto._EDITUSER);
-   prms.Add(PUB_AGITESVIKTUTARdto._EDITDATE.HasValue ? string.Format("{0:d.M.yyyy}", PUB_AGITESVIKTUTARdto._EDITDATE.ToString()) : null);
+   prms.Add(PUB_AGITESVIKTUTARdto._EDITDATE.HasValue ? string.Format("{0:d.M.yyyy}", PUB_AGITESVIKTUTARdto._EDITDATE) : null);
    string SQL=helper.QueryCommand("PUB_AGITESVIKTUTAR",CommandTypes.Update,prms);
    if(factory.CreateNonQuery(SQL)> 0) ret=true;
    return ret;

@@ -57,8 +57,8 @@ namespace JalviZo.Repository
                     PUB_AKORTBASLIK_dto._ISEGIRISCIKIS_KAYITDAMGA = dr["isegiriscikis_kayitdamga"].ToString();
                     PUB_AKORTBASLIK_dto._BELGETARIHI = (dr["belgetarihi"] == DBNull.Value) ? DateTime.MinValue : (DateTime)dr["belgetarihi"];
                     PUB_AKORTBASLIK_dto._BELGENO = ((dr["belgeno"].ToString() != "")) ? Convert.ToInt64(dr["belgeno"]) : 0;
-                    PUB_AKORTBASLIK_dto._BASTARIHI = (dr["bastarihi"] == DBNull.Value) ? DateTime.MinValue : (DateTime)dr["bastarihi"];
-                    PUB_AKORTBASLIK_dto._BITTARIHI = (dr["bittarihi"] == DBNull.Value) ? DateTime.MinValue : (DateTime)dr["bittarihi"];
+                    PUB_AKORTBASLIK_dto._BASTARIHI = (dr["bastarihi"] == DBNull.Value) ? (DateTime?)null : (DateTime)dr["bastarihi"];
+                    PUB_AKORTBASLIK_dto._BITTARIHI = (dr["bittarihi"] == DBNull.Value) ? (DateTime?)null : (DateTime)dr["bittarihi"];
                     PUB_AKORTBASLIK_dto._AKORTORANI = ((dr["akortorani"].ToString() != "")) ? float.Parse(dr["akortorani"].ToString()) : 0;
                     PUB_AKORTBASLIK_dto._AMIRISEGIRISCIKIS_KAYITDAMGA = dr["amirisegiriscikis_kayitdamga"].ToString();
                     PUB_AKORTBASLIK_dto._ACIKLAMA = dr["aciklama"].ToString();
@@ -92,6 +92,7 @@ namespace JalviZo.Repository
                 }
             }
 
+            dr.Close();
 
             return smp;
         }
@@ -122,8 +123,8 @@ namespace JalviZo.Repository
                     PUB_AKORTBASLIK_dto._ISEGIRISCIKIS_KAYITDAMGA = dr["isegiriscikis_kayitdamga"].ToString();
                     PUB_AKORTBASLIK_dto._BELGETARIHI = (dr["belgetarihi"] == DBNull.Value) ? DateTime.MinValue : (DateTime)dr["belgetarihi"];
                     PUB_AKORTBASLIK_dto._BELGENO = ((dr["belgeno"].ToString() != "")) ? Convert.ToInt64(dr["belgeno"]) : 0;
-                    PUB_AKORTBASLIK_dto._BASTARIHI = (dr["bastarihi"] == DBNull.Value) ? DateTime.MinValue : (DateTime)dr["bastarihi"];
-                    PUB_AKORTBASLIK_dto._BITTARIHI = (dr["bittarihi"] == DBNull.Value) ? DateTime.MinValue : (DateTime)dr["bittarihi"];
+                    PUB_AKORTBASLIK_dto._BASTARIHI = (dr["bastarihi"] == DBNull.Value) ? (DateTime?)null : (DateTime)dr["bastarihi"];
+                    PUB_AKORTBASLIK_dto._BITTARIHI = (dr["bittarihi"] == DBNull.Value) ? (DateTime?)null : (DateTime)dr["bittarihi"];
                     PUB_AKORTBASLIK_dto._AKORTORANI = ((dr["akortorani"].ToString() != "")) ? float.Parse(dr["akortorani"].ToString()) : 0;
                     PUB_AKORTBASLIK_dto._AMIRISEGIRISCIKIS_KAYITDAMGA = dr["amirisegiriscikis_kayitdamga"].ToString();
                     PUB_AKORTBASLIK_dto._ACIKLAMA = dr["aciklama"].ToString();
@@ -158,6 +159,7 @@ namespace JalviZo.Repository
             }
 
 
+            dr.Close();
             return smp;
         }
 
@@ -170,10 +172,10 @@ namespace JalviZo.Repository
             parameters.Add(PUB_AKORTBASLIKdto._ISARET.ToString());
             parameters.Add(PUB_AKORTBASLIKdto._IMGIDX.ToString());
             parameters.Add(PUB_AKORTBASLIKdto._ISEGIRISCIKIS_KAYITDAMGA);
-            parameters.Add(string.Format("{0:d.M.yyyy}", PUB_AKORTBASLIKdto._BELGETARIHI.ToString()));
+            parameters.Add(string.Format("{0:d.M.yyyy}", PUB_AKORTBASLIKdto._BELGETARIHI));
             parameters.Add(PUB_AKORTBASLIKdto._BELGENO.ToString());
-            parameters.Add(PUB_AKORTBASLIKdto._BASTARIHI.HasValue ? string.Format("{0:d.M.yyyy}", PUB_AKORTBASLIKdto._BASTARIHI.ToString()) : null);
-            parameters.Add(PUB_AKORTBASLIKdto._BITTARIHI.HasValue ? string.Format("{0:d.M.yyyy}", PUB_AKORTBASLIKdto._BITTARIHI.ToString()) : null);
+            parameters.Add(PUB_AKORTBASLIKdto._BASTARIHI.HasValue ? string.Format("{0:d.M.yyyy}", PUB_AKORTBASLIKdto._BASTARIHI) : null);
+            parameters.Add(PUB_AKORTBASLIKdto._BITTARIHI.HasValue ? string.Format("{0:d.M.yyyy}", PUB_AKORTBASLIKdto._BITTARIHI) : null);
             parameters.Add(PUB_AKORTBASLIKdto._AKORTORANI.ToString());
             parameters.Add(PUB_AKORTBASLIKdto._AMIRISEGIRISCIKIS_KAYITDAMGA);
             parameters.Add(PUB_AKORTBASLIKdto._ACIKLAMA);
@@ -198,9 +200,9 @@ namespace JalviZo.Repository
             parameters.Add(PUB_AKORTBASLIKdto._FIRMNMBR.ToString());
             parameters.Add(PUB_AKORTBASLIKdto._FIRMYEAR.ToString());
             parameters.Add(PUB_AKORTBASLIKdto._FIRSTUSER);
-            parameters.Add(PUB_AKORTBASLIKdto._FIRSTDATE.HasValue ? string.Format("{0:d.M.yyyy}", PUB_AKORTBASLIKdto._FIRSTDATE.ToString()) : null);
+            parameters.Add(PUB_AKORTBASLIKdto._FIRSTDATE.HasValue ? string.Format("{0:d.M.yyyy}", PUB_AKORTBASLIKdto._FIRSTDATE) : null);
             parameters.Add(PUB_AKORTBASLIKdto._EDITUSER);
-            parameters.Add(PUB_AKORTBASLIKdto._EDITDATE.HasValue ? string.Format("{0:d.M.yyyy}", PUB_AKORTBASLIKdto._EDITDATE.ToString()) : null);
+            parameters.Add(PUB_AKORTBASLIKdto._EDITDATE.HasValue ? string.Format("{0:d.M.yyyy}", PUB_AKORTBASLIKdto._EDITDATE) : null);
 
             var sql = helper.QueryCommand("PUB_AKORTBASLIK", CommandTypes.Insert, parameters);
             int result = factory.CreateNonQuery(sql, false);
@@ -235,8 +237,8 @@ namespace JalviZo.Repository
                     PUB_AKORTBASLIK_dto._ISEGIRISCIKIS_KAYITDAMGA = dr["isegiriscikis_kayitdamga"].ToString();
                     PUB_AKORTBASLIK_dto._BELGETARIHI = (dr["belgetarihi"] == DBNull.Value) ? DateTime.MinValue : (DateTime)dr["belgetarihi"];
                     PUB_AKORTBASLIK_dto._BELGENO = ((dr["belgeno"].ToString() != "")) ? Convert.ToInt64(dr["belgeno"]) : 0;
-                    PUB_AKORTBASLIK_dto._BASTARIHI = (dr["bastarihi"] == DBNull.Value) ? DateTime.MinValue : (DateTime)dr["bastarihi"];
-                    PUB_AKORTBASLIK_dto._BITTARIHI = (dr["bittarihi"] == DBNull.Value) ? DateTime.MinValue : (DateTime)dr["bittarihi"];
+                    PUB_AKORTBASLIK_dto._BASTARIHI = (dr["bastarihi"] == DBNull.Value) ? (DateTime?)null : (DateTime)dr["bastarihi"];
+                    PUB_AKORTBASLIK_dto._BITTARIHI = (dr["bittarihi"] == DBNull.Value) ? (DateTime?)null : (DateTime)dr["bittarihi"];
                     PUB_AKORTBASLIK_dto._AKORTORANI = ((dr["akortorani"].ToString() != "")) ? float.Parse(dr["akortorani"].ToString()) : 0;
                     PUB_AKORTBASLIK_dto._AMIRISEGIRISCIKIS_KAYITDAMGA = dr["amirisegiriscikis_kayitdamga"].ToString();
                     PUB_AKORTBASLIK_dto._ACIKLAMA = dr["aciklama"].ToString();
@@ -269,6 +271,7 @@ namespace JalviZo.Repository
             }
 
 
+            dr.Close();
             return PUB_AKORTBASLIK_dto;
         }
 
@@ -281,10 +284,10 @@ namespace JalviZo.Repository
             parameters.Add(PUB_AKORTBASLIKdto._ISARET.ToString());
             parameters.Add(PUB_AKORTBASLIKdto._IMGIDX.ToString());
             parameters.Add(PUB_AKORTBASLIKdto._ISEGIRISCIKIS_KAYITDAMGA);
-            parameters.Add(string.Format("{0:d.M.yyyy}", PUB_AKORTBASLIKdto._BELGETARIHI.ToString()));
+            parameters.Add(string.Format("{0:d.M.yyyy}", PUB_AKORTBASLIKdto._BELGETARIHI));
             parameters.Add(PUB_AKORTBASLIKdto._BELGENO.ToString());
-            parameters.Add(PUB_AKORTBASLIKdto._BASTARIHI.HasValue ? string.Format("{0:d.M.yyyy}", PUB_AKORTBASLIKdto._BASTARIHI.ToString()) : null);
-            parameters.Add(PUB_AKORTBASLIKdto._BITTARIHI.HasValue ? string.Format("{0:d.M.yyyy}", PUB_AKORTBASLIKdto._BITTARIHI.ToString()) : null);
+            parameters.Add(PUB_AKORTBASLIKdto._BASTARIHI.HasValue ? string.Format("{0:d.M.yyyy}", PUB_AKORTBASLIKdto._BASTARIHI) : null);
+            parameters.Add(PUB_AKORTBASLIKdto._BITTARIHI.HasValue ? string.Format("{0:d.M.yyyy}", PUB_AKORTBASLIKdto._BITTARIHI) : null);
             parameters.Add(PUB_AKORTBASLIKdto._AKORTORANI.ToString());
             parameters.Add(PUB_AKORTBASLIKdto._AMIRISEGIRISCIKIS_KAYITDAMGA);
             parameters.Add(PUB_AKORTBASLIKdto._ACIKLAMA);
@@ -309,9 +312,9 @@ namespace JalviZo.Repository
             parameters.Add(PUB_AKORTBASLIKdto._FIRMNMBR.ToString());
             parameters.Add(PUB_AKORTBASLIKdto._FIRMYEAR.ToString());
             parameters.Add(PUB_AKORTBASLIKdto._FIRSTUSER);
-            parameters.Add(PUB_AKORTBASLIKdto._FIRSTDATE.HasValue ? string.Format("{0:d.M.yyyy}", PUB_AKORTBASLIKdto._FIRSTDATE.ToString()) : null);
+            parameters.Add(PUB_AKORTBASLIKdto._FIRSTDATE.HasValue ? string.Format("{0:d.M.yyyy}", PUB_AKORTBASLIKdto._FIRSTDATE) : null);
             parameters.Add(PUB_AKORTBASLIKdto._EDITUSER);
-            parameters.Add(PUB_AKORTBASLIKdto._EDITDATE.HasValue ? string.Format("{0:d.M.yyyy}", PUB_AKORTBASLIKdto._EDITDATE.ToString()) : null);
+            parameters.Add(PUB_AKORTBASLIKdto._EDITDATE.HasValue ? string.Format("{0:d.M.yyyy}", PUB_AKORTBASLIKdto._EDITDATE) : null);
 
             var sql = helper.QueryCommand("PUB_AKORTBASLIK", CommandTypes.Insert, parameters);
             int result = factory.CreateNonQuery(sql, false);
@@ -348,10 +351,10 @@ namespace JalviZo.Repository
             parameters.Add(PUB_AKORTBASLIKdto._ISARET.ToString());
             parameters.Add(PUB_AKORTBASLIKdto._IMGIDX.ToString());
             parameters.Add(PUB_AKORTBASLIKdto._ISEGIRISCIKIS_KAYITDAMGA);
-            parameters.Add(string.Format("{0:d.M.yyyy}", PUB_AKORTBASLIKdto._BELGETARIHI.ToString()));
+            parameters.Add(string.Format("{0:d.M.yyyy}", PUB_AKORTBASLIKdto._BELGETARIHI));
             parameters.Add(PUB_AKORTBASLIKdto._BELGENO.ToString());
-            parameters.Add(PUB_AKORTBASLIKdto._BASTARIHI.HasValue ? string.Format("{0:d.M.yyyy}", PUB_AKORTBASLIKdto._BASTARIHI.ToString()) : null);
-            parameters.Add(PUB_AKORTBASLIKdto._BITTARIHI.HasValue ? string.Format("{0:d.M.yyyy}", PUB_AKORTBASLIKdto._BITTARIHI.ToString()) : null);
+            parameters.Add(PUB_AKORTBASLIKdto._BASTARIHI.HasValue ? string.Format("{0:d.M.yyyy}", PUB_AKORTBASLIKdto._BASTARIHI) : null);
+            parameters.Add(PUB_AKORTBASLIKdto._BITTARIHI.HasValue ? string.Format("{0:d.M.yyyy}", PUB_AKORTBASLIKdto._BITTARIHI) : null);
             parameters.Add(PUB_AKORTBASLIKdto._AKORTORANI.ToString());
             parameters.Add(PUB_AKORTBASLIKdto._AMIRISEGIRISCIKIS_KAYITDAMGA);
             parameters.Add(PUB_AKORTBASLIKdto._ACIKLAMA);
@@ -376,9 +379,9 @@ namespace JalviZo.Repository
             parameters.Add(PUB_AKORTBASLIKdto._FIRMNMBR.ToString());
             parameters.Add(PUB_AKORTBASLIKdto._FIRMYEAR.ToString());
             parameters.Add(PUB_AKORTBASLIKdto._FIRSTUSER);
-            parameters.Add(PUB_AKORTBASLIKdto._FIRSTDATE.HasValue ? string.Format("{0:d.M.yyyy}", PUB_AKORTBASLIKdto._FIRSTDATE.ToString()) : null);
+            parameters.Add(PUB_AKORTBASLIKdto._FIRSTDATE.HasValue ? string.Format("{0:d.M.yyyy}", PUB_AKORTBASLIKdto._FIRSTDATE) : null);
             parameters.Add(PUB_AKORTBASLIKdto._EDITUSER);
-            parameters.Add(PUB_AKORTBASLIKdto._EDITDATE.HasValue ? string.Format("{0:d.M.yyyy}", PUB_AKORTBASLIKdto._EDITDATE.ToString()) : null);
+            parameters.Add(PUB_AKORTBASLIKdto._EDITDATE.HasValue ? string.Format("{0:d.M.yyyy}", PUB_AKORTBASLIKdto._EDITDATE) : null);
 
             var sql = helper.QueryCommand("PUB_AKORTBASLIK", CommandTypes.Update, parameters);
             int result = factory.CreateNonQuery(sql, false);

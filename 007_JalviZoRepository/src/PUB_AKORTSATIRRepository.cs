@@ -124,6 +124,7 @@ DataFactory factory = new DataFactory(HttpContext.Current.Session["Current_Sessi
 
             }
 
+            drd.Close();
             return PUB_AKORTSATIRList;
         }
 
@@ -225,6 +226,7 @@ DataFactory factory = new DataFactory(HttpContext.Current.Session["Current_Sessi
 
             }
 
+            drd.Close();
             return PUB_AKORTSATIRList;
         }
 
@@ -368,6 +370,7 @@ DataFactory factory = new DataFactory(HttpContext.Current.Session["Current_Sessi
 
             }
 
+            drd.Close();
             return PUB_AKORTSATIRdto;
         }
 

@@ -77,6 +77,7 @@ namespace JalviZo.Repository
                     listPUB_BESSAGLIKSIG.Add(PUB_BESSAGLIKSIGdto);
                 }
             }
+            sqldr.Close();
             return listPUB_BESSAGLIKSIG;
         }
         #endregion
@@ -135,6 +136,7 @@ namespace JalviZo.Repository
                     listPUB_BESSAGLIKSIG.Add(PUB_BESSAGLIKSIGdto);
                 }
             }
+            sqldr.Close();
             return listPUB_BESSAGLIKSIG;
         }
         #endregion
@@ -153,7 +155,7 @@ namespace JalviZo.Repository
             parameter.Add(PUB_BESSAGLIKSIGdto._ISARET.ToString());
             parameter.Add(PUB_BESSAGLIKSIGdto._IMGIDX.ToString());
             parameter.Add(PUB_BESSAGLIKSIGdto._ISEGIRISCIKIS_KAYITDAMGA);
-            parameter.Add(string.Format("{0:d.M.yyyy}", PUB_BESSAGLIKSIGdto._DONEM.ToString()));
+            parameter.Add(string.Format("{0:d.M.yyyy}", PUB_BESSAGLIKSIGdto._DONEM));
             parameter.Add(PUB_BESSAGLIKSIGdto._ISVEREN_OZEL_SAGLIK.ToString());
             parameter.Add(PUB_BESSAGLIKSIGdto._ISVEREN_BES.ToString());
             parameter.Add(PUB_BESSAGLIKSIGdto._ISVEREN_AILE_SIG.ToString());
@@ -176,9 +178,9 @@ namespace JalviZo.Repository
             parameter.Add(PUB_BESSAGLIKSIGdto._FIRMNMBR.ToString());
             parameter.Add(PUB_BESSAGLIKSIGdto._FIRMYEAR.ToString());
             parameter.Add(PUB_BESSAGLIKSIGdto._FIRSTUSER);
-            parameter.Add(!PUB_BESSAGLIKSIGdto._FIRSTDATE.HasValue ? null : String.Format("{0:d.M.yyyy}", PUB_BESSAGLIKSIGdto._FIRSTDATE.ToString()));
+            parameter.Add(!PUB_BESSAGLIKSIGdto._FIRSTDATE.HasValue ? null : String.Format("{0:d.M.yyyy}", PUB_BESSAGLIKSIGdto._FIRSTDATE.Value));
             parameter.Add(PUB_BESSAGLIKSIGdto._EDITUSER);
-            parameter.Add(!PUB_BESSAGLIKSIGdto._EDITDATE.HasValue ? null : String.Format("{0:d.M.yyyy}", PUB_BESSAGLIKSIGdto._EDITDATE.ToString()));
+            parameter.Add(!PUB_BESSAGLIKSIGdto._EDITDATE.HasValue ? null : String.Format("{0:d.M.yyyy}", PUB_BESSAGLIKSIGdto._EDITDATE.Value));
             string query = helper.QueryCommand("PUB_BESSAGLIKSIG", CommandTypes.Insert, parameter);
             if (factory.CreateNonQuery(query, false) > 0)
             {
@@ -239,6 +241,7 @@ namespace JalviZo.Repository
                     PUB_BESSAGLIKSIGdto._EDITDATE = (sqldr["editdate"] == DBNull.Value ? DateTime.MinValue : (DateTime?)sqldr["editdate"]);
                 }
             }
+            sqldr.Close();
             return PUB_BESSAGLIKSIGdto;
         }
         #endregion
@@ -257,7 +260,7 @@ namespace JalviZo.Repository
             parameter.Add(PUB_BESSAGLIKSIGdto._ISARET.ToString());
             parameter.Add(PUB_BESSAGLIKSIGdto._IMGIDX.ToString());
             parameter.Add(PUB_BESSAGLIKSIGdto._ISEGIRISCIKIS_KAYITDAMGA);
-            parameter.Add(string.Format("{0:d.M.yyyy}", PUB_BESSAGLIKSIGdto._DONEM.ToString()));
+            parameter.Add(string.Format("{0:d.M.yyyy}", PUB_BESSAGLIKSIGdto._DONEM));
             parameter.Add(PUB_BESSAGLIKSIGdto._ISVEREN_OZEL_SAGLIK.ToString());
             parameter.Add(PUB_BESSAGLIKSIGdto._ISVEREN_BES.ToString());
             parameter.Add(PUB_BESSAGLIKSIGdto._ISVEREN_AILE_SIG.ToString());
@@ -280,9 +283,9 @@ namespace JalviZo.Repository
             parameter.Add(PUB_BESSAGLIKSIGdto._FIRMNMBR.ToString());
             parameter.Add(PUB_BESSAGLIKSIGdto._FIRMYEAR.ToString());
             parameter.Add(PUB_BESSAGLIKSIGdto._FIRSTUSER);
-            parameter.Add(!PUB_BESSAGLIKSIGdto._FIRSTDATE.HasValue ? null : String.Format("{0:d.M.yyyy}", PUB_BESSAGLIKSIGdto._FIRSTDATE.ToString()));
+            parameter.Add(!PUB_BESSAGLIKSIGdto._FIRSTDATE.HasValue ? null : String.Format("{0:d.M.yyyy}", PUB_BESSAGLIKSIGdto._FIRSTDATE.Value));
             parameter.Add(PUB_BESSAGLIKSIGdto._EDITUSER);
-            parameter.Add(!PUB_BESSAGLIKSIGdto._EDITDATE.HasValue ? null : String.Format("{0:d.M.yyyy}", PUB_BESSAGLIKSIGdto._EDITDATE.ToString()));
+            parameter.Add(!PUB_BESSAGLIKSIGdto._EDITDATE.HasValue ? null : String.Format("{0:d.M.yyyy}", PUB_BESSAGLIKSIGdto._EDITDATE.Value));
             string query = helper.QueryCommand("PUB_BESSAGLIKSIG", CommandTypes.Insert, parameter);
             int resultid = factory.CreateNonQuery(query, false);
             if (resultid > 0)
@@ -327,7 +330,7 @@ namespace JalviZo.Repository
             parameter.Add(PUB_BESSAGLIKSIGdto._ISARET.ToString());
             parameter.Add(PUB_BESSAGLIKSIGdto._IMGIDX.ToString());
             parameter.Add(PUB_BESSAGLIKSIGdto._ISEGIRISCIKIS_KAYITDAMGA);
-            parameter.Add(string.Format("{0:d.M.yyyy}", PUB_BESSAGLIKSIGdto._DONEM.ToString()));
+            parameter.Add(string.Format("{0:d.M.yyyy}", PUB_BESSAGLIKSIGdto._DONEM));
             parameter.Add(PUB_BESSAGLIKSIGdto._ISVEREN_OZEL_SAGLIK.ToString());
             parameter.Add(PUB_BESSAGLIKSIGdto._ISVEREN_BES.ToString());
             parameter.Add(PUB_BESSAGLIKSIGdto._ISVEREN_AILE_SIG.ToString());
@@ -350,9 +353,9 @@ namespace JalviZo.Repository
             parameter.Add(PUB_BESSAGLIKSIGdto._FIRMNMBR.ToString());
             parameter.Add(PUB_BESSAGLIKSIGdto._FIRMYEAR.ToString());
             parameter.Add(PUB_BESSAGLIKSIGdto._FIRSTUSER);
-            parameter.Add(!PUB_BESSAGLIKSIGdto._FIRSTDATE.HasValue ? null : String.Format("{0:d.M.yyyy}", PUB_BESSAGLIKSIGdto._FIRSTDATE.ToString()));
+            parameter.Add(!PUB_BESSAGLIKSIGdto._FIRSTDATE.HasValue ? null : String.Format("{0:d.M.yyyy}", PUB_BESSAGLIKSIGdto._FIRSTDATE.Value));
             parameter.Add(PUB_BESSAGLIKSIGdto._EDITUSER);
-            parameter.Add(!PUB_BESSAGLIKSIGdto._EDITDATE.HasValue ? null : String.Format("{0:d.M.yyyy}", PUB_BESSAGLIKSIGdto._EDITDATE.ToString()));
+            parameter.Add(!PUB_BESSAGLIKSIGdto._EDITDATE.HasValue ? null : String.Format("{0:d.M.yyyy}", PUB_BESSAGLIKSIGdto._EDITDATE.Value));
             string query = helper.QueryCommand("PUB_BESSAGLIKSIG", CommandTypes.Update, parameter);
             if (factory.CreateNonQuery(query, false) > 0)
             {

@@ -18,8 +18,8 @@ namespace JalviZo.MetronicUI.Common.Security
     public class Current
     {
         static Current _Current;
-        HttpContext oCurrent { get { return HttpContext.Current; } set { } }
-        HttpSessionState oSession { get { return HttpContext.Current?.Session; } set { } }
+        HttpContext oCurrent { get { return HttpContext.Current; } }
+        HttpSessionState oSession { get { return HttpContext.Current?.Session; } }
 
         public static Current CurrenT//User and Session Info
         {
@@ -134,7 +134,7 @@ namespace JalviZo.MetronicUI.Common.Security
             {
                 var PersoneliCalistigiFirmalar = _firmaTanim.PersonelinFirmalari(firmalar, _LoginnedUser.Kullanici.tckimliknr);//Personelin çalıştığı firmalar
 
-                if (PersoneliCalistigiFirmalar.Any(s =>
+                Func<JalviZo.DTO.CUS.PersonelFirmaDTO, bool> kidemiDevamEdiyor = s =>
                 {
                     if (!string.IsNullOrEmpty(s.GIRISCIKISisdencikistarihi))
                     {
@@ -148,14 +148,10 @@ namespace JalviZo.MetronicUI.Common.Security
                         }
                     }
                     return true;
-                }))//Çalıştığı firmalardan en az 1'i kıdemine devam ediyorsa 
+                };
+                if (PersoneliCalistigiFirmalar.Any(kidemiDevamEdiyor))//Çalıştığı firmalardan en az 1'i kıdemine devam ediyorsa 
                 {
-                    List<string> Secilebilir_Firma_DBKodlari = PersoneliCalistigiFirmalar.Where(s =>
-                    {
-                        return string.IsNullOrEmpty(s.GIRISCIKISisdencikistarihi)
-                            || s.GIRISCIKISisdencikistarihi.toDateTimeN() == null
-                            || s.GIRISCIKISisdencikistarihi.toDateTimeN().Value.Date > DateTime.Now.Date;
-                    }).Select(s => s.Veritabani).ToList();//Giriş yaptığı Personelin Kullanabileceği firmalar
+                    List<string> Secilebilir_Firma_DBKodlari = PersoneliCalistigiFirmalar.Where(kidemiDevamEdiyor).Select(s => s.Veritabani).ToList();//Giriş yaptığı Personelin Kullanabileceği firmalar
 
                     var Bagli_Cari_Hesaplar = _LoginnedUser.KullaniciProjeListesi.Where(s => s != null).Select(s => s.FirmaKodu).Distinct();
 
@@ -194,8 +190,6 @@ namespace JalviZo.MetronicUI.Common.Security
         {
             User _Current = null;
             var _user = HttpContext.Current.Session["Current_User"] as User;
-            oCurrent = HttpContext.Current;
-            oSession = oCurrent?.Session;
             Current aCurrent = Current.CurrenT;
 
             if (_user != null)

@@ -337,22 +337,20 @@ namespace JalviZo.MetronicUI.Controllers
             }
             ResetRateLimit(bruteForceKey);
 
-            // 3) Parola süresi dolmuşsa şifre değiştirme sayfasına (2FA gerekiyorsa önce doğrulama ekranına)
+            // 3) 2FA aktifse doğrulama ekranına
+            var twoFaResult = RedirectFor2FAIfNeeded(user);
+            if (twoFaResult != null) return twoFaResult;
+
+            // 4) Parola süresi dolmuşsa şifre değiştirme sayfasına (2FA sonrası)
             var pwdResult = RedirectIfPasswordExpired(user);
             if (pwdResult != null)
             {
-                var pwdTwoFaResult = RedirectFor2FAIfNeeded(user);
-                if (pwdTwoFaResult != null) return pwdTwoFaResult;
                 user.SonGirisTarihi = DateTime.Now;
                 db.Entry(user).Property(u => u.SonGirisTarihi).IsModified = true;
                 db.SaveChanges();
                 Authentication.Authenticate(user.KullaniciId, beniHatirla: true, roller: new List<int>());
                 return pwdResult;
             }
-
-            // 4) 2FA aktifse doğrulama ekranına
-            var twoFaResult = RedirectFor2FAIfNeeded(user);
-            if (twoFaResult != null) return twoFaResult;
 
             // 5) Normal giriş
             user.SonGirisTarihi = DateTime.Now;

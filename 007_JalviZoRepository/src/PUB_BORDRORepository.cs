@@ -34,6 +34,8 @@ namespace JalviZo.Repository
             factory.Open();
             PUB_BORDRODTO dto = null;
             DbDataReader r = factory.CreateReader(query, false);
+            try
+            {
             if (r.HasRows)
             {
                 while (r.Read())           
@@ -185,13 +187,18 @@ namespace JalviZo.Repository
                      dto._FIRMNMBR=(r["firmnmbr"].ToString() != "" ? (int?)Convert.ToInt32(r["firmnmbr"]) : 0).Value;
                      dto._FIRMYEAR=(r["firmyear"].ToString() != "" ? (int?)Convert.ToInt32(r["firmyear"]) : 0).Value;
                      dto._FIRSTUSER= r["firstuser"].ToString();
-                     dto._FIRSTDATE=(r["firstdate"] == DBNull.Value) ? DateTime.MinValue:(DateTime?)r["firstdate"];
+                     dto._FIRSTDATE=(r["firstdate"] == DBNull.Value) ? (DateTime?)null:(DateTime?)r["firstdate"];
                      dto._EDITUSER= r["edituser"].ToString();
-                     dto._EDITDATE=(r["editdate"] == DBNull.Value) ? DateTime.MinValue:(DateTime?)r["editdate"];
+                     dto._EDITDATE=(r["editdate"] == DBNull.Value) ? (DateTime?)null:(DateTime?)r["editdate"];
 
 
              PUB_BORDROdto.Add(dto);
                 }
+            }
+            }
+            finally
+            {
+                r.Close();
             }
             return PUB_BORDROdto;
         }
@@ -206,6 +213,8 @@ namespace JalviZo.Repository
             factory.Open();
             PUB_BORDRODTO dto = null;
             DbDataReader r = factory.CreateReader(query, false);
+            try
+            {
             if (r.HasRows)
             {
                 while (r.Read())           
@@ -357,13 +366,18 @@ namespace JalviZo.Repository
                      dto._FIRMNMBR=(r["firmnmbr"].ToString() != "" ? (int?)Convert.ToInt32(r["firmnmbr"]) : 0).Value;
                      dto._FIRMYEAR=(r["firmyear"].ToString() != "" ? (int?)Convert.ToInt32(r["firmyear"]) : 0).Value;
                      dto._FIRSTUSER= r["firstuser"].ToString();
-                     dto._FIRSTDATE=(r["firstdate"] == DBNull.Value) ? DateTime.MinValue:(DateTime?)r["firstdate"];
+                     dto._FIRSTDATE=(r["firstdate"] == DBNull.Value) ? (DateTime?)null:(DateTime?)r["firstdate"];
                      dto._EDITUSER= r["edituser"].ToString();
-                     dto._EDITDATE=(r["editdate"] == DBNull.Value) ? DateTime.MinValue:(DateTime?)r["editdate"];
+                     dto._EDITDATE=(r["editdate"] == DBNull.Value) ? (DateTime?)null:(DateTime?)r["editdate"];
 
 
              PUB_BORDROdto.Add(dto);
                 }
+            }
+            }
+            finally
+            {
+                r.Close();
             }
             return PUB_BORDROdto;
         }
@@ -379,7 +393,7 @@ namespace JalviZo.Repository
                  parameters.Add(PUB_BORDROdto._IMGIDX.ToString());
                  parameters.Add(Convert.ToInt16( PUB_BORDROdto._SECIM).ToString());
                  parameters.Add(PUB_BORDROdto._ISEGIRISCIKIS_KAYITDAMGA);
-                 parameters.Add(String.Format("{0:d.M.yyyy}", (PUB_BORDROdto._DONEM.ToString())));
+                 parameters.Add(String.Format("{0:d.M.yyyy}", PUB_BORDROdto._DONEM));
                  parameters.Add(PUB_BORDROdto._CALISMASIGEREKENGUN.ToString());
                  parameters.Add(PUB_BORDROdto._GUNLUKCALISMASAATI.ToString());
                  parameters.Add(PUB_BORDROdto._SSKGUN.ToString());
@@ -517,9 +531,9 @@ namespace JalviZo.Repository
                  parameters.Add(PUB_BORDROdto._FIRMNMBR.ToString());
                  parameters.Add(PUB_BORDROdto._FIRMYEAR.ToString());
                  parameters.Add(PUB_BORDROdto._FIRSTUSER);
-                 parameters.Add(!PUB_BORDROdto._FIRSTDATE.HasValue ? null : String.Format("{0:d.M.yyyy}", PUB_BORDROdto._FIRSTDATE.ToString()));
+                 parameters.Add(!PUB_BORDROdto._FIRSTDATE.HasValue ? null : String.Format("{0:d.M.yyyy}", PUB_BORDROdto._FIRSTDATE));
                  parameters.Add(PUB_BORDROdto._EDITUSER);
-                 parameters.Add(!PUB_BORDROdto._EDITDATE.HasValue ? null : String.Format("{0:d.M.yyyy}", PUB_BORDROdto._EDITDATE.ToString()));
+                 parameters.Add(!PUB_BORDROdto._EDITDATE.HasValue ? null : String.Format("{0:d.M.yyyy}", PUB_BORDROdto._EDITDATE));
 
            string query = helper.QueryCommand("PUB_BORDRO", CommandTypes.Insert, parameters);
            if (factory.CreateNonQuery(query, false) > 0)
@@ -536,6 +550,8 @@ namespace JalviZo.Repository
            string query = helper.QueryCommand("PUB_BORDRO", CommandTypes.SelectForParam, parameters);
            factory.Open();
             DbDataReader r = factory.CreateReader(query, false);
+            try
+            {
             if (r.HasRows)
             {
                 while (r.Read())           
@@ -687,11 +703,16 @@ namespace JalviZo.Repository
                      PUB_BORDROdto._FIRMNMBR=(r["firmnmbr"].ToString() != "" ? (int?)Convert.ToInt32(r["firmnmbr"]) : 0).Value;
                      PUB_BORDROdto._FIRMYEAR=(r["firmyear"].ToString() != "" ? (int?)Convert.ToInt32(r["firmyear"]) : 0).Value;
                      PUB_BORDROdto._FIRSTUSER= r["firstuser"].ToString();
-                     PUB_BORDROdto._FIRSTDATE=(r["firstdate"] == DBNull.Value) ? DateTime.MinValue:(DateTime?)r["firstdate"];
+                     PUB_BORDROdto._FIRSTDATE=(r["firstdate"] == DBNull.Value) ? (DateTime?)null:(DateTime?)r["firstdate"];
                      PUB_BORDROdto._EDITUSER= r["edituser"].ToString();
-                     PUB_BORDROdto._EDITDATE=(r["editdate"] == DBNull.Value) ? DateTime.MinValue:(DateTime?)r["editdate"];
+                     PUB_BORDROdto._EDITDATE=(r["editdate"] == DBNull.Value) ? (DateTime?)null:(DateTime?)r["editdate"];
 
                 } 
+            }
+            }
+            finally
+            {
+                r.Close();
             }
             return PUB_BORDROdto;
         }
@@ -705,7 +726,7 @@ namespace JalviZo.Repository
                  parameters.Add(PUB_BORDROdto._IMGIDX.ToString());
                  parameters.Add(Convert.ToInt16( PUB_BORDROdto._SECIM).ToString());
                  parameters.Add(PUB_BORDROdto._ISEGIRISCIKIS_KAYITDAMGA);
-                 parameters.Add(String.Format("{0:d.M.yyyy}", (PUB_BORDROdto._DONEM.ToString())));
+                 parameters.Add(String.Format("{0:d.M.yyyy}", PUB_BORDROdto._DONEM));
                  parameters.Add(PUB_BORDROdto._CALISMASIGEREKENGUN.ToString());
                  parameters.Add(PUB_BORDROdto._GUNLUKCALISMASAATI.ToString());
                  parameters.Add(PUB_BORDROdto._SSKGUN.ToString());
@@ -843,9 +864,9 @@ namespace JalviZo.Repository
                  parameters.Add(PUB_BORDROdto._FIRMNMBR.ToString());
                  parameters.Add(PUB_BORDROdto._FIRMYEAR.ToString());
                  parameters.Add(PUB_BORDROdto._FIRSTUSER);
-                 parameters.Add(!PUB_BORDROdto._FIRSTDATE.HasValue ? null : String.Format("{0:d.M.yyyy}", PUB_BORDROdto._FIRSTDATE.ToString()));
+                 parameters.Add(!PUB_BORDROdto._FIRSTDATE.HasValue ? null : String.Format("{0:d.M.yyyy}", PUB_BORDROdto._FIRSTDATE));
                  parameters.Add(PUB_BORDROdto._EDITUSER);
-                 parameters.Add(!PUB_BORDROdto._EDITDATE.HasValue ? null : String.Format("{0:d.M.yyyy}", PUB_BORDROdto._EDITDATE.ToString()));
+                 parameters.Add(!PUB_BORDROdto._EDITDATE.HasValue ? null : String.Format("{0:d.M.yyyy}", PUB_BORDROdto._EDITDATE));
 
            string query = helper.QueryCommand("PUB_BORDRO", CommandTypes.Insert, parameters);
            int ID = factory.CreateNonQuery(query, false);
@@ -881,7 +902,7 @@ namespace JalviZo.Repository
                  parameters.Add(PUB_BORDROdto._IMGIDX.ToString());
                  parameters.Add(Convert.ToInt16( PUB_BORDROdto._SECIM).ToString());
                  parameters.Add(PUB_BORDROdto._ISEGIRISCIKIS_KAYITDAMGA);
-                 parameters.Add(String.Format("{0:d.M.yyyy}", (PUB_BORDROdto._DONEM.ToString())));
+                 parameters.Add(String.Format("{0:d.M.yyyy}", PUB_BORDROdto._DONEM));
                  parameters.Add(PUB_BORDROdto._CALISMASIGEREKENGUN.ToString());
                  parameters.Add(PUB_BORDROdto._GUNLUKCALISMASAATI.ToString());
                  parameters.Add(PUB_BORDROdto._SSKGUN.ToString());
@@ -1019,9 +1040,9 @@ namespace JalviZo.Repository
                  parameters.Add(PUB_BORDROdto._FIRMNMBR.ToString());
                  parameters.Add(PUB_BORDROdto._FIRMYEAR.ToString());
                  parameters.Add(PUB_BORDROdto._FIRSTUSER);
-                 parameters.Add(!PUB_BORDROdto._FIRSTDATE.HasValue ? null : String.Format("{0:d.M.yyyy}", PUB_BORDROdto._FIRSTDATE.ToString()));
+                 parameters.Add(!PUB_BORDROdto._FIRSTDATE.HasValue ? null : String.Format("{0:d.M.yyyy}", PUB_BORDROdto._FIRSTDATE));
                  parameters.Add(PUB_BORDROdto._EDITUSER);
-                 parameters.Add(!PUB_BORDROdto._EDITDATE.HasValue ? null : String.Format("{0:d.M.yyyy}", PUB_BORDROdto._EDITDATE.ToString()));
+                 parameters.Add(!PUB_BORDROdto._EDITDATE.HasValue ? null : String.Format("{0:d.M.yyyy}", PUB_BORDROdto._EDITDATE));
 
            string query = helper.QueryCommand("PUB_BORDRO", CommandTypes.Update, parameters);
            if (factory.CreateNonQuery(query, false) > 0)

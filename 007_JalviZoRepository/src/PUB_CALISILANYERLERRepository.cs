@@ -87,6 +87,7 @@ namespace JalviZo.Repository
             result.Add(PUB_CALISILANYERLERdto);
             }
             }
+            dr.Close();
             return result;
         }
         public List<PUB_CALISILANYERLERDTO> GetPUB_CALISILANYERLER_kayitdamga_Search_GenericList(string kayitdamga)
@@ -136,6 +137,7 @@ namespace JalviZo.Repository
             result.Add(PUB_CALISILANYERLERdto);
             }
             }
+            dr.Close();
             return result;
         }
 
@@ -151,9 +153,9 @@ namespace JalviZo.Repository
             list.Add(PUB_CALISILANYERLERdto._PERSONEL_KAYITDAMGA); 
             list.Add(PUB_CALISILANYERLERdto._ISYERIADI); 
             list.Add(PUB_CALISILANYERLERdto._BASLANGICTARIHI == null ? null :
-                string.Format("{0:d.M.yyyy}", PUB_CALISILANYERLERdto._BASLANGICTARIHI.ToString()));
+                string.Format("{0:d.M.yyyy}", PUB_CALISILANYERLERdto._BASLANGICTARIHI));
             list.Add(PUB_CALISILANYERLERdto._BITISTARIHI == null ? null :
-                string.Format("{0:d.M.yyyy}", PUB_CALISILANYERLERdto._BITISTARIHI.ToString()));
+                string.Format("{0:d.M.yyyy}", PUB_CALISILANYERLERdto._BITISTARIHI));
             list.Add(PUB_CALISILANYERLERdto._REFERANS1ADI); 
             list.Add(PUB_CALISILANYERLERdto._REFERANS2ADI); 
             list.Add(PUB_CALISILANYERLERdto._REFERANS1TELNO); 
@@ -168,10 +170,10 @@ namespace JalviZo.Repository
             list.Add(PUB_CALISILANYERLERdto._FIRMYEAR.ToString()); 
             list.Add(PUB_CALISILANYERLERdto._FIRSTUSER); 
             list.Add(PUB_CALISILANYERLERdto._FIRSTDATE == null ? null :
-                string.Format("{0:d.M.yyyy}", PUB_CALISILANYERLERdto._FIRSTDATE.ToString())); 
+                string.Format("{0:d.M.yyyy}", PUB_CALISILANYERLERdto._FIRSTDATE)); 
             list.Add(PUB_CALISILANYERLERdto._EDITUSER); 
             list.Add(PUB_CALISILANYERLERdto._EDITDATE == null ? null :
-                string.Format("{0:d.M.yyyy}", PUB_CALISILANYERLERdto._EDITDATE.ToString()));
+                string.Format("{0:d.M.yyyy}", PUB_CALISILANYERLERdto._EDITDATE));
 
             string cmd = helper.QueryCommand("PUB_CALISILANYERLER", CommandTypes.Insert, list);
             int resultcount = factory.CreateNonQuery(cmd, false);
@@ -225,6 +227,7 @@ namespace JalviZo.Repository
                     };
                 }
             }
+            dr.Close();
             return results;
         }
         public PUB_CALISILANYERLERDTO InsertedandgetGetPUB_CALISILANYERLER(PUB_CALISILANYERLERDTO PUB_CALISILANYERLERdto)
@@ -239,9 +242,9 @@ namespace JalviZo.Repository
             list.Add(PUB_CALISILANYERLERdto._PERSONEL_KAYITDAMGA); 
             list.Add(PUB_CALISILANYERLERdto._ISYERIADI); 
             list.Add(PUB_CALISILANYERLERdto._BASLANGICTARIHI == null ? null :
-                string.Format("{0:d.M.yyyy}", PUB_CALISILANYERLERdto._BASLANGICTARIHI.ToString())); 
+                string.Format("{0:d.M.yyyy}", PUB_CALISILANYERLERdto._BASLANGICTARIHI)); 
             list.Add(PUB_CALISILANYERLERdto._BITISTARIHI == null ? null :
-                string.Format("{0:d.M.yyyy}", PUB_CALISILANYERLERdto._BITISTARIHI.ToString())); 
+                string.Format("{0:d.M.yyyy}", PUB_CALISILANYERLERdto._BITISTARIHI)); 
             list.Add(PUB_CALISILANYERLERdto._REFERANS1ADI); 
             list.Add(PUB_CALISILANYERLERdto._REFERANS2ADI); 
             list.Add(PUB_CALISILANYERLERdto._REFERANS1TELNO); 
@@ -256,10 +259,10 @@ namespace JalviZo.Repository
             list.Add(PUB_CALISILANYERLERdto._FIRMYEAR.ToString()); 
             list.Add(PUB_CALISILANYERLERdto._FIRSTUSER); 
             list.Add(PUB_CALISILANYERLERdto._FIRSTDATE == null ? null :
-                string.Format("{0:d.M.yyyy}", PUB_CALISILANYERLERdto._FIRSTDATE.ToString())); 
+                string.Format("{0:d.M.yyyy}", PUB_CALISILANYERLERdto._FIRSTDATE)); 
             list.Add(PUB_CALISILANYERLERdto._EDITUSER); 
             list.Add(PUB_CALISILANYERLERdto._EDITDATE == null ? null :
-                string.Format("{0:d.M.yyyy}", PUB_CALISILANYERLERdto._EDITDATE.ToString()));
+                string.Format("{0:d.M.yyyy}", PUB_CALISILANYERLERdto._EDITDATE));
 
             string cmd = helper.QueryCommand("PUB_CALISILANYERLER", CommandTypes.Insert, list);
             int resultcount = factory.CreateNonQuery(cmd, false);
@@ -297,9 +300,9 @@ namespace JalviZo.Repository
             list.Add(PUB_CALISILANYERLERdto._PERSONEL_KAYITDAMGA); 
             list.Add(PUB_CALISILANYERLERdto._ISYERIADI); 
             list.Add(PUB_CALISILANYERLERdto._BASLANGICTARIHI == null ? null :
-                string.Format("{0:d.M.yyyy}", PUB_CALISILANYERLERdto._BASLANGICTARIHI.ToString()));
+                string.Format("{0:d.M.yyyy}", PUB_CALISILANYERLERdto._BASLANGICTARIHI));
             list.Add(PUB_CALISILANYERLERdto._BITISTARIHI == null ? null :
-                string.Format("{0:d.M.yyyy}", PUB_CALISILANYERLERdto._BITISTARIHI.ToString()));
+                string.Format("{0:d.M.yyyy}", PUB_CALISILANYERLERdto._BITISTARIHI));
             list.Add(PUB_CALISILANYERLERdto._REFERANS1ADI); 
             list.Add(PUB_CALISILANYERLERdto._REFERANS2ADI); 
             list.Add(PUB_CALISILANYERLERdto._REFERANS1TELNO); 
@@ -314,10 +317,10 @@ namespace JalviZo.Repository
             list.Add(PUB_CALISILANYERLERdto._FIRMYEAR.ToString()); 
             list.Add(PUB_CALISILANYERLERdto._FIRSTUSER); 
             list.Add(PUB_CALISILANYERLERdto._FIRSTDATE == null ? null :
-                string.Format("{0:d.M.yyyy}", PUB_CALISILANYERLERdto._FIRSTDATE.ToString())); 
+                string.Format("{0:d.M.yyyy}", PUB_CALISILANYERLERdto._FIRSTDATE)); 
             list.Add(PUB_CALISILANYERLERdto._EDITUSER); 
             list.Add(PUB_CALISILANYERLERdto._EDITDATE == null ? null :
-                string.Format("{0:d.M.yyyy}", PUB_CALISILANYERLERdto._EDITDATE.ToString()));
+                string.Format("{0:d.M.yyyy}", PUB_CALISILANYERLERdto._EDITDATE));
 
             string cmd = helper.QueryCommand("PUB_CALISILANYERLER", CommandTypes.Update, list);          
             int resultcount = factory.CreateNonQuery(cmd, false);

@@ -35,7 +35,8 @@ namespace JalviZo.Repository
             List<PUB_CALISILMAYANSURELERDTO> myData = new List<PUB_CALISILMAYANSURELERDTO>();
             factory.Open();
             PUB_CALISILMAYANSURELERDTO ralvaroTableDTO = null;
-            var customReader = factory.CreateReader(commandText, false);
+            using (var customReader = factory.CreateReader(commandText, false))
+            {
             if (customReader.HasRows)
             {
                 while (customReader.Read())
@@ -65,6 +66,7 @@ namespace JalviZo.Repository
                     ralvaroTableDTO._EDITDATE =  (DateTime)(customReader["editdate"] == DBNull.Value? DateTime.MinValue : customReader["editdate"]);
                     myData.Add(ralvaroTableDTO);
                 }
+            }
             }
             return myData;
         }
@@ -155,7 +157,8 @@ namespace JalviZo.Repository
             collist.Add(ID.ToString());
             string commandText = helper.QueryCommand("PUB_CALISILMAYANSURELER",CommandTypes.SelectForParam, collist);
             factory.Open();
-            var customReader = factory.CreateReader(commandText, false);
+            using (var customReader = factory.CreateReader(commandText, false))
+            {
             if (customReader.HasRows)
             {
                 while (customReader.Read())
@@ -184,6 +187,7 @@ namespace JalviZo.Repository
                 ralvaroTableDTO._EDITUSER = customReader["edituser"].ToString();
                 ralvaroTableDTO._EDITDATE =  (DateTime)(customReader["editdate"] == DBNull.Value? DateTime.MinValue : customReader["editdate"]);
                 }
+            }
             }
             return ralvaroTableDTO;
         }

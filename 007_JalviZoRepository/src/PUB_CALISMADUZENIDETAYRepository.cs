@@ -70,6 +70,7 @@ namespace JalviZo.Repository
                     PUB_CALISMADUZENIDETAYlst.Add(dto);
                 }
             }
+            cmd.Close();
             return PUB_CALISMADUZENIDETAYlst;
         }
 
@@ -114,6 +115,7 @@ namespace JalviZo.Repository
                     PUB_CALISMADUZENIDETAYlst.Add(dto);
                 }
             }
+            cmd.Close();
             return PUB_CALISMADUZENIDETAYlst;
         }
 
@@ -191,6 +193,7 @@ namespace JalviZo.Repository
             dto._EDITDATE  = (DateTime)(cmd["editdate"] == DBNull.Value ? DateTime.MinValue : cmd["editdate"]); 
                 }
             }
+            cmd.Close();
             return dto;
         }
 

@@ -47,7 +47,7 @@ namespace JalviZo.Repository
 			//Aktif vt kapalý ise açýlsýn
 			factory.Open();
 			
-			DbDataReader reader = factory.CreateReader(comm, false);
+			using (DbDataReader reader = factory.CreateReader(comm, false))
 				
 		if (reader.HasRows) 
 		{
@@ -97,7 +97,7 @@ namespace JalviZo.Repository
 			//Aktif vt kapalý ise açýlsýn
 			factory.Open();
 			
-			DbDataReader reader = factory.CreateReader(comm, false);
+			using (DbDataReader reader = factory.CreateReader(comm, false))
 				
 		if (reader.HasRows) 
 		{
@@ -174,7 +174,7 @@ namespace JalviZo.Repository
 			//Aktif vt kapalý ise açýlsýn
 			factory.Open();
 			
-			DbDataReader reader = factory.CreateReader(comm, false);
+			using (DbDataReader reader = factory.CreateReader(comm, false))
 				
 			if (reader.HasRows) 
 			{

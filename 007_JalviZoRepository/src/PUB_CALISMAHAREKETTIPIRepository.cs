@@ -76,7 +76,7 @@ namespace JalviZo.Repository
                     _PUB_CALISMAHAREKETTIPIdto._ERKENGELMEMESAIEKLE = (Convert.ToString(_PUB_CALISMAHAREKETTIPIReader["erkengelmemesaiekle"]) != "" ? Convert.ToBoolean(_PUB_CALISMAHAREKETTIPIReader["erkengelmemesaiekle"]) : false);
                     _PUB_CALISMAHAREKETTIPIdto._FAZLACALISMAMESAIEKLE = (Convert.ToString(_PUB_CALISMAHAREKETTIPIReader["fazlacalismamesaiekle"]) != "" ? Convert.ToBoolean(_PUB_CALISMAHAREKETTIPIReader["fazlacalismamesaiekle"]) : false);
                     _PUB_CALISMAHAREKETTIPIdto._GUNLUKMAXADET = (Convert.ToString(_PUB_CALISMAHAREKETTIPIReader["gunlukmaxadet"]) != "" ? Convert.ToInt32(_PUB_CALISMAHAREKETTIPIReader["gunlukmaxadet"]) : 0);
-                    _PUB_CALISMAHAREKETTIPIdto._GUNLUKSURE = (DateTime?)((_PUB_CALISMAHAREKETTIPIReader["gunluksure"] == DBNull.Value) ? DateTime.MinValue : _PUB_CALISMAHAREKETTIPIReader["gunluksure"]);
+                    _PUB_CALISMAHAREKETTIPIdto._GUNLUKSURE = (DateTime?)((_PUB_CALISMAHAREKETTIPIReader["gunluksure"] == DBNull.Value) ? null : _PUB_CALISMAHAREKETTIPIReader["gunluksure"]);
                     _PUB_CALISMAHAREKETTIPIdto._KAYITDAMGA = _PUB_CALISMAHAREKETTIPIReader["kayitdamga"].ToString();
                     _PUB_CALISMAHAREKETTIPIdto._BAGLIDAMGA = _PUB_CALISMAHAREKETTIPIReader["baglidamga"].ToString();
                     _PUB_CALISMAHAREKETTIPIdto._IDTRANSKAYIT = (Convert.ToString(_PUB_CALISMAHAREKETTIPIReader["IDtranskayit"]) != "" ? Convert.ToInt32(_PUB_CALISMAHAREKETTIPIReader["IDtranskayit"]) : 0);
@@ -91,6 +91,7 @@ namespace JalviZo.Repository
                     _PUB_CALISMAHAREKETTIPIDTOL.Add(_PUB_CALISMAHAREKETTIPIdto);
                 }
             }
+            _PUB_CALISMAHAREKETTIPIReader.Close();
             return _PUB_CALISMAHAREKETTIPIDTOL;
         }
         /// <summary>
@@ -127,7 +128,7 @@ namespace JalviZo.Repository
                     _PUB_CALISMAHAREKETTIPIdto._ERKENGELMEMESAIEKLE = (Convert.ToString(_PUB_CALISMAHAREKETTIPIReader["erkengelmemesaiekle"]) != "" ? Convert.ToBoolean(_PUB_CALISMAHAREKETTIPIReader["erkengelmemesaiekle"]) : false);
                     _PUB_CALISMAHAREKETTIPIdto._FAZLACALISMAMESAIEKLE = (Convert.ToString(_PUB_CALISMAHAREKETTIPIReader["fazlacalismamesaiekle"]) != "" ? Convert.ToBoolean(_PUB_CALISMAHAREKETTIPIReader["fazlacalismamesaiekle"]) : false);
                     _PUB_CALISMAHAREKETTIPIdto._GUNLUKMAXADET = (Convert.ToString(_PUB_CALISMAHAREKETTIPIReader["gunlukmaxadet"]) != "" ? Convert.ToInt32(_PUB_CALISMAHAREKETTIPIReader["gunlukmaxadet"]) : 0);
-                    _PUB_CALISMAHAREKETTIPIdto._GUNLUKSURE = (DateTime?)((_PUB_CALISMAHAREKETTIPIReader["gunluksure"] == DBNull.Value) ? DateTime.MinValue : _PUB_CALISMAHAREKETTIPIReader["gunluksure"]);
+                    _PUB_CALISMAHAREKETTIPIdto._GUNLUKSURE = (DateTime?)((_PUB_CALISMAHAREKETTIPIReader["gunluksure"] == DBNull.Value) ? null : _PUB_CALISMAHAREKETTIPIReader["gunluksure"]);
                     _PUB_CALISMAHAREKETTIPIdto._KAYITDAMGA = _PUB_CALISMAHAREKETTIPIReader["kayitdamga"].ToString();
                     _PUB_CALISMAHAREKETTIPIdto._BAGLIDAMGA = _PUB_CALISMAHAREKETTIPIReader["baglidamga"].ToString();
                     _PUB_CALISMAHAREKETTIPIdto._IDTRANSKAYIT = (Convert.ToString(_PUB_CALISMAHAREKETTIPIReader["IDtranskayit"]) != "" ? Convert.ToInt32(_PUB_CALISMAHAREKETTIPIReader["IDtranskayit"]) : 0);
@@ -142,6 +143,7 @@ namespace JalviZo.Repository
                     _PUB_CALISMAHAREKETTIPIDTOL.Add(_PUB_CALISMAHAREKETTIPIdto);
                 }
             }
+            _PUB_CALISMAHAREKETTIPIReader.Close();
             return _PUB_CALISMAHAREKETTIPIDTOL;
         }
 
@@ -220,7 +222,7 @@ namespace JalviZo.Repository
                     PUB_CALISMAHAREKETTIPIdto._ERKENGELMEMESAIEKLE = (Convert.ToString(PUB_CALISMAHAREKETTIPIReader["erkengelmemesaiekle"]) != "" ? Convert.ToBoolean(PUB_CALISMAHAREKETTIPIReader["erkengelmemesaiekle"]) : false);
                     PUB_CALISMAHAREKETTIPIdto._FAZLACALISMAMESAIEKLE = (Convert.ToString(PUB_CALISMAHAREKETTIPIReader["fazlacalismamesaiekle"]) != "" ? Convert.ToBoolean(PUB_CALISMAHAREKETTIPIReader["fazlacalismamesaiekle"]) : false);
                     PUB_CALISMAHAREKETTIPIdto._GUNLUKMAXADET = (Convert.ToString(PUB_CALISMAHAREKETTIPIReader["gunlukmaxadet"]) != "" ? Convert.ToInt32(PUB_CALISMAHAREKETTIPIReader["gunlukmaxadet"]) : 0);
-                    PUB_CALISMAHAREKETTIPIdto._GUNLUKSURE = (DateTime?)((PUB_CALISMAHAREKETTIPIReader["gunluksure"] == DBNull.Value) ? DateTime.MinValue : PUB_CALISMAHAREKETTIPIReader["gunluksure"]);
+                    PUB_CALISMAHAREKETTIPIdto._GUNLUKSURE = (DateTime?)((PUB_CALISMAHAREKETTIPIReader["gunluksure"] == DBNull.Value) ? null : PUB_CALISMAHAREKETTIPIReader["gunluksure"]);
                     PUB_CALISMAHAREKETTIPIdto._KAYITDAMGA = PUB_CALISMAHAREKETTIPIReader["kayitdamga"].ToString();
                     PUB_CALISMAHAREKETTIPIdto._BAGLIDAMGA = PUB_CALISMAHAREKETTIPIReader["baglidamga"].ToString();
                     PUB_CALISMAHAREKETTIPIdto._IDTRANSKAYIT = (Convert.ToString(PUB_CALISMAHAREKETTIPIReader["IDtranskayit"]) != "" ? Convert.ToInt32(PUB_CALISMAHAREKETTIPIReader["IDtranskayit"]) : 0);
@@ -234,6 +236,7 @@ namespace JalviZo.Repository
 
                 }
             }
+            PUB_CALISMAHAREKETTIPIReader.Close();
             return PUB_CALISMAHAREKETTIPIdto;
         }
 

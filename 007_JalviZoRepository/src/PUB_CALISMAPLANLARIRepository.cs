@@ -75,6 +75,8 @@ namespace JalviZo.Repository
                 }
             }
 
+            rdr.Close();
+
             return lst;
         }
         public List<PUB_CALISMAPLANLARIDTO> GetPUB_CALISMAPLANLARI_kayitdamga_Search_GenericList(string kayitdamga)
@@ -125,6 +127,8 @@ namespace JalviZo.Repository
                     lst.Add(dto);
                 }
             }
+
+            rdr.Close();
 
             return lst;
         }
@@ -217,6 +221,8 @@ namespace JalviZo.Repository
 
                 }
             }
+
+            rdr.Close();
 
             return dto;
         }

@@ -63,6 +63,7 @@ namespace JalviZo.Repository
                     PUB_DEVIRGELIRTURLERIDTOlist.Add(PUB_DEVIRGELIRTURLERIdto); 
                 }
             }            
+            dr.Close();
             return PUB_DEVIRGELIRTURLERIDTOlist;
         }
     	public List<PUB_DEVIRGELIRTURLERIDTO> GetPUB_DEVIRGELIRTURLERI_kayitdamga_Search_GenericList(string kayitdamga)
@@ -99,6 +100,7 @@ namespace JalviZo.Repository
                     PUB_DEVIRGELIRTURLERIDTOlist.Add(PUB_DEVIRGELIRTURLERIdto); 
                 }
             }            
+            dr.Close();
             return PUB_DEVIRGELIRTURLERIDTOlist;
         }
 		
@@ -120,9 +122,9 @@ namespace JalviZo.Repository
 			myParams.Add(PUB_DEVIRGELIRTURLERIdto._FIRMNMBR.ToString());
 			myParams.Add(PUB_DEVIRGELIRTURLERIdto._FIRMYEAR.ToString());
 			myParams.Add(PUB_DEVIRGELIRTURLERIdto._FIRSTUSER);
-			myParams.Add(!PUB_DEVIRGELIRTURLERIdto._FIRSTDATE.HasValue?null:string.Format("{0:d.M.yyyy}",PUB_DEVIRGELIRTURLERIdto._FIRSTDATE.ToString()));
+			myParams.Add(!PUB_DEVIRGELIRTURLERIdto._FIRSTDATE.HasValue?null:string.Format("{0:d.M.yyyy}",PUB_DEVIRGELIRTURLERIdto._FIRSTDATE.Value));
 			myParams.Add(PUB_DEVIRGELIRTURLERIdto._EDITUSER);
-			myParams.Add(!PUB_DEVIRGELIRTURLERIdto._EDITDATE.HasValue?null:string.Format("{0:d.M.yyyy}",PUB_DEVIRGELIRTURLERIdto._EDITDATE.ToString()));
+			myParams.Add(!PUB_DEVIRGELIRTURLERIdto._EDITDATE.HasValue?null:string.Format("{0:d.M.yyyy}",PUB_DEVIRGELIRTURLERIdto._EDITDATE.Value));
 
             string mySql = helper.QueryCommand("PUB_DEVIRGELIRTURLERI", CommandTypes.Insert,myParams);
             if (factory.CreateNonQuery(mySql, false) > 0)
@@ -165,6 +167,7 @@ namespace JalviZo.Repository
                     PUB_DEVIRGELIRTURLERIdto._EDITDATE=(dr["editdate"] == System.DBNull.Value) ? DateTime.MinValue : (DateTime)dr["editdate"];
                 }
             }            
+            dr.Close();
             return PUB_DEVIRGELIRTURLERIdto;
         }
 		
@@ -184,9 +187,9 @@ namespace JalviZo.Repository
 			myParams.Add(PUB_DEVIRGELIRTURLERIdto._FIRMNMBR.ToString());
 			myParams.Add(PUB_DEVIRGELIRTURLERIdto._FIRMYEAR.ToString());
 			myParams.Add(PUB_DEVIRGELIRTURLERIdto._FIRSTUSER);
-			myParams.Add(!PUB_DEVIRGELIRTURLERIdto._FIRSTDATE.HasValue?null:string.Format("{0:d.M.yyyy}",PUB_DEVIRGELIRTURLERIdto._FIRSTDATE.ToString()));
+			myParams.Add(!PUB_DEVIRGELIRTURLERIdto._FIRSTDATE.HasValue?null:string.Format("{0:d.M.yyyy}",PUB_DEVIRGELIRTURLERIdto._FIRSTDATE.Value));
 			myParams.Add(PUB_DEVIRGELIRTURLERIdto._EDITUSER);
-			myParams.Add(!PUB_DEVIRGELIRTURLERIdto._EDITDATE.HasValue?null:string.Format("{0:d.M.yyyy}",PUB_DEVIRGELIRTURLERIdto._EDITDATE.ToString()));
+			myParams.Add(!PUB_DEVIRGELIRTURLERIdto._EDITDATE.HasValue?null:string.Format("{0:d.M.yyyy}",PUB_DEVIRGELIRTURLERIdto._EDITDATE.Value));
 			     
             string mySql = helper.QueryCommand("PUB_DEVIRGELIRTURLERI", CommandTypes.Insert, myParams);            
             int result = factory.CreateNonQuery(mySql, false);
@@ -230,9 +233,9 @@ namespace JalviZo.Repository
 			myParams.Add(PUB_DEVIRGELIRTURLERIdto._FIRMNMBR.ToString());
 			myParams.Add(PUB_DEVIRGELIRTURLERIdto._FIRMYEAR.ToString());
 			myParams.Add(PUB_DEVIRGELIRTURLERIdto._FIRSTUSER);
-			myParams.Add(!PUB_DEVIRGELIRTURLERIdto._FIRSTDATE.HasValue?null:string.Format("{0:d.M.yyyy}",PUB_DEVIRGELIRTURLERIdto._FIRSTDATE.ToString()));
+			myParams.Add(!PUB_DEVIRGELIRTURLERIdto._FIRSTDATE.HasValue?null:string.Format("{0:d.M.yyyy}",PUB_DEVIRGELIRTURLERIdto._FIRSTDATE.Value));
 			myParams.Add(PUB_DEVIRGELIRTURLERIdto._EDITUSER);
-			myParams.Add(!PUB_DEVIRGELIRTURLERIdto._EDITDATE.HasValue?null:string.Format("{0:d.M.yyyy}",PUB_DEVIRGELIRTURLERIdto._EDITDATE.ToString()));
+			myParams.Add(!PUB_DEVIRGELIRTURLERIdto._EDITDATE.HasValue?null:string.Format("{0:d.M.yyyy}",PUB_DEVIRGELIRTURLERIdto._EDITDATE.Value));
 			
             string mySql = helper.QueryCommand("PUB_DEVIRGELIRTURLERI", CommandTypes.Update,myParams);
             if (factory.CreateNonQuery(mySql, false) > 0)

@@ -74,6 +74,7 @@ namespace JalviZo.Repository
                     modelList.Add(dto);
                 }
             }
+            reader.Close();
             return modelList;
         }
         public List<PUB_DEVIRMESAIDTO> GetPUB_DEVIRMESAI_kayitdamga_Search_GenericList(string kayitdamga)
@@ -120,6 +121,7 @@ namespace JalviZo.Repository
                     modelList.Add(dto);
                 }
             }
+            reader.Close();
             return modelList;
         }
         public bool PUB_DEVIRMESAIInsert(PUB_DEVIRMESAIDTO PUB_DEVIRMESAIdto)
@@ -196,6 +198,7 @@ namespace JalviZo.Repository
                 }
             }
 
+            reader.Close();
             return model;
         }
 

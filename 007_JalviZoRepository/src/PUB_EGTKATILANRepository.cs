@@ -34,7 +34,7 @@ namespace JalviZo.Repository
 			List<PUB_EGTKATILANDTO> entityList = new List<PUB_EGTKATILANDTO>();
 			this.factory.Open();
 			PUB_EGTKATILANDTO PUB_EGTKATILANdto = null;
-			DbDataReader dr = this.factory.CreateReader(commandText, false);
+			using (DbDataReader dr = this.factory.CreateReader(commandText, false))
 				if (dr.HasRows)
 				{
 					while (dr.Read())
@@ -73,7 +73,7 @@ public List<PUB_EGTKATILANDTO> GetPUB_EGTKATILAN_kayitdamga_Search_GenericList(s
 			List<PUB_EGTKATILANDTO> entityList = new List<PUB_EGTKATILANDTO>();
 			this.factory.Open();
 			PUB_EGTKATILANDTO PUB_EGTKATILANdto = null;
-			DbDataReader dr = this.factory.CreateReader(commandText, false);
+			using (DbDataReader dr = this.factory.CreateReader(commandText, false))
 				if (dr.HasRows)
 				{
 					while (dr.Read())
@@ -142,7 +142,7 @@ public bool PUB_EGTKATILANInsert(PUB_EGTKATILANDTO PUB_EGTKATILANdto)
         
 		string commandText = helper.QueryCommand("PUB_EGTKATILAN", CommandTypes.SelectForParam, paramList);
         factory.Open();
-        DbDataReader dr = this.factory.CreateReader(commandText, false);
+        using (DbDataReader dr = this.factory.CreateReader(commandText, false))
         if (dr.HasRows)
         {
         while (dr.Read())

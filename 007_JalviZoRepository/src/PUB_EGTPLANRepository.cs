@@ -47,8 +47,8 @@ namespace JalviZo.Repository
 					pub_egtplandto._KAYITTARIHI = (dr["kayittarihi"] == DBNull.Value ? DateTime.MinValue : (DateTime)dr["kayittarihi"]);
 					pub_egtplandto._EGITIMKONUSU = dr["egitimkonusu"].ToString();
 					pub_egtplandto._EGITMEN = dr["egitmen"].ToString();
-					pub_egtplandto._BAS_TARIHI = (dr["bas_tarihi"] == DBNull.Value ? DateTime.MinValue : (DateTime)dr["bas_tarihi"]);
-					pub_egtplandto._BIT_TARIHI = (dr["bit_tarihi"] == DBNull.Value ? DateTime.MinValue : (DateTime)dr["bit_tarihi"]);
+					pub_egtplandto._BAS_TARIHI = (dr["bas_tarihi"] == DBNull.Value ? (DateTime?)null : (DateTime)dr["bas_tarihi"]);
+					pub_egtplandto._BIT_TARIHI = (dr["bit_tarihi"] == DBNull.Value ? (DateTime?)null : (DateTime)dr["bit_tarihi"]);
 					pub_egtplandto._KONTENJAN = (dr["kontenjan"].ToString() != "" ? (float?)float.Parse(dr["kontenjan"].ToString()) : 0).Value;
 					pub_egtplandto._ACIKLAMA = dr["aciklama"].ToString();
 					pub_egtplandto._EGITIMADRESI = dr["egitimadresi"].ToString();
@@ -65,6 +65,7 @@ namespace JalviZo.Repository
 					list.Add(pub_egtplandto);
 				}
 			}
+			dr.Close();
 			return list;
 		}
 
@@ -90,8 +91,8 @@ namespace JalviZo.Repository
 					pub_egtplandto._KAYITTARIHI = (dr["kayittarihi"] == DBNull.Value ? DateTime.MinValue : (DateTime)dr["kayittarihi"]);
 					pub_egtplandto._EGITIMKONUSU = dr["egitimkonusu"].ToString();
 					pub_egtplandto._EGITMEN = dr["egitmen"].ToString();
-					pub_egtplandto._BAS_TARIHI = (dr["bas_tarihi"] == DBNull.Value ? DateTime.MinValue : (DateTime)dr["bas_tarihi"]);
-					pub_egtplandto._BIT_TARIHI = (dr["bit_tarihi"] == DBNull.Value ? DateTime.MinValue : (DateTime)dr["bit_tarihi"]);
+					pub_egtplandto._BAS_TARIHI = (dr["bas_tarihi"] == DBNull.Value ? (DateTime?)null : (DateTime)dr["bas_tarihi"]);
+					pub_egtplandto._BIT_TARIHI = (dr["bit_tarihi"] == DBNull.Value ? (DateTime?)null : (DateTime)dr["bit_tarihi"]);
 					pub_egtplandto._KONTENJAN = (dr["kontenjan"].ToString() != "" ? (float?)float.Parse(dr["kontenjan"].ToString()) : 0).Value;
 					pub_egtplandto._ACIKLAMA = dr["aciklama"].ToString();
 					pub_egtplandto._EGITIMADRESI = dr["egitimadresi"].ToString();
@@ -108,6 +109,7 @@ namespace JalviZo.Repository
 					list.Add(pub_egtplandto);
 				}
 			}
+			dr.Close();
 			return list;
 		}
 
@@ -166,8 +168,8 @@ namespace JalviZo.Repository
 					pub_egtplandto._KAYITTARIHI = (dr["kayittarihi"] == DBNull.Value ? DateTime.MinValue : (DateTime)dr["kayittarihi"]);
 					pub_egtplandto._EGITIMKONUSU = dr["egitimkonusu"].ToString();
 					pub_egtplandto._EGITMEN = dr["egitmen"].ToString();
-					pub_egtplandto._BAS_TARIHI = (dr["bas_tarihi"] == DBNull.Value ? DateTime.MinValue : (DateTime)dr["bas_tarihi"]);
-					pub_egtplandto._BIT_TARIHI = (dr["bit_tarihi"] == DBNull.Value ? DateTime.MinValue : (DateTime)dr["bit_tarihi"]);
+					pub_egtplandto._BAS_TARIHI = (dr["bas_tarihi"] == DBNull.Value ? (DateTime?)null : (DateTime)dr["bas_tarihi"]);
+					pub_egtplandto._BIT_TARIHI = (dr["bit_tarihi"] == DBNull.Value ? (DateTime?)null : (DateTime)dr["bit_tarihi"]);
 					pub_egtplandto._KONTENJAN = (dr["kontenjan"].ToString() != "" ? (float?)float.Parse(dr["kontenjan"].ToString()) : 0).Value;
 					pub_egtplandto._ACIKLAMA = dr["aciklama"].ToString();
 					pub_egtplandto._EGITIMADRESI = dr["egitimadresi"].ToString();
@@ -183,6 +185,7 @@ namespace JalviZo.Repository
 					pub_egtplandto._EDITDATE = (dr["editdate"] == DBNull.Value ? DateTime.MinValue : (DateTime)dr["editdate"]);
 				}
 			}
+			dr.Close();
 			return pub_egtplandto;
 		}
 

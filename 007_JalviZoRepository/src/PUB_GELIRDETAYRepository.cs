@@ -286,7 +286,7 @@ namespace JalviZo.Repository
             param.Add(PUB_GELIRDETAYdto._ISARET.ToString());
             param.Add(PUB_GELIRDETAYdto._IMGIDX.ToString());
             param.Add(PUB_GELIRDETAYdto._ISEGIRISCIKIS_KAYITDAMGA);
-            param.Add(String.Format("{0:d.M.yyyy}", PUB_GELIRDETAYdto._DONEM.ToString()) );
+            param.Add(String.Format("{0:d.M.yyyy}", PUB_GELIRDETAYdto._DONEM) );
             param.Add(PUB_GELIRDETAYdto._GELIRTUR_KOD.ToString());
             param.Add(PUB_GELIRDETAYdto._PROFIL_NO.ToString());
             param.Add(PUB_GELIRDETAYdto._HESAPGUN.ToString());
@@ -383,9 +383,9 @@ namespace JalviZo.Repository
             param.Add(PUB_GELIRDETAYdto._FIRMNMBR.ToString());
             param.Add(PUB_GELIRDETAYdto._FIRMYEAR.ToString());
             param.Add(PUB_GELIRDETAYdto._FIRSTUSER);
-            param.Add(!PUB_GELIRDETAYdto._FIRSTDATE.HasValue ?  null : String.Format("{0:d.M.yyyy}" , PUB_GELIRDETAYdto._FIRSTDATE.ToString()) );
+            param.Add(!PUB_GELIRDETAYdto._FIRSTDATE.HasValue ?  null : String.Format("{0:d.M.yyyy}" , PUB_GELIRDETAYdto._FIRSTDATE) );
             param.Add(PUB_GELIRDETAYdto._EDITUSER);
-            param.Add(!PUB_GELIRDETAYdto._EDITDATE.HasValue ?  null : String.Format("{0:d.M.yyyy}" , PUB_GELIRDETAYdto._EDITDATE.ToString()) );	
+            param.Add(!PUB_GELIRDETAYdto._EDITDATE.HasValue ?  null : String.Format("{0:d.M.yyyy}" , PUB_GELIRDETAYdto._EDITDATE) );	
             string aQuery = helper.QueryCommand("PUB_GELIRDETAY", CommandTypes.Insert, param);
 
 			int rows = factory.CreateNonQuery(aQuery, false);
@@ -531,7 +531,7 @@ namespace JalviZo.Repository
             param.Add(PUB_GELIRDETAYdto._ISARET.ToString());
             param.Add(PUB_GELIRDETAYdto._IMGIDX.ToString());
             param.Add(PUB_GELIRDETAYdto._ISEGIRISCIKIS_KAYITDAMGA);
-            param.Add(String.Format("{0:d.M.yyyy}", PUB_GELIRDETAYdto._DONEM.ToString()) );
+            param.Add(String.Format("{0:d.M.yyyy}", PUB_GELIRDETAYdto._DONEM) );
             param.Add(PUB_GELIRDETAYdto._GELIRTUR_KOD.ToString());
             param.Add(PUB_GELIRDETAYdto._PROFIL_NO.ToString());
             param.Add(PUB_GELIRDETAYdto._HESAPGUN.ToString());
@@ -628,9 +628,9 @@ namespace JalviZo.Repository
             param.Add(PUB_GELIRDETAYdto._FIRMNMBR.ToString());
             param.Add(PUB_GELIRDETAYdto._FIRMYEAR.ToString());
             param.Add(PUB_GELIRDETAYdto._FIRSTUSER);
-            param.Add(!PUB_GELIRDETAYdto._FIRSTDATE.HasValue ?  null : String.Format("{0:d.M.yyyy}" , PUB_GELIRDETAYdto._FIRSTDATE.ToString()) );
+            param.Add(!PUB_GELIRDETAYdto._FIRSTDATE.HasValue ?  null : String.Format("{0:d.M.yyyy}" , PUB_GELIRDETAYdto._FIRSTDATE) );
             param.Add(PUB_GELIRDETAYdto._EDITUSER);
-            param.Add(!PUB_GELIRDETAYdto._EDITDATE.HasValue ?  null : String.Format("{0:d.M.yyyy}" , PUB_GELIRDETAYdto._EDITDATE.ToString()) );	
+            param.Add(!PUB_GELIRDETAYdto._EDITDATE.HasValue ?  null : String.Format("{0:d.M.yyyy}" , PUB_GELIRDETAYdto._EDITDATE) );	
             string aQuery = helper.QueryCommand("PUB_GELIRDETAY", CommandTypes.Insert, param);
 
             int rows = factory.CreateNonQuery(aQuery, false);
@@ -666,7 +666,7 @@ namespace JalviZo.Repository
             param.Add(PUB_GELIRDETAYdto._ISARET.ToString());
             param.Add(PUB_GELIRDETAYdto._IMGIDX.ToString());
             param.Add(PUB_GELIRDETAYdto._ISEGIRISCIKIS_KAYITDAMGA);
-            param.Add(String.Format("{0:d.M.yyyy}", PUB_GELIRDETAYdto._DONEM.ToString()) );
+            param.Add(String.Format("{0:d.M.yyyy}", PUB_GELIRDETAYdto._DONEM) );
             param.Add(PUB_GELIRDETAYdto._GELIRTUR_KOD.ToString());
             param.Add(PUB_GELIRDETAYdto._PROFIL_NO.ToString());
             param.Add(PUB_GELIRDETAYdto._HESAPGUN.ToString());
@@ -763,9 +763,9 @@ namespace JalviZo.Repository
             param.Add(PUB_GELIRDETAYdto._FIRMNMBR.ToString());
             param.Add(PUB_GELIRDETAYdto._FIRMYEAR.ToString());
             param.Add(PUB_GELIRDETAYdto._FIRSTUSER);
-            param.Add(!PUB_GELIRDETAYdto._FIRSTDATE.HasValue ?  null : String.Format("{0:d.M.yyyy}" , PUB_GELIRDETAYdto._FIRSTDATE.ToString()) );
+            param.Add(!PUB_GELIRDETAYdto._FIRSTDATE.HasValue ?  null : String.Format("{0:d.M.yyyy}" , PUB_GELIRDETAYdto._FIRSTDATE) );
             param.Add(PUB_GELIRDETAYdto._EDITUSER);
-            param.Add(!PUB_GELIRDETAYdto._EDITDATE.HasValue ?  null : String.Format("{0:d.M.yyyy}" , PUB_GELIRDETAYdto._EDITDATE.ToString()) );	
+            param.Add(!PUB_GELIRDETAYdto._EDITDATE.HasValue ?  null : String.Format("{0:d.M.yyyy}" , PUB_GELIRDETAYdto._EDITDATE) );	
             string aQuery = helper.QueryCommand("PUB_GELIRDETAY", CommandTypes.Update, param);
 
             int rows = factory.CreateNonQuery(aQuery, false);

@@ -41,7 +41,7 @@ public class PUB_GELIRLERRepository : RalvaroBaseRepository, IBaseRepository
                 List<PUB_GELIRLERDTO> PUB_GELIRLERDTOList = new List<PUB_GELIRLERDTO>();
                 factory.Open();
                 PUB_GELIRLERDTO PUB_GELIRLERdto = null;
-                DbDataReader dr = factory.CreateReader(sql, false);
+                using (DbDataReader dr = factory.CreateReader(sql, false))
                     if (dr.HasRows)
                     {
                         while (dr.Read())
@@ -155,7 +155,7 @@ public class PUB_GELIRLERRepository : RalvaroBaseRepository, IBaseRepository
                 List<PUB_GELIRLERDTO> PUB_GELIRLERDTOList = new List<PUB_GELIRLERDTO>();
                 factory.Open();
                 PUB_GELIRLERDTO PUB_GELIRLERdto = null;
-                DbDataReader dr = factory.CreateReader(sql, false);
+                using (DbDataReader dr = factory.CreateReader(sql, false))
                     if (dr.HasRows)
                     {
                         while (dr.Read())
@@ -368,7 +368,7 @@ list.Add(!PUB_GELIRLERdto._EDITDATE.HasValue? null : string.Format("{0:d.M.yyyy}
                         list.Add(ID.ToString());
                         string sql = helper.QueryCommand("PUB_GELIRLER",CommandTypes.SelectForParam,list);
                         factory.Open();
-                        DbDataReader dr = factory.CreateReader(sql, false);
+                        using (DbDataReader dr = factory.CreateReader(sql, false))
                             if (dr.HasRows)
                             {
                                 while (dr.Read())

@@ -41,7 +41,7 @@ namespace JalviZo.Repository
             factory.Open();
             PUB_GELIRTURLERIDTO dto = null;
 
-            DbDataReader reader = factory.CreateReader(text, false);
+            using (DbDataReader reader = factory.CreateReader(text, false))
             if (reader.HasRows)
             {
                 while (reader.Read())
@@ -82,7 +82,7 @@ namespace JalviZo.Repository
             factory.Open();
             PUB_GELIRTURLERIDTO dto = null;
 
-            DbDataReader reader = factory.CreateReader(text, false);
+            using (DbDataReader reader = factory.CreateReader(text, false))
             if (reader.HasRows)
             {
                 while (reader.Read())
@@ -149,7 +149,7 @@ namespace JalviZo.Repository
             parameters.Add(ID.ToString());
             string text = helper.QueryCommand("PUB_GELIRTURLERI", CommandTypes.SelectForParam, parameters);
             factory.Open();
-            DbDataReader reader = factory.CreateReader(text, false);
+            using (DbDataReader reader = factory.CreateReader(text, false))
             if (reader.HasRows)
             {
                 while (reader.Read())

@@ -48,7 +48,7 @@ namespace JalviZo.Repository
 
             factory.Open();
             PUB_GELVERTABUCRETDTO rtc = null;
-            System.Data.Common.DbDataReader dr = factory.CreateReader(dboScript, false);
+            using (System.Data.Common.DbDataReader dr = factory.CreateReader(dboScript, false))
 
             if (dr.HasRows)
             {
@@ -112,7 +112,7 @@ namespace JalviZo.Repository
 
             factory.Open();
             PUB_GELVERTABUCRETDTO rtc = null;
-            System.Data.Common.DbDataReader dr = factory.CreateReader(dboScript, false);
+            using (System.Data.Common.DbDataReader dr = factory.CreateReader(dboScript, false))
 
             if (dr.HasRows)
             {
@@ -237,7 +237,7 @@ namespace JalviZo.Repository
 
             string dboScript = helper.QueryCommand("PUB_GELVERTABUCRET", CommandTypes.SelectForParam, paramList);
             factory.Open();
-            System.Data.Common.DbDataReader dr = factory.CreateReader(dboScript, false);
+            using (System.Data.Common.DbDataReader dr = factory.CreateReader(dboScript, false))
 
             if (dr.HasRows)
             {

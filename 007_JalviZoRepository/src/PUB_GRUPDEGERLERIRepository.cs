@@ -6,6 +6,7 @@ using System;
 using System.Collections.Generic;
 using System.Linq;
 using System.Data;
+using System.Globalization;
 
 namespace JalviZo.Repository
 {
@@ -69,6 +70,7 @@ namespace JalviZo.Repository
                 }
             }
 
+            reader.Close();
             return list;
         }
 
@@ -112,6 +114,7 @@ namespace JalviZo.Repository
                 }
             }
 
+            reader.Close();
             return list;
         }
 
@@ -130,7 +133,7 @@ namespace JalviZo.Repository
 			parameters.Add(PUB_GRUPDEGERLERIdto._ISARET.ToString());
 			parameters.Add(PUB_GRUPDEGERLERIdto._IMGIDX.ToString());
 			parameters.Add(PUB_GRUPDEGERLERIdto._ISEGIRISCIKIS_KAYITDAMGA);
-			parameters.Add(PUB_GRUPDEGERLERIdto._DONEM==null ? null : String.Format("{0:d.M.yyyy}",PUB_GRUPDEGERLERIdto._DONEM.ToString()));
+			parameters.Add(PUB_GRUPDEGERLERIdto._DONEM==null ? null : String.Format(CultureInfo.InvariantCulture, "{0:d.M.yyyy}",PUB_GRUPDEGERLERIdto._DONEM));
 			parameters.Add(PUB_GRUPDEGERLERIdto._GRUPNO.ToString());
 			parameters.Add(PUB_GRUPDEGERLERIdto._IODURUM.ToString());
 			parameters.Add(PUB_GRUPDEGERLERIdto._TUTAR.ToString());
@@ -141,9 +144,9 @@ namespace JalviZo.Repository
 			parameters.Add(PUB_GRUPDEGERLERIdto._FIRMNMBR.ToString());
 			parameters.Add(PUB_GRUPDEGERLERIdto._FIRMYEAR.ToString());
 			parameters.Add(PUB_GRUPDEGERLERIdto._FIRSTUSER);
-			parameters.Add(PUB_GRUPDEGERLERIdto._FIRSTDATE==null ? null : String.Format("{0:d.M.yyyy}",PUB_GRUPDEGERLERIdto._FIRSTDATE.ToString()));
+			parameters.Add(PUB_GRUPDEGERLERIdto._FIRSTDATE==null ? null : String.Format(CultureInfo.InvariantCulture, "{0:d.M.yyyy}",PUB_GRUPDEGERLERIdto._FIRSTDATE));
 			parameters.Add(PUB_GRUPDEGERLERIdto._EDITUSER);
-			parameters.Add(PUB_GRUPDEGERLERIdto._EDITDATE==null ? null : String.Format("{0:d.M.yyyy}",PUB_GRUPDEGERLERIdto._EDITDATE.ToString()));
+			parameters.Add(PUB_GRUPDEGERLERIdto._EDITDATE==null ? null : String.Format(CultureInfo.InvariantCulture, "{0:d.M.yyyy}",PUB_GRUPDEGERLERIdto._EDITDATE));
             string sql = helper.QueryCommand("PUB_GRUPDEGERLERI", CommandTypes.Insert, parameters);
 
             int retVal = factory.CreateNonQuery(sql, false);
@@ -196,6 +199,7 @@ namespace JalviZo.Repository
                 }
             }
 
+            reader.Close();
             return dto;
         }
 
@@ -210,7 +214,7 @@ namespace JalviZo.Repository
 			parameters.Add(PUB_GRUPDEGERLERIdto._ISARET.ToString());
 			parameters.Add(PUB_GRUPDEGERLERIdto._IMGIDX.ToString());
 			parameters.Add(PUB_GRUPDEGERLERIdto._ISEGIRISCIKIS_KAYITDAMGA);
-			parameters.Add(PUB_GRUPDEGERLERIdto._DONEM==null ? null : String.Format("{0:d.M.yyyy}",PUB_GRUPDEGERLERIdto._DONEM.ToString()));
+			parameters.Add(PUB_GRUPDEGERLERIdto._DONEM==null ? null : String.Format(CultureInfo.InvariantCulture, "{0:d.M.yyyy}",PUB_GRUPDEGERLERIdto._DONEM));
 			parameters.Add(PUB_GRUPDEGERLERIdto._GRUPNO.ToString());
 			parameters.Add(PUB_GRUPDEGERLERIdto._IODURUM.ToString());
 			parameters.Add(PUB_GRUPDEGERLERIdto._TUTAR.ToString());
@@ -221,9 +225,9 @@ namespace JalviZo.Repository
 			parameters.Add(PUB_GRUPDEGERLERIdto._FIRMNMBR.ToString());
 			parameters.Add(PUB_GRUPDEGERLERIdto._FIRMYEAR.ToString());
 			parameters.Add(PUB_GRUPDEGERLERIdto._FIRSTUSER);
-			parameters.Add(PUB_GRUPDEGERLERIdto._FIRSTDATE==null ? null : String.Format("{0:d.M.yyyy}",PUB_GRUPDEGERLERIdto._FIRSTDATE.ToString()));
+			parameters.Add(PUB_GRUPDEGERLERIdto._FIRSTDATE==null ? null : String.Format(CultureInfo.InvariantCulture, "{0:d.M.yyyy}",PUB_GRUPDEGERLERIdto._FIRSTDATE));
 			parameters.Add(PUB_GRUPDEGERLERIdto._EDITUSER);
-			parameters.Add(PUB_GRUPDEGERLERIdto._EDITDATE==null ? null : String.Format("{0:d.M.yyyy}",PUB_GRUPDEGERLERIdto._EDITDATE.ToString()));
+			parameters.Add(PUB_GRUPDEGERLERIdto._EDITDATE==null ? null : String.Format(CultureInfo.InvariantCulture, "{0:d.M.yyyy}",PUB_GRUPDEGERLERIdto._EDITDATE));
             string sql = helper.QueryCommand("PUB_GRUPDEGERLERI", CommandTypes.Insert, parameters);
 
             int retVal = factory.CreateNonQuery(sql, false);
@@ -270,7 +274,7 @@ namespace JalviZo.Repository
 			parameters.Add(PUB_GRUPDEGERLERIdto._ISARET.ToString());
 			parameters.Add(PUB_GRUPDEGERLERIdto._IMGIDX.ToString());
 			parameters.Add(PUB_GRUPDEGERLERIdto._ISEGIRISCIKIS_KAYITDAMGA);
-			parameters.Add(PUB_GRUPDEGERLERIdto._DONEM==null ? null : String.Format("{0:d.M.yyyy}",PUB_GRUPDEGERLERIdto._DONEM.ToString()));
+			parameters.Add(PUB_GRUPDEGERLERIdto._DONEM==null ? null : String.Format(CultureInfo.InvariantCulture, "{0:d.M.yyyy}",PUB_GRUPDEGERLERIdto._DONEM));
 			parameters.Add(PUB_GRUPDEGERLERIdto._GRUPNO.ToString());
 			parameters.Add(PUB_GRUPDEGERLERIdto._IODURUM.ToString());
 			parameters.Add(PUB_GRUPDEGERLERIdto._TUTAR.ToString());
@@ -281,9 +285,9 @@ namespace JalviZo.Repository
 			parameters.Add(PUB_GRUPDEGERLERIdto._FIRMNMBR.ToString());
 			parameters.Add(PUB_GRUPDEGERLERIdto._FIRMYEAR.ToString());
 			parameters.Add(PUB_GRUPDEGERLERIdto._FIRSTUSER);
-			parameters.Add(PUB_GRUPDEGERLERIdto._FIRSTDATE==null ? null : String.Format("{0:d.M.yyyy}",PUB_GRUPDEGERLERIdto._FIRSTDATE.ToString()));
+			parameters.Add(PUB_GRUPDEGERLERIdto._FIRSTDATE==null ? null : String.Format(CultureInfo.InvariantCulture, "{0:d.M.yyyy}",PUB_GRUPDEGERLERIdto._FIRSTDATE));
 			parameters.Add(PUB_GRUPDEGERLERIdto._EDITUSER);
-			parameters.Add(PUB_GRUPDEGERLERIdto._EDITDATE==null ? null : String.Format("{0:d.M.yyyy}",PUB_GRUPDEGERLERIdto._EDITDATE.ToString()));
+			parameters.Add(PUB_GRUPDEGERLERIdto._EDITDATE==null ? null : String.Format(CultureInfo.InvariantCulture, "{0:d.M.yyyy}",PUB_GRUPDEGERLERIdto._EDITDATE));
 			
             string sql = helper.QueryCommand("PUB_GRUPDEGERLERI", CommandTypes.Update, parameters);
 

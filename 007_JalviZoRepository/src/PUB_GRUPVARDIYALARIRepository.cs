@@ -79,6 +79,7 @@ namespace JalviZo.Repository
                     }
 			}
 
+			PUB_GRUPVARDIYALARIDR.Close();
 			return PUB_GRUPVARDIYALARIDtoList;
 		}
 
@@ -129,6 +130,7 @@ namespace JalviZo.Repository
                     }
 			}
 
+			PUB_GRUPVARDIYALARIDR.Close();
 			return PUB_GRUPVARDIYALARIDtoList;
 		}
 
@@ -216,6 +218,7 @@ namespace JalviZo.Repository
 				}
 			}
 
+			PUB_GRUPVARDIYALARIDR.Close();
 			return PUB_GRUPVARDIYALARIDto;
 		}
     

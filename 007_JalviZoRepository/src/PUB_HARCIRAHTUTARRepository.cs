@@ -42,7 +42,8 @@ public List<PUB_HARCIRAHTUTARDTO> GetPUB_HARCIRAHTUTARGenericList()
 
             PUB_HARCIRAHTUTARDTO PUB_HARCIRAHTUTARdto = null;
 
-            System.Data.Common.DbDataReader dr = factory.CreateReader(query, false);
+            using (System.Data.Common.DbDataReader dr = factory.CreateReader(query, false))
+            {
             if (dr.HasRows)
             {
                 while (dr.Read())
@@ -85,6 +86,7 @@ public List<PUB_HARCIRAHTUTARDTO> GetPUB_HARCIRAHTUTARGenericList()
                 }
             }            
             return item;
+            }
         }
 
 public List<PUB_HARCIRAHTUTARDTO> GetPUB_HARCIRAHTUTAR_kayitdamga_Search_GenericList(string kayitdamga)
@@ -100,7 +102,8 @@ public List<PUB_HARCIRAHTUTARDTO> GetPUB_HARCIRAHTUTAR_kayitdamga_Search_Generic
 
             PUB_HARCIRAHTUTARDTO PUB_HARCIRAHTUTARdto = null;
            
-            System.Data.Common.DbDataReader dr = factory.CreateReader(query, false);
+            using (System.Data.Common.DbDataReader dr = factory.CreateReader(query, false))
+            {
             if (dr.HasRows)
             {
                 while (dr.Read())
@@ -142,6 +145,7 @@ public List<PUB_HARCIRAHTUTARDTO> GetPUB_HARCIRAHTUTAR_kayitdamga_Search_Generic
                 }
             }            
             return item;
+            }
            }
 public bool PUB_HARCIRAHTUTARInsert(PUB_HARCIRAHTUTARDTO PUB_HARCIRAHTUTARdto)
         {
@@ -153,7 +157,7 @@ public bool PUB_HARCIRAHTUTARInsert(PUB_HARCIRAHTUTARDTO PUB_HARCIRAHTUTARdto)
                Parameters.Add(PUB_HARCIRAHTUTARdto._IMGIDX.ToString());
                Parameters.Add( Convert.ToInt16(PUB_HARCIRAHTUTARdto._SECIM).ToString());
                Parameters.Add(PUB_HARCIRAHTUTARdto._ISEGIRISCIKIS_KAYITDAMGA);
-               Parameters.Add(String.Format("{0:d.M.yyyy}", PUB_HARCIRAHTUTARdto._DONEM.ToString()));
+               Parameters.Add(String.Format("{0:d.M.yyyy}", PUB_HARCIRAHTUTARdto._DONEM));
                Parameters.Add(PUB_HARCIRAHTUTARdto._HARCIRAHULKE.ToString());
                Parameters.Add(PUB_HARCIRAHTUTARdto._HESAPGUN.ToString());
                Parameters.Add(PUB_HARCIRAHTUTARdto._BRUTUCRET.ToString());
@@ -172,9 +176,9 @@ public bool PUB_HARCIRAHTUTARInsert(PUB_HARCIRAHTUTARDTO PUB_HARCIRAHTUTARdto)
                Parameters.Add(PUB_HARCIRAHTUTARdto._FIRMNMBR.ToString());
                Parameters.Add(PUB_HARCIRAHTUTARdto._FIRMYEAR.ToString());
                Parameters.Add(PUB_HARCIRAHTUTARdto._FIRSTUSER);
-               Parameters.Add(PUB_HARCIRAHTUTARdto._FIRSTDATE == null ? null : String.Format("{0:d.M.yyyy}", PUB_HARCIRAHTUTARdto._FIRSTDATE.ToString()));
+               Parameters.Add(PUB_HARCIRAHTUTARdto._FIRSTDATE == null ? null : String.Format("{0:d.M.yyyy}", PUB_HARCIRAHTUTARdto._FIRSTDATE));
                Parameters.Add(PUB_HARCIRAHTUTARdto._EDITUSER);
-               Parameters.Add(PUB_HARCIRAHTUTARdto._EDITDATE == null ? null : String.Format("{0:d.M.yyyy}", PUB_HARCIRAHTUTARdto._EDITDATE.ToString()));
+               Parameters.Add(PUB_HARCIRAHTUTARdto._EDITDATE == null ? null : String.Format("{0:d.M.yyyy}", PUB_HARCIRAHTUTARdto._EDITDATE));
 
             string query = helper.QueryCommand("PUB_HARCIRAHTUTAR", CommandTypes.Insert, Parameters);
 
@@ -196,7 +200,8 @@ public PUB_HARCIRAHTUTARDTO GetPUB_HARCIRAHTUTAR(int ID)
             string query = helper.QueryCommand("PUB_HARCIRAHTUTAR", CommandTypes.SelectForParam, Parameters);
             
             factory.Open();
-            System.Data.Common.DbDataReader dr = factory.CreateReader(query, false);
+            using (System.Data.Common.DbDataReader dr = factory.CreateReader(query, false))
+            {
           
 
             if (dr.HasRows)
@@ -238,6 +243,7 @@ public PUB_HARCIRAHTUTARDTO GetPUB_HARCIRAHTUTAR(int ID)
                 }
             }
             return obj;
+            }
         }
 
 public PUB_HARCIRAHTUTARDTO InsertedandgetGetPUB_HARCIRAHTUTAR(PUB_HARCIRAHTUTARDTO PUB_HARCIRAHTUTARdto)
@@ -251,7 +257,7 @@ public PUB_HARCIRAHTUTARDTO InsertedandgetGetPUB_HARCIRAHTUTAR(PUB_HARCIRAHTUTAR
                Parameters.Add(PUB_HARCIRAHTUTARdto._IMGIDX.ToString());
                Parameters.Add( Convert.ToInt16(PUB_HARCIRAHTUTARdto._SECIM).ToString());
                Parameters.Add(PUB_HARCIRAHTUTARdto._ISEGIRISCIKIS_KAYITDAMGA);
-               Parameters.Add(String.Format("{0:d.M.yyyy}", PUB_HARCIRAHTUTARdto._DONEM.ToString()));
+               Parameters.Add(String.Format("{0:d.M.yyyy}", PUB_HARCIRAHTUTARdto._DONEM));
                Parameters.Add(PUB_HARCIRAHTUTARdto._HARCIRAHULKE.ToString());
                Parameters.Add(PUB_HARCIRAHTUTARdto._HESAPGUN.ToString());
                Parameters.Add(PUB_HARCIRAHTUTARdto._BRUTUCRET.ToString());
@@ -270,9 +276,9 @@ public PUB_HARCIRAHTUTARDTO InsertedandgetGetPUB_HARCIRAHTUTAR(PUB_HARCIRAHTUTAR
                Parameters.Add(PUB_HARCIRAHTUTARdto._FIRMNMBR.ToString());
                Parameters.Add(PUB_HARCIRAHTUTARdto._FIRMYEAR.ToString());
                Parameters.Add(PUB_HARCIRAHTUTARdto._FIRSTUSER);
-               Parameters.Add(PUB_HARCIRAHTUTARdto._FIRSTDATE == null ? null : String.Format("{0:d.M.yyyy}", PUB_HARCIRAHTUTARdto._FIRSTDATE.ToString()));
+               Parameters.Add(PUB_HARCIRAHTUTARdto._FIRSTDATE == null ? null : String.Format("{0:d.M.yyyy}", PUB_HARCIRAHTUTARdto._FIRSTDATE));
                Parameters.Add(PUB_HARCIRAHTUTARdto._EDITUSER);
-               Parameters.Add(PUB_HARCIRAHTUTARdto._EDITDATE == null ? null : String.Format("{0:d.M.yyyy}", PUB_HARCIRAHTUTARdto._EDITDATE.ToString()));
+               Parameters.Add(PUB_HARCIRAHTUTARdto._EDITDATE == null ? null : String.Format("{0:d.M.yyyy}", PUB_HARCIRAHTUTARdto._EDITDATE));
 
             string query = helper.QueryCommand("PUB_HARCIRAHTUTAR", CommandTypes.Insert, Parameters);
             int Count = factory.CreateNonQuery(query, false);
@@ -310,7 +316,7 @@ public bool PUB_HARCIRAHTUTARUpdate(PUB_HARCIRAHTUTARDTO PUB_HARCIRAHTUTARdto)
                Parameters.Add(PUB_HARCIRAHTUTARdto._IMGIDX.ToString());
                Parameters.Add( Convert.ToInt16(PUB_HARCIRAHTUTARdto._SECIM).ToString());
                Parameters.Add(PUB_HARCIRAHTUTARdto._ISEGIRISCIKIS_KAYITDAMGA);
-               Parameters.Add(String.Format("{0:d.M.yyyy}", PUB_HARCIRAHTUTARdto._DONEM.ToString()));
+               Parameters.Add(String.Format("{0:d.M.yyyy}", PUB_HARCIRAHTUTARdto._DONEM));
                Parameters.Add(PUB_HARCIRAHTUTARdto._HARCIRAHULKE.ToString());
                Parameters.Add(PUB_HARCIRAHTUTARdto._HESAPGUN.ToString());
                Parameters.Add(PUB_HARCIRAHTUTARdto._BRUTUCRET.ToString());

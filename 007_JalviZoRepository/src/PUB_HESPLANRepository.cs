@@ -56,12 +56,13 @@ namespace JalviZo.Repository
 							dto._FIRMNMBR = ((rdr["firmnmbr"].ToString()!= "" ? Convert.ToInt32(rdr["firmnmbr"]) :(Int32?) null ) ?? 0) ;
 							dto._FIRMYEAR = ((rdr["firmyear"].ToString()!= "" ? Convert.ToInt32(rdr["firmyear"]) :(Int32?) null ) ?? 0) ;
 					dto._FIRSTUSER =rdr["firstuser"].ToString();
-							dto._FIRSTDATE = (DateTime?)(rdr["firstdate"] == DBNull.Value ? DateTime.MinValue : rdr["firstdate"]);
+							dto._FIRSTDATE = rdr["firstdate"] == DBNull.Value ? (DateTime?)null : (DateTime?)rdr["firstdate"];
 							dto._EDITUSER =rdr["edituser"].ToString();
-							dto._EDITDATE = (DateTime?)(rdr["editdate"] == DBNull.Value ? DateTime.MinValue : rdr["editdate"]);
+							dto._EDITDATE = rdr["editdate"] == DBNull.Value ? (DateTime?)null : (DateTime?)rdr["editdate"];
 					 _PUB_HESPLANdtos.Add(dto);
            	}
             }
+            rdr.Close();
             return _PUB_HESPLANdtos;
         }
         public List<PUB_HESPLANDTO> GetPUB_HESPLAN_kayitdamga_Search_GenericList(string kayitdamga)
@@ -95,12 +96,13 @@ namespace JalviZo.Repository
 							dto._FIRMNMBR = ((rdr["firmnmbr"].ToString()!= "" ? Convert.ToInt32(rdr["firmnmbr"]) :(Int32?) null ) ?? 0) ;
 							dto._FIRMYEAR = ((rdr["firmyear"].ToString()!= "" ? Convert.ToInt32(rdr["firmyear"]) :(Int32?) null ) ?? 0) ;
 					dto._FIRSTUSER =rdr["firstuser"].ToString();
-							dto._FIRSTDATE = (DateTime?)(rdr["firstdate"] == DBNull.Value ? DateTime.MinValue : rdr["firstdate"]);
+							dto._FIRSTDATE = rdr["firstdate"] == DBNull.Value ? (DateTime?)null : (DateTime?)rdr["firstdate"];
 							dto._EDITUSER =rdr["edituser"].ToString();
-							dto._EDITDATE = (DateTime?)(rdr["editdate"] == DBNull.Value ? DateTime.MinValue : rdr["editdate"]);
+							dto._EDITDATE = rdr["editdate"] == DBNull.Value ? (DateTime?)null : (DateTime?)rdr["editdate"];
 					 _PUB_HESPLANdtos.Add(dto);
            	}
             }
+            rdr.Close();
             return _PUB_HESPLANdtos;
         }
         public bool PUB_HESPLANInsert(PUB_HESPLANDTO PUB_HESPLANdto)
@@ -122,9 +124,9 @@ namespace JalviZo.Repository
 					 PUB_HESPLANdto._FIRMNMBR.ToString(),
 					 PUB_HESPLANdto._FIRMYEAR.ToString(),
 					PUB_HESPLANdto._FIRSTUSER,
-					  PUB_HESPLANdto._FIRSTDATE==null ? (string) null : string.Format("{0:d.M.yyyy}", PUB_HESPLANdto._FIRSTDATE.ToString()), 
+					  PUB_HESPLANdto._FIRSTDATE==null ? (string) null : string.Format("{0:d.M.yyyy}", PUB_HESPLANdto._FIRSTDATE), 
 					PUB_HESPLANdto._EDITUSER,
-					  PUB_HESPLANdto._EDITDATE==null ? (string) null : string.Format("{0:d.M.yyyy}", PUB_HESPLANdto._EDITDATE.ToString())
+					  PUB_HESPLANdto._EDITDATE==null ? (string) null : string.Format("{0:d.M.yyyy}", PUB_HESPLANdto._EDITDATE)
             };
 
             string query = helper.QueryCommand("PUB_HESPLAN", CommandTypes.Insert, _params);
@@ -162,11 +164,12 @@ namespace JalviZo.Repository
 							PUB_HESPLANdto._FIRMNMBR = ((rdr["firmnmbr"].ToString()!= "" ? Convert.ToInt32(rdr["firmnmbr"]) :(Int32?) null ) ?? 0) ;
 							PUB_HESPLANdto._FIRMYEAR = ((rdr["firmyear"].ToString()!= "" ? Convert.ToInt32(rdr["firmyear"]) :(Int32?) null ) ?? 0) ;
 					 PUB_HESPLANdto._FIRSTUSER =rdr["firstuser"].ToString();
-							PUB_HESPLANdto._FIRSTDATE = (DateTime?)(rdr["firstdate"] == DBNull.Value ? DateTime.MinValue : rdr["firstdate"]);
+							PUB_HESPLANdto._FIRSTDATE = rdr["firstdate"] == DBNull.Value ? (DateTime?)null : (DateTime?)rdr["firstdate"];
 					 PUB_HESPLANdto._EDITUSER =rdr["edituser"].ToString();
-							PUB_HESPLANdto._EDITDATE = (DateTime?)(rdr["editdate"] == DBNull.Value ? DateTime.MinValue : rdr["editdate"]);
+							PUB_HESPLANdto._EDITDATE = rdr["editdate"] == DBNull.Value ? (DateTime?)null : (DateTime?)rdr["editdate"];
 				}
             }
+            rdr.Close();
             return PUB_HESPLANdto;
         }
 
@@ -189,9 +192,9 @@ namespace JalviZo.Repository
 					 PUB_HESPLANdto._FIRMNMBR.ToString(),
 					 PUB_HESPLANdto._FIRMYEAR.ToString(),
 					PUB_HESPLANdto._FIRSTUSER,
-					  PUB_HESPLANdto._FIRSTDATE==null ? (string) null : string.Format("{0:d.M.yyyy}", PUB_HESPLANdto._FIRSTDATE.ToString()), 
+					  PUB_HESPLANdto._FIRSTDATE==null ? (string) null : string.Format("{0:d.M.yyyy}", PUB_HESPLANdto._FIRSTDATE), 
 					PUB_HESPLANdto._EDITUSER,
-					  PUB_HESPLANdto._EDITDATE==null ? (string) null : string.Format("{0:d.M.yyyy}", PUB_HESPLANdto._EDITDATE.ToString())
+					  PUB_HESPLANdto._EDITDATE==null ? (string) null : string.Format("{0:d.M.yyyy}", PUB_HESPLANdto._EDITDATE)
             };
 
             string query = helper.QueryCommand("PUB_HESPLAN", CommandTypes.Insert, _params);
@@ -234,9 +237,9 @@ namespace JalviZo.Repository
 					 PUB_HESPLANdto._FIRMNMBR.ToString(),
 					 PUB_HESPLANdto._FIRMYEAR.ToString(),
 					PUB_HESPLANdto._FIRSTUSER,
-					  PUB_HESPLANdto._FIRSTDATE==null ? (string) null : string.Format("{0:d.M.yyyy}", PUB_HESPLANdto._FIRSTDATE.ToString()), 
+					  PUB_HESPLANdto._FIRSTDATE==null ? (string) null : string.Format("{0:d.M.yyyy}", PUB_HESPLANdto._FIRSTDATE), 
 					PUB_HESPLANdto._EDITUSER,
-					  PUB_HESPLANdto._EDITDATE==null ? (string) null : string.Format("{0:d.M.yyyy}", PUB_HESPLANdto._EDITDATE.ToString())
+					  PUB_HESPLANdto._EDITDATE==null ? (string) null : string.Format("{0:d.M.yyyy}", PUB_HESPLANdto._EDITDATE)
             };
             string query = helper.QueryCommand("PUB_HESPLAN", CommandTypes.Update, _params);
             if (factory.CreateNonQuery(query, false) > 0)

@@ -42,7 +42,7 @@ namespace JalviZo.Repository
                     PUB_ICRALARdto._SECIM = (reader["secim"].ToString() != "" ? Convert.ToBoolean(reader["secim"]) : false);
                     PUB_ICRALARdto._ISEGIRISCIKIS_KAYITDAMGA = reader["isegiriscikis_kayitdamga"].ToString();
                     PUB_ICRALARdto._ICRADAIREKODU = (reader["icradairekodu"].ToString() != "" ? Convert.ToInt32(reader["icradairekodu"]) : 0);
-                    PUB_ICRALARdto._BELGETARIHI = (DateTime)(reader["belgetarihi"] == DBNull.Value ? DateTime.MinValue : reader["belgetarihi"]);
+                    PUB_ICRALARdto._BELGETARIHI = (reader["belgetarihi"] == DBNull.Value ? (DateTime?)null : (DateTime)reader["belgetarihi"]);
                     PUB_ICRALARdto._DOSYANO = reader["dosyano"].ToString();
                     PUB_ICRALARdto._ALACAKLIUNVAN = reader["alacakliunvan"].ToString();
                     PUB_ICRALARdto._ALACAKLITELNO = reader["alacaklitelno"].ToString();
@@ -83,6 +83,7 @@ namespace JalviZo.Repository
                     PUB_ICRALARList.Add(PUB_ICRALARdto);
                 }
             }
+            reader.Close();
             return PUB_ICRALARList;
         }
         public List<PUB_ICRALARDTO> GetPUB_ICRALAR_kayitdamga_Search_GenericList(string kayitdamga)
@@ -107,7 +108,7 @@ namespace JalviZo.Repository
                     PUB_ICRALARdto._SECIM = (reader["secim"].ToString() != "" ? Convert.ToBoolean(reader["secim"]) : false);
                     PUB_ICRALARdto._ISEGIRISCIKIS_KAYITDAMGA = reader["isegiriscikis_kayitdamga"].ToString();
                     PUB_ICRALARdto._ICRADAIREKODU = (reader["icradairekodu"].ToString() != "" ? Convert.ToInt32(reader["icradairekodu"]) : 0);
-                    PUB_ICRALARdto._BELGETARIHI = (DateTime)(reader["belgetarihi"] == DBNull.Value ? DateTime.MinValue : reader["belgetarihi"]);
+                    PUB_ICRALARdto._BELGETARIHI = (reader["belgetarihi"] == DBNull.Value ? (DateTime?)null : (DateTime)reader["belgetarihi"]);
                     PUB_ICRALARdto._DOSYANO = reader["dosyano"].ToString();
                     PUB_ICRALARdto._ALACAKLIUNVAN = reader["alacakliunvan"].ToString();
                     PUB_ICRALARdto._ALACAKLITELNO = reader["alacaklitelno"].ToString();
@@ -148,6 +149,7 @@ namespace JalviZo.Repository
                     PUB_ICRALARList.Add(PUB_ICRALARdto);
                 }
             }
+            reader.Close();
             return PUB_ICRALARList;
         }
         public bool PUB_ICRALARInsert(PUB_ICRALARDTO PUB_ICRALARdto)
@@ -227,7 +229,7 @@ namespace JalviZo.Repository
                     PUB_ICRALARdto._SECIM = (reader["secim"].ToString() != "" ? Convert.ToBoolean(reader["secim"]) : false);
                     PUB_ICRALARdto._ISEGIRISCIKIS_KAYITDAMGA = reader["isegiriscikis_kayitdamga"].ToString();
                     PUB_ICRALARdto._ICRADAIREKODU = (reader["icradairekodu"].ToString() != "" ? Convert.ToInt32(reader["icradairekodu"]) : 0);
-                    PUB_ICRALARdto._BELGETARIHI = (DateTime)(reader["belgetarihi"] == DBNull.Value ? DateTime.MinValue : reader["belgetarihi"]);
+                    PUB_ICRALARdto._BELGETARIHI = (reader["belgetarihi"] == DBNull.Value ? (DateTime?)null : (DateTime)reader["belgetarihi"]);
                     PUB_ICRALARdto._DOSYANO = reader["dosyano"].ToString();
                     PUB_ICRALARdto._ALACAKLIUNVAN = reader["alacakliunvan"].ToString();
                     PUB_ICRALARdto._ALACAKLITELNO = reader["alacaklitelno"].ToString();
@@ -267,6 +269,7 @@ namespace JalviZo.Repository
                     PUB_ICRALARdto._EDITDATE = (DateTime)(reader["editdate"] == DBNull.Value ? DateTime.MinValue : reader["editdate"]);
                 }
             }
+            reader.Close();
             return PUB_ICRALARdto;
         }
         public PUB_ICRALARDTO InsertedandgetGetPUB_ICRALAR(PUB_ICRALARDTO PUB_ICRALARdto)

@@ -51,7 +51,7 @@ namespace JalviZo.Repository
             // connection.
             factory.Open();
             DTO.PUB_ICRAODEMELERIDTO nesne = null;
-            var reader = factory.CreateReader(cmd, false);
+            using (var reader = factory.CreateReader(cmd, false))
             // With no rows the loop is skipped and an empty list comes back, never null.
             if (reader.HasRows)
             {
@@ -214,7 +214,7 @@ namespace JalviZo.Repository
             var cmd = helper.QueryCommand("PUB_ICRAODEMELERI", CommandTypes.SelectForParam, liste);
             // The factory must be open before the reader is created.
             factory.Open();
-            var reader = factory.CreateReader(cmd, false);
+            using (var reader = factory.CreateReader(cmd, false))
             if (reader.HasRows)
             {
                 // Every row overwrites the previous one, so if the ID matches more than one row,
@@ -313,7 +313,7 @@ namespace JalviZo.Repository
             // The factory must be open before the reader is created.
             factory.Open();
             DTO.PUB_ICRAODEMELERIDTO nesne = null;
-            var reader = factory.CreateReader(cmd, false);
+            using (var reader = factory.CreateReader(cmd, false))
             // If nothing matches, the result is an empty list, never null.
             if (reader.HasRows)
             {

@@ -318,7 +318,7 @@ namespace JalviZo.Repository
                 var ds = helper.QueryCommand("PUB_ISEGIRISCIKIS", CommandTypes.Custom, "PUB_ISEGIRISCIKIS_BordroKilit_Kontrolu", new List<string>
                 {
                  Konum,
-                 Donem.ToString(),
+                 Donem.ToString("dd/MM/yyyy", System.Globalization.CultureInfo.InvariantCulture),
                  ""
              });
                 var dt = base.DoldurAktifDB(ds);
@@ -339,7 +339,7 @@ namespace JalviZo.Repository
 
                 var ds = helper.QueryCommand("PUB_ISEGIRISCIKIS", CommandTypes.Custom, "PUB_ISEGIRISCIKIS_BordroKilit_Donemler", new List<string>
                 {
-                 Donem.ToString(),
+                 Donem.ToString("dd/MM/yyyy", System.Globalization.CultureInfo.InvariantCulture),
                  ""
              });
                 var dt = base.DoldurAktifDB<BRD_KILITLER>(ds);

@@ -186,7 +186,7 @@ namespace JalviZo.Tests
         /// A request context whose session holds the user and the demo company's connection, as the program's
         /// session does after the company is chosen.
         /// </summary>
-        static void Oturumla(User kullanici)
+        internal static void Oturumla(User kullanici)
         {
             // log4net reads its settings once, at first use: outside a request, as in the program
             RuntimeHelpers.RunClassConstructor(typeof(JalviZo.Common.Logging.Logger).TypeHandle);

@@ -1,11 +1,13 @@
 using System;
 using System.Collections.Generic;
 using System.Data.SqlClient;
+using System.Globalization;
 using System.Linq;
 using System.Net;
 using System.Net.Http;
 using System.Text;
 using System.Text.RegularExpressions;
+using JalviZo.Repository;
 using Xunit;
 
 namespace JalviZo.Tests
@@ -73,6 +75,19 @@ namespace JalviZo.Tests
             var token = Token();
             Assert.DoesNotContain(Filigran, Pdf(token, Ahmet, "01.01.2026", 3).metin);   // branch 1, January: locked
             Assert.Contains("(" + Filigran + ")", Pdf(token, Ahmet, "01.02.2026", 3).metin);   // February: no lock, setting 1
+
+            // the same check from a host that is not Turkish: February is still not locked
+            ProfilPanoTests.Oturumla(new JalviZo.MetronicUI.Common.Security.User());
+            var kultur = CultureInfo.CurrentCulture;
+            CultureInfo.CurrentCulture = CultureInfo.InvariantCulture;
+            try
+            {
+                Assert.False(new PUB_ISEGIRISCIKISRepository(Site.Baglanti(Site.FirmaDB), Site.Baglanti("ORKAGENELTANIM")).BordroKilitliMi("1", new DateTime(2026, 2, 1)));
+            }
+            finally
+            {
+                CultureInfo.CurrentCulture = kultur;
+            }
 
             using (var baglanti = new SqlConnection(Site.Baglanti("ORKAGENELTANIM")))
             {

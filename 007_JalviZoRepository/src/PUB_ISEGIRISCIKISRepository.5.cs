@@ -31,12 +31,12 @@ namespace JalviZo.Repository
             string SqlCommand = helper.QueryCommand("PUB_ISEGIRISCIKIS",
 			Fix.CommandTypes.Custom, "PUB_ISEGIRISCIKIS_kayitdamga_Search", Params);
             List<PUB_ISEGIRISCIKISDTO> Result = new List<PUB_ISEGIRISCIKISDTO>();
-            // The connection is opened here, and neither it nor the reader is closed or disposed
-            // anywhere in this method, so the caller's factory lifetime decides when they are
-            // released.
+            // The connection is opened here and is not closed in this method, so the caller's
+            // factory lifetime decides when it is released; the reader is disposed on exit.
             factory.Open();
             PUB_ISEGIRISCIKISDTO item = null;
-            System.Data.Common.DbDataReader reader = factory.CreateReader(SqlCommand, false);
+            using (System.Data.Common.DbDataReader reader = factory.CreateReader(SqlCommand, false))
+            {
             // With no matching rows the loop is skipped and an empty list is returned, never null.
             if (reader.HasRows)
             {
@@ -218,6 +218,7 @@ namespace JalviZo.Repository
                     // no sorting or de-duplication of its own.
                     Result.Add(item);
                 }
+            }
             }
             return Result;
         }

@@ -31,12 +31,12 @@ namespace JalviZo.Repository
             values.Add(PUB_ISEGIRISCIKISdto._PROFIL_NO.ToString());
             values.Add(PUB_ISEGIRISCIKISdto._BELBILKODU);
             values.Add(PUB_ISEGIRISCIKISdto._TABSIGKODU);
-            values.Add(!PUB_ISEGIRISCIKISdto._TESVIKBASLATARIHI.HasValue ? null : string.Format("{0:d.M.yyyy}", PUB_ISEGIRISCIKISdto._TESVIKBASLATARIHI.ToString()));
+            values.Add(!PUB_ISEGIRISCIKISdto._TESVIKBASLATARIHI.HasValue ? null : string.Format("{0:d.M.yyyy}", PUB_ISEGIRISCIKISdto._TESVIKBASLATARIHI.Value));
             values.Add(PUB_ISEGIRISCIKISdto._YENITABSIGKODU);
             values.Add(PUB_ISEGIRISCIKISdto._SGKTAVANMATRAHKATSAYISI.ToString());
-            values.Add(!PUB_ISEGIRISCIKISdto._ISEGIRISTARIHI.HasValue ? null : string.Format("{0:d.M.yyyy}", PUB_ISEGIRISCIKISdto._ISEGIRISTARIHI.ToString()));
+            values.Add(!PUB_ISEGIRISCIKISdto._ISEGIRISTARIHI.HasValue ? null : string.Format("{0:d.M.yyyy}", PUB_ISEGIRISCIKISdto._ISEGIRISTARIHI.Value));
             values.Add(Convert.ToInt16(PUB_ISEGIRISCIKISdto._GIRISBILDIRIMIYAP).ToString());
-            values.Add(!PUB_ISEGIRISCIKISdto._ISDENCIKISTARIHI.HasValue ? null : string.Format("{0:d.M.yyyy}", PUB_ISEGIRISCIKISdto._ISDENCIKISTARIHI.ToString()));
+            values.Add(!PUB_ISEGIRISCIKISdto._ISDENCIKISTARIHI.HasValue ? null : string.Format("{0:d.M.yyyy}", PUB_ISEGIRISCIKISdto._ISDENCIKISTARIHI.Value));
             values.Add(PUB_ISEGIRISCIKISdto._NAKILGELENISYERISGKKODU);
             values.Add(Convert.ToInt16(PUB_ISEGIRISCIKISdto._CIKISBILDIRIMIYAP).ToString());
             values.Add(PUB_ISEGIRISCIKISdto._SGKISDENCIKIS.ToString());
@@ -46,7 +46,7 @@ namespace JalviZo.Repository
             values.Add(PUB_ISEGIRISCIKISdto._SGKGIRISCIKISKTRL.ToString());
             values.Add(Convert.ToInt16(PUB_ISEGIRISCIKISdto._GELIRVERGISINETABI).ToString());
             values.Add(Convert.ToInt16(PUB_ISEGIRISCIKISdto._DAMGAVERGISINETABI).ToString());
-            values.Add(!PUB_ISEGIRISCIKISdto._DEVIRKUMULATIFVERGIDONEMI.HasValue ? null : string.Format("{0:d.M.yyyy}", PUB_ISEGIRISCIKISdto._DEVIRKUMULATIFVERGIDONEMI.ToString()));
+            values.Add(!PUB_ISEGIRISCIKISdto._DEVIRKUMULATIFVERGIDONEMI.HasValue ? null : string.Format("{0:d.M.yyyy}", PUB_ISEGIRISCIKISdto._DEVIRKUMULATIFVERGIDONEMI.Value));
             values.Add(PUB_ISEGIRISCIKISdto._DEVIRKUMULATIFVERGIMATRAHI.ToString());
             values.Add(PUB_ISEGIRISCIKISdto._CALISMAYERI.ToString());
             values.Add(PUB_ISEGIRISCIKISdto._ARGEDOKTORATIPI.ToString());
@@ -72,7 +72,7 @@ namespace JalviZo.Repository
             values.Add(PUB_ISEGIRISCIKISdto._MESAIORANGRUBU);
             values.Add(PUB_ISEGIRISCIKISdto._MAXICRA_UCRETALANI.ToString());
             values.Add(PUB_ISEGIRISCIKISdto._MAXICRAORANI.ToString());
-            values.Add(!PUB_ISEGIRISCIKISdto._SONMUAYENEHANETARIHI.HasValue ? null : string.Format("{0:d.M.yyyy}", PUB_ISEGIRISCIKISdto._SONMUAYENEHANETARIHI.ToString()));
+            values.Add(!PUB_ISEGIRISCIKISdto._SONMUAYENEHANETARIHI.HasValue ? null : string.Format("{0:d.M.yyyy}", PUB_ISEGIRISCIKISdto._SONMUAYENEHANETARIHI.Value));
             values.Add(PUB_ISEGIRISCIKISdto._PUANTAJTIPI.ToString());
             values.Add(PUB_ISEGIRISCIKISdto._VARDIYAKAYNAK.ToString());
             values.Add(PUB_ISEGIRISCIKISdto._VARDIYAGRUP.ToString());
@@ -81,7 +81,7 @@ namespace JalviZo.Repository
             values.Add(PUB_ISEGIRISCIKISdto._CALISMADUZENIKODU.ToString());
             values.Add(Convert.ToInt16(PUB_ISEGIRISCIKISdto._PDKSLISTECIKAR).ToString());
             values.Add(PUB_ISEGIRISCIKISdto._PDKSMESAIAKTARIMTIPI.ToString());
-            values.Add(!PUB_ISEGIRISCIKISdto._KIDEMBASLATARIHI.HasValue ? null : string.Format("{0:d.M.yyyy}", PUB_ISEGIRISCIKISdto._KIDEMBASLATARIHI.ToString()));
+            values.Add(!PUB_ISEGIRISCIKISdto._KIDEMBASLATARIHI.HasValue ? null : string.Format("{0:d.M.yyyy}", PUB_ISEGIRISCIKISdto._KIDEMBASLATARIHI.Value));
             values.Add(PUB_ISEGIRISCIKISdto._KIDEMTAZMINATGUNU.ToString());
             values.Add(PUB_ISEGIRISCIKISdto._TAZMINATISTIRAHATGUN_GECENYIL.ToString());
             values.Add(PUB_ISEGIRISCIKISdto._TAZMINATISTIRAHATGUN_BUYIL.ToString());
@@ -92,7 +92,7 @@ namespace JalviZo.Repository
             values.Add(PUB_ISEGIRISCIKISdto._ISGOREVTANIMI);
             values.Add(PUB_ISEGIRISCIKISdto._SGKGOREVKODU.ToString());
             values.Add(PUB_ISEGIRISCIKISdto._SOZLESMEDURUMU.ToString());
-            values.Add(!PUB_ISEGIRISCIKISdto._SOZLESMEBITISTARIHI.HasValue ? null : string.Format("{0:d.M.yyyy}", PUB_ISEGIRISCIKISdto._SOZLESMEBITISTARIHI.ToString()));
+            values.Add(!PUB_ISEGIRISCIKISdto._SOZLESMEBITISTARIHI.HasValue ? null : string.Format("{0:d.M.yyyy}", PUB_ISEGIRISCIKISdto._SOZLESMEBITISTARIHI.Value));
             values.Add(PUB_ISEGIRISCIKISdto._UCRETI.ToString());
             values.Add(PUB_ISEGIRISCIKISdto._DENEMESURESI.ToString());
             values.Add(PUB_ISEGIRISCIKISdto._KANUNIDURUMU.ToString());
@@ -129,11 +129,11 @@ namespace JalviZo.Repository
             values.Add(PUB_ISEGIRISCIKISdto._SENDIKAUCRETGRUBU.ToString());
             values.Add(PUB_ISEGIRISCIKISdto._SENDIKAIHBARGRUBU.ToString());
             values.Add(PUB_ISEGIRISCIKISdto._SENDIKAIZINGRUBU.ToString());
-            values.Add(!PUB_ISEGIRISCIKISdto._SENDIKA_UYE_BASLA_TARIHI.HasValue ? null : string.Format("{0:d.M.yyyy}", PUB_ISEGIRISCIKISdto._SENDIKA_UYE_BASLA_TARIHI.ToString()));
-            values.Add(!PUB_ISEGIRISCIKISdto._SENDIKA_UYE_BITIS_TARIHI.HasValue ? null : string.Format("{0:d.M.yyyy}", PUB_ISEGIRISCIKISdto._SENDIKA_UYE_BITIS_TARIHI.ToString()));
+            values.Add(!PUB_ISEGIRISCIKISdto._SENDIKA_UYE_BASLA_TARIHI.HasValue ? null : string.Format("{0:d.M.yyyy}", PUB_ISEGIRISCIKISdto._SENDIKA_UYE_BASLA_TARIHI.Value));
+            values.Add(!PUB_ISEGIRISCIKISdto._SENDIKA_UYE_BITIS_TARIHI.HasValue ? null : string.Format("{0:d.M.yyyy}", PUB_ISEGIRISCIKISdto._SENDIKA_UYE_BITIS_TARIHI.Value));
             values.Add(PUB_ISEGIRISCIKISdto._UYEOLDUGUSENDIKA);
-            values.Add(!PUB_ISEGIRISCIKISdto._IZINKIDEM_TARIHI.HasValue ? null : string.Format("{0:d.M.yyyy}", PUB_ISEGIRISCIKISdto._IZINKIDEM_TARIHI.ToString()));
-            values.Add(!PUB_ISEGIRISCIKISdto._IZINHESAP_TARIHI.HasValue ? null : string.Format("{0:d.M.yyyy}", PUB_ISEGIRISCIKISdto._IZINHESAP_TARIHI.ToString()));
+            values.Add(!PUB_ISEGIRISCIKISdto._IZINKIDEM_TARIHI.HasValue ? null : string.Format("{0:d.M.yyyy}", PUB_ISEGIRISCIKISdto._IZINKIDEM_TARIHI.Value));
+            values.Add(!PUB_ISEGIRISCIKISdto._IZINHESAP_TARIHI.HasValue ? null : string.Format("{0:d.M.yyyy}", PUB_ISEGIRISCIKISdto._IZINHESAP_TARIHI.Value));
             values.Add(PUB_ISEGIRISCIKISdto._IZINHESAP_CALYIL.ToString());
             values.Add(PUB_ISEGIRISCIKISdto._IZINHESAP_CALGUN.ToString());
             values.Add(PUB_ISEGIRISCIKISdto._GECENYILKULLANILMAYANYILLIKIZINGUNU.ToString());
@@ -142,8 +142,8 @@ namespace JalviZo.Repository
             values.Add(PUB_ISEGIRISCIKISdto._IZINHESAP_KULLANILANIZIN.ToString());
             values.Add(PUB_ISEGIRISCIKISdto._IZINHESAP_KALANIZIN.ToString());
             values.Add(PUB_ISEGIRISCIKISdto._EKIZINHAKKI_340.ToString());
-            values.Add(!PUB_ISEGIRISCIKISdto._ZBES_BASLA.HasValue ? null : string.Format("{0:d.M.yyyy}", PUB_ISEGIRISCIKISdto._ZBES_BASLA.ToString()));
-            values.Add(!PUB_ISEGIRISCIKISdto._ZBES_BITIS.HasValue ? null : string.Format("{0:d.M.yyyy}", PUB_ISEGIRISCIKISdto._ZBES_BITIS.ToString()));
+            values.Add(!PUB_ISEGIRISCIKISdto._ZBES_BASLA.HasValue ? null : string.Format("{0:d.M.yyyy}", PUB_ISEGIRISCIKISdto._ZBES_BASLA.Value));
+            values.Add(!PUB_ISEGIRISCIKISdto._ZBES_BITIS.HasValue ? null : string.Format("{0:d.M.yyyy}", PUB_ISEGIRISCIKISdto._ZBES_BITIS.Value));
             values.Add(PUB_ISEGIRISCIKISdto._ZBES_HESAPLAMATIPI.ToString());
             values.Add(PUB_ISEGIRISCIKISdto._R_DEGER1.ToString());
             values.Add(PUB_ISEGIRISCIKISdto._R_DEGER2.ToString());
@@ -157,9 +157,9 @@ namespace JalviZo.Repository
             values.Add(PUB_ISEGIRISCIKISdto._FIRMNMBR.ToString());
             values.Add(PUB_ISEGIRISCIKISdto._FIRMYEAR.ToString());
             values.Add(PUB_ISEGIRISCIKISdto._FIRSTUSER);
-            values.Add(!PUB_ISEGIRISCIKISdto._FIRSTDATE.HasValue ? null : string.Format("{0:d.M.yyyy}", PUB_ISEGIRISCIKISdto._FIRSTDATE.ToString()));
+            values.Add(!PUB_ISEGIRISCIKISdto._FIRSTDATE.HasValue ? null : string.Format("{0:d.M.yyyy}", PUB_ISEGIRISCIKISdto._FIRSTDATE.Value));
             values.Add(PUB_ISEGIRISCIKISdto._EDITUSER);            
-            values.Add(!PUB_ISEGIRISCIKISdto._EDITDATE.HasValue ? null : string.Format("{0:d.M.yyyy}", PUB_ISEGIRISCIKISdto._EDITDATE.ToString()));
+            values.Add(!PUB_ISEGIRISCIKISdto._EDITDATE.HasValue ? null : string.Format("{0:d.M.yyyy}", PUB_ISEGIRISCIKISdto._EDITDATE.Value));
             
             String SQL = helper.QueryCommand("PUB_ISEGIRISCIKIS", CommandTypes.Insert, values);
 

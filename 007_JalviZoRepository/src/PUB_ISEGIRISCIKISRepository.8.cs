@@ -29,12 +29,12 @@ namespace JalviZo.Repository
             paramsList.Add(PUB_ISEGIRISCIKISdto._PROFIL_NO.ToString());
             paramsList.Add(PUB_ISEGIRISCIKISdto._BELBILKODU);
             paramsList.Add(PUB_ISEGIRISCIKISdto._TABSIGKODU);
-            paramsList.Add(!PUB_ISEGIRISCIKISdto._TESVIKBASLATARIHI.HasValue ? null : string.Format("{0:d.M.yyyy}", (PUB_ISEGIRISCIKISdto._TESVIKBASLATARIHI).ToString()));
+            paramsList.Add(!PUB_ISEGIRISCIKISdto._TESVIKBASLATARIHI.HasValue ? null : string.Format("{0:d.M.yyyy}", (PUB_ISEGIRISCIKISdto._TESVIKBASLATARIHI)));
             paramsList.Add(PUB_ISEGIRISCIKISdto._YENITABSIGKODU);
             paramsList.Add(PUB_ISEGIRISCIKISdto._SGKTAVANMATRAHKATSAYISI.ToString());
-            paramsList.Add(!PUB_ISEGIRISCIKISdto._ISEGIRISTARIHI.HasValue ? null : string.Format("{0:d.M.yyyy}", (PUB_ISEGIRISCIKISdto._ISEGIRISTARIHI).ToString()));
+            paramsList.Add(!PUB_ISEGIRISCIKISdto._ISEGIRISTARIHI.HasValue ? null : string.Format("{0:d.M.yyyy}", (PUB_ISEGIRISCIKISdto._ISEGIRISTARIHI)));
             paramsList.Add(Convert.ToInt16(PUB_ISEGIRISCIKISdto._GIRISBILDIRIMIYAP).ToString());
-            paramsList.Add(!PUB_ISEGIRISCIKISdto._ISDENCIKISTARIHI.HasValue ? null : string.Format("{0:d.M.yyyy}", (PUB_ISEGIRISCIKISdto._ISDENCIKISTARIHI).ToString()));
+            paramsList.Add(!PUB_ISEGIRISCIKISdto._ISDENCIKISTARIHI.HasValue ? null : string.Format("{0:d.M.yyyy}", (PUB_ISEGIRISCIKISdto._ISDENCIKISTARIHI)));
             paramsList.Add(PUB_ISEGIRISCIKISdto._NAKILGELENISYERISGKKODU);
             paramsList.Add(Convert.ToInt16(PUB_ISEGIRISCIKISdto._CIKISBILDIRIMIYAP).ToString());
             paramsList.Add(PUB_ISEGIRISCIKISdto._SGKISDENCIKIS.ToString());
@@ -44,7 +44,7 @@ namespace JalviZo.Repository
             paramsList.Add(PUB_ISEGIRISCIKISdto._SGKGIRISCIKISKTRL.ToString());
             paramsList.Add(Convert.ToInt16(PUB_ISEGIRISCIKISdto._GELIRVERGISINETABI).ToString());
             paramsList.Add(Convert.ToInt16(PUB_ISEGIRISCIKISdto._DAMGAVERGISINETABI).ToString());
-            paramsList.Add(!PUB_ISEGIRISCIKISdto._DEVIRKUMULATIFVERGIDONEMI.HasValue ? null : string.Format("{0:d.M.yyyy}", (PUB_ISEGIRISCIKISdto._DEVIRKUMULATIFVERGIDONEMI).ToString()));
+            paramsList.Add(!PUB_ISEGIRISCIKISdto._DEVIRKUMULATIFVERGIDONEMI.HasValue ? null : string.Format("{0:d.M.yyyy}", (PUB_ISEGIRISCIKISdto._DEVIRKUMULATIFVERGIDONEMI)));
             paramsList.Add(PUB_ISEGIRISCIKISdto._DEVIRKUMULATIFVERGIMATRAHI.ToString());
             paramsList.Add(PUB_ISEGIRISCIKISdto._CALISMAYERI.ToString());
             paramsList.Add(PUB_ISEGIRISCIKISdto._ARGEDOKTORATIPI.ToString());
@@ -70,7 +70,7 @@ namespace JalviZo.Repository
             paramsList.Add(PUB_ISEGIRISCIKISdto._MESAIORANGRUBU);
             paramsList.Add(PUB_ISEGIRISCIKISdto._MAXICRA_UCRETALANI.ToString());
             paramsList.Add(PUB_ISEGIRISCIKISdto._MAXICRAORANI.ToString());
-            paramsList.Add(!PUB_ISEGIRISCIKISdto._SONMUAYENEHANETARIHI.HasValue ? null : string.Format("{0:d.M.yyyy}", (PUB_ISEGIRISCIKISdto._SONMUAYENEHANETARIHI).ToString()));
+            paramsList.Add(!PUB_ISEGIRISCIKISdto._SONMUAYENEHANETARIHI.HasValue ? null : string.Format("{0:d.M.yyyy}", (PUB_ISEGIRISCIKISdto._SONMUAYENEHANETARIHI)));
             paramsList.Add(PUB_ISEGIRISCIKISdto._PUANTAJTIPI.ToString());
             paramsList.Add(PUB_ISEGIRISCIKISdto._VARDIYAKAYNAK.ToString());
             paramsList.Add(PUB_ISEGIRISCIKISdto._VARDIYAGRUP.ToString());
@@ -79,7 +79,7 @@ namespace JalviZo.Repository
             paramsList.Add(PUB_ISEGIRISCIKISdto._CALISMADUZENIKODU.ToString());
             paramsList.Add(Convert.ToInt16(PUB_ISEGIRISCIKISdto._PDKSLISTECIKAR).ToString());
             paramsList.Add(PUB_ISEGIRISCIKISdto._PDKSMESAIAKTARIMTIPI.ToString());
-            paramsList.Add(!PUB_ISEGIRISCIKISdto._KIDEMBASLATARIHI.HasValue ? null : string.Format("{0:d.M.yyyy}", (PUB_ISEGIRISCIKISdto._KIDEMBASLATARIHI).ToString()));
+            paramsList.Add(!PUB_ISEGIRISCIKISdto._KIDEMBASLATARIHI.HasValue ? null : string.Format("{0:d.M.yyyy}", (PUB_ISEGIRISCIKISdto._KIDEMBASLATARIHI)));
             paramsList.Add(PUB_ISEGIRISCIKISdto._KIDEMTAZMINATGUNU.ToString());
             paramsList.Add(PUB_ISEGIRISCIKISdto._TAZMINATISTIRAHATGUN_GECENYIL.ToString());
             paramsList.Add(PUB_ISEGIRISCIKISdto._TAZMINATISTIRAHATGUN_BUYIL.ToString());
@@ -90,7 +90,7 @@ namespace JalviZo.Repository
             paramsList.Add(PUB_ISEGIRISCIKISdto._ISGOREVTANIMI);
             paramsList.Add(PUB_ISEGIRISCIKISdto._SGKGOREVKODU.ToString());
             paramsList.Add(PUB_ISEGIRISCIKISdto._SOZLESMEDURUMU.ToString());
-            paramsList.Add(!PUB_ISEGIRISCIKISdto._SOZLESMEBITISTARIHI.HasValue ? null : string.Format("{0:d.M.yyyy}", (PUB_ISEGIRISCIKISdto._SOZLESMEBITISTARIHI).ToString()));
+            paramsList.Add(!PUB_ISEGIRISCIKISdto._SOZLESMEBITISTARIHI.HasValue ? null : string.Format("{0:d.M.yyyy}", (PUB_ISEGIRISCIKISdto._SOZLESMEBITISTARIHI)));
             paramsList.Add(PUB_ISEGIRISCIKISdto._UCRETI.ToString());
             paramsList.Add(PUB_ISEGIRISCIKISdto._DENEMESURESI.ToString());
             paramsList.Add(PUB_ISEGIRISCIKISdto._KANUNIDURUMU.ToString());
@@ -127,11 +127,11 @@ namespace JalviZo.Repository
             paramsList.Add(PUB_ISEGIRISCIKISdto._SENDIKAUCRETGRUBU.ToString());
             paramsList.Add(PUB_ISEGIRISCIKISdto._SENDIKAIHBARGRUBU.ToString());
             paramsList.Add(PUB_ISEGIRISCIKISdto._SENDIKAIZINGRUBU.ToString());
-            paramsList.Add(!PUB_ISEGIRISCIKISdto._SENDIKA_UYE_BASLA_TARIHI.HasValue ? null : string.Format("{0:d.M.yyyy}", (PUB_ISEGIRISCIKISdto._SENDIKA_UYE_BASLA_TARIHI).ToString()));
-            paramsList.Add(!PUB_ISEGIRISCIKISdto._SENDIKA_UYE_BITIS_TARIHI.HasValue ? null : string.Format("{0:d.M.yyyy}", (PUB_ISEGIRISCIKISdto._SENDIKA_UYE_BITIS_TARIHI).ToString()));
+            paramsList.Add(!PUB_ISEGIRISCIKISdto._SENDIKA_UYE_BASLA_TARIHI.HasValue ? null : string.Format("{0:d.M.yyyy}", (PUB_ISEGIRISCIKISdto._SENDIKA_UYE_BASLA_TARIHI)));
+            paramsList.Add(!PUB_ISEGIRISCIKISdto._SENDIKA_UYE_BITIS_TARIHI.HasValue ? null : string.Format("{0:d.M.yyyy}", (PUB_ISEGIRISCIKISdto._SENDIKA_UYE_BITIS_TARIHI)));
             paramsList.Add(PUB_ISEGIRISCIKISdto._UYEOLDUGUSENDIKA);
-            paramsList.Add(!PUB_ISEGIRISCIKISdto._IZINKIDEM_TARIHI.HasValue ? null : string.Format("{0:d.M.yyyy}", (PUB_ISEGIRISCIKISdto._IZINKIDEM_TARIHI).ToString()));
-            paramsList.Add(!PUB_ISEGIRISCIKISdto._IZINHESAP_TARIHI.HasValue ? null : string.Format("{0:d.M.yyyy}", (PUB_ISEGIRISCIKISdto._IZINHESAP_TARIHI).ToString()));
+            paramsList.Add(!PUB_ISEGIRISCIKISdto._IZINKIDEM_TARIHI.HasValue ? null : string.Format("{0:d.M.yyyy}", (PUB_ISEGIRISCIKISdto._IZINKIDEM_TARIHI)));
+            paramsList.Add(!PUB_ISEGIRISCIKISdto._IZINHESAP_TARIHI.HasValue ? null : string.Format("{0:d.M.yyyy}", (PUB_ISEGIRISCIKISdto._IZINHESAP_TARIHI)));
             paramsList.Add(PUB_ISEGIRISCIKISdto._IZINHESAP_CALYIL.ToString());
             paramsList.Add(PUB_ISEGIRISCIKISdto._IZINHESAP_CALGUN.ToString());
             paramsList.Add(PUB_ISEGIRISCIKISdto._GECENYILKULLANILMAYANYILLIKIZINGUNU.ToString());
@@ -140,8 +140,8 @@ namespace JalviZo.Repository
             paramsList.Add(PUB_ISEGIRISCIKISdto._IZINHESAP_KULLANILANIZIN.ToString());
             paramsList.Add(PUB_ISEGIRISCIKISdto._IZINHESAP_KALANIZIN.ToString());
             paramsList.Add(PUB_ISEGIRISCIKISdto._EKIZINHAKKI_340.ToString());
-            paramsList.Add(!PUB_ISEGIRISCIKISdto._ZBES_BASLA.HasValue ? null : string.Format("{0:d.M.yyyy}", (PUB_ISEGIRISCIKISdto._ZBES_BASLA).ToString()));
-            paramsList.Add(!PUB_ISEGIRISCIKISdto._ZBES_BITIS.HasValue ? null : string.Format("{0:d.M.yyyy}", (PUB_ISEGIRISCIKISdto._ZBES_BITIS).ToString()));
+            paramsList.Add(!PUB_ISEGIRISCIKISdto._ZBES_BASLA.HasValue ? null : string.Format("{0:d.M.yyyy}", (PUB_ISEGIRISCIKISdto._ZBES_BASLA)));
+            paramsList.Add(!PUB_ISEGIRISCIKISdto._ZBES_BITIS.HasValue ? null : string.Format("{0:d.M.yyyy}", (PUB_ISEGIRISCIKISdto._ZBES_BITIS)));
             paramsList.Add(PUB_ISEGIRISCIKISdto._ZBES_HESAPLAMATIPI.ToString());
             paramsList.Add(PUB_ISEGIRISCIKISdto._R_DEGER1.ToString());
             paramsList.Add(PUB_ISEGIRISCIKISdto._R_DEGER2.ToString());
@@ -155,9 +155,9 @@ namespace JalviZo.Repository
             paramsList.Add(PUB_ISEGIRISCIKISdto._FIRMNMBR.ToString());
             paramsList.Add(PUB_ISEGIRISCIKISdto._FIRMYEAR.ToString());
             paramsList.Add(PUB_ISEGIRISCIKISdto._FIRSTUSER);
-            paramsList.Add(!PUB_ISEGIRISCIKISdto._FIRSTDATE.HasValue ? null : string.Format("{0:d.M.yyyy}", (PUB_ISEGIRISCIKISdto._FIRSTDATE).ToString()));
+            paramsList.Add(!PUB_ISEGIRISCIKISdto._FIRSTDATE.HasValue ? null : string.Format("{0:d.M.yyyy}", (PUB_ISEGIRISCIKISdto._FIRSTDATE)));
             paramsList.Add(PUB_ISEGIRISCIKISdto._EDITUSER);
-            paramsList.Add(!PUB_ISEGIRISCIKISdto._EDITDATE.HasValue ? null : string.Format("{0:d.M.yyyy}", (PUB_ISEGIRISCIKISdto._EDITDATE).ToString()));
+            paramsList.Add(!PUB_ISEGIRISCIKISdto._EDITDATE.HasValue ? null : string.Format("{0:d.M.yyyy}", (PUB_ISEGIRISCIKISdto._EDITDATE)));
             string commandText = helper.QueryCommand("PUB_ISEGIRISCIKIS", CommandTypes.Insert, paramsList);
             int Value = factory.CreateNonQuery(commandText, false);
             if (Value > 0)

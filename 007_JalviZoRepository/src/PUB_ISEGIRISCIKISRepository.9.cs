@@ -44,19 +44,18 @@ namespace JalviZo.Repository
             parameters.Add(PUB_ISEGIRISCIKISdto._PROFIL_NO.ToString());
             parameters.Add(PUB_ISEGIRISCIKISdto._BELBILKODU);
             parameters.Add(PUB_ISEGIRISCIKISdto._TABSIGKODU);
-            // The argument to string.Format is already a string, so the "d.M.yyyy" pattern does
-            // not change it. The text is whatever ToString() gives under the thread's current
-            // culture, which may include a time part. For example, the same value can come out as
-            // "5.3.2024 00:00:00" under one culture and "3/5/2024 12:00:00 AM" under another. The
-            // other date lines below behave the same way.
-            parameters.Add(PUB_ISEGIRISCIKISdto._TESVIKBASLATARIHI == null ? null : string.Format("{0:d.M.yyyy}", PUB_ISEGIRISCIKISdto._TESVIKBASLATARIHI.ToString()));
+            // The date value itself goes to string.Format, so the "d.M.yyyy" pattern applies and
+            // the text has no time part. The "." in the pattern is a literal, so the same value
+            // comes out as "5.3.2024" under any culture. The other date lines below behave the
+            // same way.
+            parameters.Add(PUB_ISEGIRISCIKISdto._TESVIKBASLATARIHI == null ? null : string.Format("{0:d.M.yyyy}", PUB_ISEGIRISCIKISdto._TESVIKBASLATARIHI));
             parameters.Add(PUB_ISEGIRISCIKISdto._YENITABSIGKODU);
             // Numeric ToString() also uses the current culture, so the decimal separator can be
             // "," or "." depending on the thread. For example, 1.5 may be sent as "1,5".
             parameters.Add(PUB_ISEGIRISCIKISdto._SGKTAVANMATRAHKATSAYISI.ToString());
-            parameters.Add(PUB_ISEGIRISCIKISdto._ISEGIRISTARIHI == null ? null : string.Format("{0:d.M.yyyy}", PUB_ISEGIRISCIKISdto._ISEGIRISTARIHI.ToString()));
+            parameters.Add(PUB_ISEGIRISCIKISdto._ISEGIRISTARIHI == null ? null : string.Format("{0:d.M.yyyy}", PUB_ISEGIRISCIKISdto._ISEGIRISTARIHI));
             parameters.Add(Convert.ToInt16(PUB_ISEGIRISCIKISdto._GIRISBILDIRIMIYAP).ToString());
-            parameters.Add(PUB_ISEGIRISCIKISdto._ISDENCIKISTARIHI == null ? null : string.Format("{0:d.M.yyyy}", PUB_ISEGIRISCIKISdto._ISDENCIKISTARIHI.ToString()));
+            parameters.Add(PUB_ISEGIRISCIKISdto._ISDENCIKISTARIHI == null ? null : string.Format("{0:d.M.yyyy}", PUB_ISEGIRISCIKISdto._ISDENCIKISTARIHI));
             parameters.Add(PUB_ISEGIRISCIKISdto._NAKILGELENISYERISGKKODU);
             parameters.Add(Convert.ToInt16(PUB_ISEGIRISCIKISdto._CIKISBILDIRIMIYAP).ToString());
             parameters.Add(PUB_ISEGIRISCIKISdto._SGKISDENCIKIS.ToString());
@@ -66,7 +65,7 @@ namespace JalviZo.Repository
             parameters.Add(PUB_ISEGIRISCIKISdto._SGKGIRISCIKISKTRL.ToString());
             parameters.Add(Convert.ToInt16(PUB_ISEGIRISCIKISdto._GELIRVERGISINETABI).ToString());
             parameters.Add(Convert.ToInt16(PUB_ISEGIRISCIKISdto._DAMGAVERGISINETABI).ToString());
-            parameters.Add(PUB_ISEGIRISCIKISdto._DEVIRKUMULATIFVERGIDONEMI == null ? null : string.Format("{0:d.M.yyyy}", PUB_ISEGIRISCIKISdto._DEVIRKUMULATIFVERGIDONEMI.ToString()));
+            parameters.Add(PUB_ISEGIRISCIKISdto._DEVIRKUMULATIFVERGIDONEMI == null ? null : string.Format("{0:d.M.yyyy}", PUB_ISEGIRISCIKISdto._DEVIRKUMULATIFVERGIDONEMI));
             parameters.Add(PUB_ISEGIRISCIKISdto._DEVIRKUMULATIFVERGIMATRAHI.ToString());
             parameters.Add(PUB_ISEGIRISCIKISdto._CALISMAYERI.ToString());
             parameters.Add(PUB_ISEGIRISCIKISdto._ARGEDOKTORATIPI.ToString());
@@ -92,7 +91,7 @@ namespace JalviZo.Repository
             parameters.Add(PUB_ISEGIRISCIKISdto._MESAIORANGRUBU);
             parameters.Add(PUB_ISEGIRISCIKISdto._MAXICRA_UCRETALANI.ToString());
             parameters.Add(PUB_ISEGIRISCIKISdto._MAXICRAORANI.ToString());
-            parameters.Add(PUB_ISEGIRISCIKISdto._SONMUAYENEHANETARIHI == null ? null : string.Format("{0:d.M.yyyy}", PUB_ISEGIRISCIKISdto._SONMUAYENEHANETARIHI.ToString()));
+            parameters.Add(PUB_ISEGIRISCIKISdto._SONMUAYENEHANETARIHI == null ? null : string.Format("{0:d.M.yyyy}", PUB_ISEGIRISCIKISdto._SONMUAYENEHANETARIHI));
             parameters.Add(PUB_ISEGIRISCIKISdto._PUANTAJTIPI.ToString());
             parameters.Add(PUB_ISEGIRISCIKISdto._VARDIYAKAYNAK.ToString());
             parameters.Add(PUB_ISEGIRISCIKISdto._VARDIYAGRUP.ToString());
@@ -101,7 +100,7 @@ namespace JalviZo.Repository
             parameters.Add(PUB_ISEGIRISCIKISdto._CALISMADUZENIKODU.ToString());
             parameters.Add(Convert.ToInt16(PUB_ISEGIRISCIKISdto._PDKSLISTECIKAR).ToString());
             parameters.Add(PUB_ISEGIRISCIKISdto._PDKSMESAIAKTARIMTIPI.ToString());
-            parameters.Add(PUB_ISEGIRISCIKISdto._KIDEMBASLATARIHI == null ? null : string.Format("{0:d.M.yyyy}", PUB_ISEGIRISCIKISdto._KIDEMBASLATARIHI.ToString()));
+            parameters.Add(PUB_ISEGIRISCIKISdto._KIDEMBASLATARIHI == null ? null : string.Format("{0:d.M.yyyy}", PUB_ISEGIRISCIKISdto._KIDEMBASLATARIHI));
             parameters.Add(PUB_ISEGIRISCIKISdto._KIDEMTAZMINATGUNU.ToString());
             parameters.Add(PUB_ISEGIRISCIKISdto._TAZMINATISTIRAHATGUN_GECENYIL.ToString());
             parameters.Add(PUB_ISEGIRISCIKISdto._TAZMINATISTIRAHATGUN_BUYIL.ToString());
@@ -112,7 +111,7 @@ namespace JalviZo.Repository
             parameters.Add(PUB_ISEGIRISCIKISdto._ISGOREVTANIMI);
             parameters.Add(PUB_ISEGIRISCIKISdto._SGKGOREVKODU.ToString());
             parameters.Add(PUB_ISEGIRISCIKISdto._SOZLESMEDURUMU.ToString());
-            parameters.Add(PUB_ISEGIRISCIKISdto._SOZLESMEBITISTARIHI == null ? null : string.Format("{0:d.M.yyyy}", PUB_ISEGIRISCIKISdto._SOZLESMEBITISTARIHI.ToString()));
+            parameters.Add(PUB_ISEGIRISCIKISdto._SOZLESMEBITISTARIHI == null ? null : string.Format("{0:d.M.yyyy}", PUB_ISEGIRISCIKISdto._SOZLESMEBITISTARIHI));
             parameters.Add(PUB_ISEGIRISCIKISdto._UCRETI.ToString());
             parameters.Add(PUB_ISEGIRISCIKISdto._DENEMESURESI.ToString());
             parameters.Add(PUB_ISEGIRISCIKISdto._KANUNIDURUMU.ToString());
@@ -149,11 +148,11 @@ namespace JalviZo.Repository
             parameters.Add(PUB_ISEGIRISCIKISdto._SENDIKAUCRETGRUBU.ToString());
             parameters.Add(PUB_ISEGIRISCIKISdto._SENDIKAIHBARGRUBU.ToString());
             parameters.Add(PUB_ISEGIRISCIKISdto._SENDIKAIZINGRUBU.ToString());
-            parameters.Add(PUB_ISEGIRISCIKISdto._SENDIKA_UYE_BASLA_TARIHI == null ? null : string.Format("{0:d.M.yyyy}", PUB_ISEGIRISCIKISdto._SENDIKA_UYE_BASLA_TARIHI.ToString()));
-            parameters.Add(PUB_ISEGIRISCIKISdto._SENDIKA_UYE_BITIS_TARIHI == null ? null : string.Format("{0:d.M.yyyy}", PUB_ISEGIRISCIKISdto._SENDIKA_UYE_BITIS_TARIHI.ToString()));
+            parameters.Add(PUB_ISEGIRISCIKISdto._SENDIKA_UYE_BASLA_TARIHI == null ? null : string.Format("{0:d.M.yyyy}", PUB_ISEGIRISCIKISdto._SENDIKA_UYE_BASLA_TARIHI));
+            parameters.Add(PUB_ISEGIRISCIKISdto._SENDIKA_UYE_BITIS_TARIHI == null ? null : string.Format("{0:d.M.yyyy}", PUB_ISEGIRISCIKISdto._SENDIKA_UYE_BITIS_TARIHI));
             parameters.Add(PUB_ISEGIRISCIKISdto._UYEOLDUGUSENDIKA);
-            parameters.Add(PUB_ISEGIRISCIKISdto._IZINKIDEM_TARIHI == null ? null : string.Format("{0:d.M.yyyy}", PUB_ISEGIRISCIKISdto._IZINKIDEM_TARIHI.ToString()));
-            parameters.Add(PUB_ISEGIRISCIKISdto._IZINHESAP_TARIHI == null ? null : string.Format("{0:d.M.yyyy}", PUB_ISEGIRISCIKISdto._IZINHESAP_TARIHI.ToString()));
+            parameters.Add(PUB_ISEGIRISCIKISdto._IZINKIDEM_TARIHI == null ? null : string.Format("{0:d.M.yyyy}", PUB_ISEGIRISCIKISdto._IZINKIDEM_TARIHI));
+            parameters.Add(PUB_ISEGIRISCIKISdto._IZINHESAP_TARIHI == null ? null : string.Format("{0:d.M.yyyy}", PUB_ISEGIRISCIKISdto._IZINHESAP_TARIHI));
             parameters.Add(PUB_ISEGIRISCIKISdto._IZINHESAP_CALYIL.ToString());
             parameters.Add(PUB_ISEGIRISCIKISdto._IZINHESAP_CALGUN.ToString());
             parameters.Add(PUB_ISEGIRISCIKISdto._GECENYILKULLANILMAYANYILLIKIZINGUNU.ToString());
@@ -162,8 +161,8 @@ namespace JalviZo.Repository
             parameters.Add(PUB_ISEGIRISCIKISdto._IZINHESAP_KULLANILANIZIN.ToString());
             parameters.Add(PUB_ISEGIRISCIKISdto._IZINHESAP_KALANIZIN.ToString());
             parameters.Add(PUB_ISEGIRISCIKISdto._EKIZINHAKKI_340.ToString());
-            parameters.Add(PUB_ISEGIRISCIKISdto._ZBES_BASLA == null ? null : string.Format("{0:d.M.yyyy}", PUB_ISEGIRISCIKISdto._ZBES_BASLA.ToString()));
-            parameters.Add(PUB_ISEGIRISCIKISdto._ZBES_BITIS == null ? null : string.Format("{0:d.M.yyyy}", PUB_ISEGIRISCIKISdto._ZBES_BITIS.ToString()));
+            parameters.Add(PUB_ISEGIRISCIKISdto._ZBES_BASLA == null ? null : string.Format("{0:d.M.yyyy}", PUB_ISEGIRISCIKISdto._ZBES_BASLA));
+            parameters.Add(PUB_ISEGIRISCIKISdto._ZBES_BITIS == null ? null : string.Format("{0:d.M.yyyy}", PUB_ISEGIRISCIKISdto._ZBES_BITIS));
             parameters.Add(PUB_ISEGIRISCIKISdto._ZBES_HESAPLAMATIPI.ToString());
             parameters.Add(PUB_ISEGIRISCIKISdto._R_DEGER1.ToString());
             parameters.Add(PUB_ISEGIRISCIKISdto._R_DEGER2.ToString());
@@ -179,9 +178,9 @@ namespace JalviZo.Repository
             parameters.Add(PUB_ISEGIRISCIKISdto._FIRSTUSER);
             // The creation and edit stamps are taken from the object as given; this method sets
             // neither of them.
-            parameters.Add(PUB_ISEGIRISCIKISdto._FIRSTDATE == null ? null : string.Format("{0:d.M.yyyy}", PUB_ISEGIRISCIKISdto._FIRSTDATE.ToString()));
+            parameters.Add(PUB_ISEGIRISCIKISdto._FIRSTDATE == null ? null : string.Format("{0:d.M.yyyy}", PUB_ISEGIRISCIKISdto._FIRSTDATE));
             parameters.Add(PUB_ISEGIRISCIKISdto._EDITUSER);
-            parameters.Add(PUB_ISEGIRISCIKISdto._EDITDATE == null ? null : string.Format("{0:d.M.yyyy}", PUB_ISEGIRISCIKISdto._EDITDATE.ToString()));
+            parameters.Add(PUB_ISEGIRISCIKISdto._EDITDATE == null ? null : string.Format("{0:d.M.yyyy}", PUB_ISEGIRISCIKISdto._EDITDATE));
 
             // The command is built from the table name and the positional list, so the number of
             // values must match what the update expects for this table.

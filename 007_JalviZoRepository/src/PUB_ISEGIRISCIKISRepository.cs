@@ -64,7 +64,7 @@ namespace JalviZo.Repository
 
             string sqlquery = helper.QueryCommand("PUB_ISEGIRISCIKIS", CommandTypes.Custom, "PUB_ISEGIRISCIKIS_personel_kayitdamga_Search", parameters);
             factory.Open();
-            var dr = factory.CreateReader(sqlquery, false);
+            using (var dr = factory.CreateReader(sqlquery, false))
             if (dr.HasRows)
             {
 

@@ -126,6 +126,7 @@ namespace JalviZo.Repository
                 }
             }
 
+            dr.Close();
             return _list;
         }
 
@@ -224,6 +225,7 @@ namespace JalviZo.Repository
                 }
             }
 
+            dr.Close();
             return dtoType;
         }
 
@@ -323,6 +325,7 @@ namespace JalviZo.Repository
                 }
             }
 
+            dr.Close();
             return dtoType;
         }
 
@@ -421,6 +424,7 @@ namespace JalviZo.Repository
                 }
             }
 
+            dr.Close();
             return dtoType;
         }
         public List<PUB_KIMLIKLERDTO> GetPUB_KIMLIKLER_kayitdamga_Search_GenericList(string kayitdamga)
@@ -523,6 +527,7 @@ namespace JalviZo.Repository
                 }
             }
 
+            dr.Close();
             return _list;
         }
 
@@ -550,12 +555,12 @@ namespace JalviZo.Repository
             param.Add(PUB_KIMLIKLERdto._CINSIYETI.ToString());
             param.Add(PUB_KIMLIKLERdto._KANGRUBU);
             param.Add(PUB_KIMLIKLERdto._DOGUMYERI);
-            param.Add(PUB_KIMLIKLERdto._DOGUMTARIHI == null ? null : string.Format("{0:d.M.yyyy}", PUB_KIMLIKLERdto._DOGUMTARIHI.ToString()));
-            param.Add(PUB_KIMLIKLERdto._OLUMTARIHI == null ? null : string.Format("{0:d.M.yyyy}", PUB_KIMLIKLERdto._OLUMTARIHI.ToString()));
+            param.Add(PUB_KIMLIKLERdto._DOGUMTARIHI == null || PUB_KIMLIKLERdto._DOGUMTARIHI == DateTime.MinValue ? null : string.Format("{0:d.M.yyyy}", PUB_KIMLIKLERdto._DOGUMTARIHI));
+            param.Add(PUB_KIMLIKLERdto._OLUMTARIHI == null || PUB_KIMLIKLERdto._OLUMTARIHI == DateTime.MinValue ? null : string.Format("{0:d.M.yyyy}", PUB_KIMLIKLERdto._OLUMTARIHI));
             param.Add(PUB_KIMLIKLERdto._YASI.ToString());
             param.Add(PUB_KIMLIKLERdto._MEDENIHALI.ToString());
-            param.Add(PUB_KIMLIKLERdto._EVLENMETARIHI == null ? null : string.Format("{0:d.M.yyyy}", PUB_KIMLIKLERdto._EVLENMETARIHI.ToString()));
-            param.Add(PUB_KIMLIKLERdto._BOSANMATARIHI == null ? null : string.Format("{0:d.M.yyyy}", PUB_KIMLIKLERdto._BOSANMATARIHI.ToString()));
+            param.Add(PUB_KIMLIKLERdto._EVLENMETARIHI == null || PUB_KIMLIKLERdto._EVLENMETARIHI == DateTime.MinValue ? null : string.Format("{0:d.M.yyyy}", PUB_KIMLIKLERdto._EVLENMETARIHI));
+            param.Add(PUB_KIMLIKLERdto._BOSANMATARIHI == null || PUB_KIMLIKLERdto._BOSANMATARIHI == DateTime.MinValue ? null : string.Format("{0:d.M.yyyy}", PUB_KIMLIKLERdto._BOSANMATARIHI));
             param.Add(PUB_KIMLIKLERdto._UYRUGU);
             param.Add(PUB_KIMLIKLERdto._DOGUMILCEKODU.ToString());
             param.Add(PUB_KIMLIKLERdto._DOGUMIL);
@@ -567,27 +572,27 @@ namespace JalviZo.Repository
             param.Add(PUB_KIMLIKLERdto._DINI);
             param.Add(PUB_KIMLIKLERdto._VERILDIGIYER);
             param.Add(PUB_KIMLIKLERdto._VERILISNEDENI);
-            param.Add(PUB_KIMLIKLERdto._KAYITTARIHI == null ? null : string.Format("{0:d.M.yyyy}", PUB_KIMLIKLERdto._KAYITTARIHI.ToString()));
+            param.Add(PUB_KIMLIKLERdto._KAYITTARIHI == null || PUB_KIMLIKLERdto._KAYITTARIHI == DateTime.MinValue ? null : string.Format("{0:d.M.yyyy}", PUB_KIMLIKLERdto._KAYITTARIHI));
             param.Add(PUB_KIMLIKLERdto._KAYITNO);
             param.Add(PUB_KIMLIKLERdto._EMEKLIOLDUGUKURUM);
-            param.Add(PUB_KIMLIKLERdto._EMEKLILIKTARIHI == null ? null : string.Format("{0:d.M.yyyy}", PUB_KIMLIKLERdto._EMEKLILIKTARIHI.ToString()));
+            param.Add(PUB_KIMLIKLERdto._EMEKLILIKTARIHI == null || PUB_KIMLIKLERdto._EMEKLILIKTARIHI == DateTime.MinValue ? null : string.Format("{0:d.M.yyyy}", PUB_KIMLIKLERdto._EMEKLILIKTARIHI));
             param.Add(PUB_KIMLIKLERdto._EMEKLINO);
             param.Add(PUB_KIMLIKLERdto._ESKISGKSICILNO);
             param.Add(PUB_KIMLIKLERdto._CD);
             param.Add(PUB_KIMLIKLERdto._VERGIDAIREKOD.ToString());
             param.Add(PUB_KIMLIKLERdto._VERGIDAIRESI);
             param.Add(PUB_KIMLIKLERdto._VERGINO);
-            param.Add(PUB_KIMLIKLERdto._EHLIYETTARIHI == null ? null : string.Format("{0:d.M.yyyy}", PUB_KIMLIKLERdto._EHLIYETTARIHI.ToString()));
+            param.Add(PUB_KIMLIKLERdto._EHLIYETTARIHI == null || PUB_KIMLIKLERdto._EHLIYETTARIHI == DateTime.MinValue ? null : string.Format("{0:d.M.yyyy}", PUB_KIMLIKLERdto._EHLIYETTARIHI));
             param.Add(PUB_KIMLIKLERdto._EHLIYETNO);
             param.Add(PUB_KIMLIKLERdto._EHLIYETSINIFI);
             param.Add(PUB_KIMLIKLERdto._ASKERLIKDURUMU);
-            param.Add(PUB_KIMLIKLERdto._ASKERLIKBASTARIHI == null ? null : string.Format("{0:d.M.yyyy}", PUB_KIMLIKLERdto._ASKERLIKBASTARIHI.ToString()));
-            param.Add(PUB_KIMLIKLERdto._ASKERLIKBITTARIHI == null ? null : string.Format("{0:d.M.yyyy}", PUB_KIMLIKLERdto._ASKERLIKBITTARIHI.ToString()));
+            param.Add(PUB_KIMLIKLERdto._ASKERLIKBASTARIHI == null || PUB_KIMLIKLERdto._ASKERLIKBASTARIHI == DateTime.MinValue ? null : string.Format("{0:d.M.yyyy}", PUB_KIMLIKLERdto._ASKERLIKBASTARIHI));
+            param.Add(PUB_KIMLIKLERdto._ASKERLIKBITTARIHI == null || PUB_KIMLIKLERdto._ASKERLIKBITTARIHI == DateTime.MinValue ? null : string.Format("{0:d.M.yyyy}", PUB_KIMLIKLERdto._ASKERLIKBITTARIHI));
             param.Add(PUB_KIMLIKLERdto._NOT1);
             param.Add(PUB_KIMLIKLERdto._NOT2);
             param.Add(PUB_KIMLIKLERdto._RESIMDOSYADI);
             param.Add((Convert.ToInt16(PUB_KIMLIKLERdto._EVSIZEMIAIT)).ToString());
-            param.Add(PUB_KIMLIKLERdto._TASINDIGINIZTARIH == null ? null : string.Format("{0:d.M.yyyy}", PUB_KIMLIKLERdto._TASINDIGINIZTARIH.ToString()));
+            param.Add(PUB_KIMLIKLERdto._TASINDIGINIZTARIH == null || PUB_KIMLIKLERdto._TASINDIGINIZTARIH == DateTime.MinValue ? null : string.Format("{0:d.M.yyyy}", PUB_KIMLIKLERdto._TASINDIGINIZTARIH));
             param.Add((Convert.ToInt16(PUB_KIMLIKLERdto._ARACINIZVARMI)).ToString());
             param.Add(PUB_KIMLIKLERdto._ARACPLAKASI);
             param.Add(PUB_KIMLIKLERdto._SACRENGI);
@@ -606,9 +611,9 @@ namespace JalviZo.Repository
             param.Add(PUB_KIMLIKLERdto._FIRMNMBR.ToString());
             param.Add(PUB_KIMLIKLERdto._FIRMYEAR.ToString());
             param.Add(PUB_KIMLIKLERdto._FIRSTUSER);
-            param.Add(PUB_KIMLIKLERdto._FIRSTDATE == null ? null : string.Format("{0:d.M.yyyy}", PUB_KIMLIKLERdto._FIRSTDATE.ToString()));
+            param.Add(PUB_KIMLIKLERdto._FIRSTDATE == null || PUB_KIMLIKLERdto._FIRSTDATE == DateTime.MinValue ? null : string.Format("{0:d.M.yyyy}", PUB_KIMLIKLERdto._FIRSTDATE));
             param.Add(PUB_KIMLIKLERdto._EDITUSER);
-            param.Add(PUB_KIMLIKLERdto._EDITDATE == null ? null : string.Format("{0:d.M.yyyy}", PUB_KIMLIKLERdto._EDITDATE.ToString()));
+            param.Add(PUB_KIMLIKLERdto._EDITDATE == null || PUB_KIMLIKLERdto._EDITDATE == DateTime.MinValue ? null : string.Format("{0:d.M.yyyy}", PUB_KIMLIKLERdto._EDITDATE));
 
             string query = helper.QueryCommand("PUB_KIMLIKLER", CommandTypes.Insert, param);
 
@@ -716,6 +721,7 @@ namespace JalviZo.Repository
                 }
             }
 
+            dr.Close();
             return dtoType;
         }
 
@@ -748,12 +754,12 @@ namespace JalviZo.Repository
             param.Add(PUB_KIMLIKLERdto._CINSIYETI.ToString());
             param.Add(PUB_KIMLIKLERdto._KANGRUBU);
             param.Add(PUB_KIMLIKLERdto._DOGUMYERI);
-            param.Add(PUB_KIMLIKLERdto._DOGUMTARIHI == null ? null : string.Format("{0:d.M.yyyy}", PUB_KIMLIKLERdto._DOGUMTARIHI.ToString()));
-            param.Add(PUB_KIMLIKLERdto._OLUMTARIHI == null ? null : string.Format("{0:d.M.yyyy}", PUB_KIMLIKLERdto._OLUMTARIHI.ToString()));
+            param.Add(PUB_KIMLIKLERdto._DOGUMTARIHI == null || PUB_KIMLIKLERdto._DOGUMTARIHI == DateTime.MinValue ? null : string.Format("{0:d.M.yyyy}", PUB_KIMLIKLERdto._DOGUMTARIHI));
+            param.Add(PUB_KIMLIKLERdto._OLUMTARIHI == null || PUB_KIMLIKLERdto._OLUMTARIHI == DateTime.MinValue ? null : string.Format("{0:d.M.yyyy}", PUB_KIMLIKLERdto._OLUMTARIHI));
             param.Add(PUB_KIMLIKLERdto._YASI.ToString());
             param.Add(PUB_KIMLIKLERdto._MEDENIHALI.ToString());
-            param.Add(PUB_KIMLIKLERdto._EVLENMETARIHI == null ? null : string.Format("{0:d.M.yyyy}", PUB_KIMLIKLERdto._EVLENMETARIHI.ToString()));
-            param.Add(PUB_KIMLIKLERdto._BOSANMATARIHI == null ? null : string.Format("{0:d.M.yyyy}", PUB_KIMLIKLERdto._BOSANMATARIHI.ToString()));
+            param.Add(PUB_KIMLIKLERdto._EVLENMETARIHI == null || PUB_KIMLIKLERdto._EVLENMETARIHI == DateTime.MinValue ? null : string.Format("{0:d.M.yyyy}", PUB_KIMLIKLERdto._EVLENMETARIHI));
+            param.Add(PUB_KIMLIKLERdto._BOSANMATARIHI == null || PUB_KIMLIKLERdto._BOSANMATARIHI == DateTime.MinValue ? null : string.Format("{0:d.M.yyyy}", PUB_KIMLIKLERdto._BOSANMATARIHI));
             param.Add(PUB_KIMLIKLERdto._UYRUGU);
             param.Add(PUB_KIMLIKLERdto._DOGUMILCEKODU.ToString());
             param.Add(PUB_KIMLIKLERdto._DOGUMIL);
@@ -765,27 +771,27 @@ namespace JalviZo.Repository
             param.Add(PUB_KIMLIKLERdto._DINI);
             param.Add(PUB_KIMLIKLERdto._VERILDIGIYER);
             param.Add(PUB_KIMLIKLERdto._VERILISNEDENI);
-            param.Add(PUB_KIMLIKLERdto._KAYITTARIHI == null ? null : string.Format("{0:d.M.yyyy}", PUB_KIMLIKLERdto._KAYITTARIHI.ToString()));
+            param.Add(PUB_KIMLIKLERdto._KAYITTARIHI == null || PUB_KIMLIKLERdto._KAYITTARIHI == DateTime.MinValue ? null : string.Format("{0:d.M.yyyy}", PUB_KIMLIKLERdto._KAYITTARIHI));
             param.Add(PUB_KIMLIKLERdto._KAYITNO);
             param.Add(PUB_KIMLIKLERdto._EMEKLIOLDUGUKURUM);
-            param.Add(PUB_KIMLIKLERdto._EMEKLILIKTARIHI == null ? null : string.Format("{0:d.M.yyyy}", PUB_KIMLIKLERdto._EMEKLILIKTARIHI.ToString()));
+            param.Add(PUB_KIMLIKLERdto._EMEKLILIKTARIHI == null || PUB_KIMLIKLERdto._EMEKLILIKTARIHI == DateTime.MinValue ? null : string.Format("{0:d.M.yyyy}", PUB_KIMLIKLERdto._EMEKLILIKTARIHI));
             param.Add(PUB_KIMLIKLERdto._EMEKLINO);
             param.Add(PUB_KIMLIKLERdto._ESKISGKSICILNO);
             param.Add(PUB_KIMLIKLERdto._CD);
             param.Add(PUB_KIMLIKLERdto._VERGIDAIREKOD.ToString());
             param.Add(PUB_KIMLIKLERdto._VERGIDAIRESI);
             param.Add(PUB_KIMLIKLERdto._VERGINO);
-            param.Add(PUB_KIMLIKLERdto._EHLIYETTARIHI == null ? null : string.Format("{0:d.M.yyyy}", PUB_KIMLIKLERdto._EHLIYETTARIHI.ToString()));
+            param.Add(PUB_KIMLIKLERdto._EHLIYETTARIHI == null || PUB_KIMLIKLERdto._EHLIYETTARIHI == DateTime.MinValue ? null : string.Format("{0:d.M.yyyy}", PUB_KIMLIKLERdto._EHLIYETTARIHI));
             param.Add(PUB_KIMLIKLERdto._EHLIYETNO);
             param.Add(PUB_KIMLIKLERdto._EHLIYETSINIFI);
             param.Add(PUB_KIMLIKLERdto._ASKERLIKDURUMU);
-            param.Add(PUB_KIMLIKLERdto._ASKERLIKBASTARIHI == null ? null : string.Format("{0:d.M.yyyy}", PUB_KIMLIKLERdto._ASKERLIKBASTARIHI.ToString()));
-            param.Add(PUB_KIMLIKLERdto._ASKERLIKBITTARIHI == null ? null : string.Format("{0:d.M.yyyy}", PUB_KIMLIKLERdto._ASKERLIKBITTARIHI.ToString()));
+            param.Add(PUB_KIMLIKLERdto._ASKERLIKBASTARIHI == null || PUB_KIMLIKLERdto._ASKERLIKBASTARIHI == DateTime.MinValue ? null : string.Format("{0:d.M.yyyy}", PUB_KIMLIKLERdto._ASKERLIKBASTARIHI));
+            param.Add(PUB_KIMLIKLERdto._ASKERLIKBITTARIHI == null || PUB_KIMLIKLERdto._ASKERLIKBITTARIHI == DateTime.MinValue ? null : string.Format("{0:d.M.yyyy}", PUB_KIMLIKLERdto._ASKERLIKBITTARIHI));
             param.Add(PUB_KIMLIKLERdto._NOT1);
             param.Add(PUB_KIMLIKLERdto._NOT2);
             param.Add(PUB_KIMLIKLERdto._RESIMDOSYADI);
             param.Add((Convert.ToInt16(PUB_KIMLIKLERdto._EVSIZEMIAIT)).ToString());
-            param.Add(PUB_KIMLIKLERdto._TASINDIGINIZTARIH == null ? null : string.Format("{0:d.M.yyyy}", PUB_KIMLIKLERdto._TASINDIGINIZTARIH.ToString()));
+            param.Add(PUB_KIMLIKLERdto._TASINDIGINIZTARIH == null || PUB_KIMLIKLERdto._TASINDIGINIZTARIH == DateTime.MinValue ? null : string.Format("{0:d.M.yyyy}", PUB_KIMLIKLERdto._TASINDIGINIZTARIH));
             param.Add((Convert.ToInt16(PUB_KIMLIKLERdto._ARACINIZVARMI)).ToString());
             param.Add(PUB_KIMLIKLERdto._ARACPLAKASI);
             param.Add(PUB_KIMLIKLERdto._SACRENGI);
@@ -804,9 +810,9 @@ namespace JalviZo.Repository
             param.Add(PUB_KIMLIKLERdto._FIRMNMBR.ToString());
             param.Add(PUB_KIMLIKLERdto._FIRMYEAR.ToString());
             param.Add(PUB_KIMLIKLERdto._FIRSTUSER);
-            param.Add(PUB_KIMLIKLERdto._FIRSTDATE == null ? null : string.Format("{0:d.M.yyyy}", PUB_KIMLIKLERdto._FIRSTDATE.ToString()));
+            param.Add(PUB_KIMLIKLERdto._FIRSTDATE == null || PUB_KIMLIKLERdto._FIRSTDATE == DateTime.MinValue ? null : string.Format("{0:d.M.yyyy}", PUB_KIMLIKLERdto._FIRSTDATE));
             param.Add(PUB_KIMLIKLERdto._EDITUSER);
-            param.Add(PUB_KIMLIKLERdto._EDITDATE == null ? null : string.Format("{0:d.M.yyyy}", PUB_KIMLIKLERdto._EDITDATE.ToString()));
+            param.Add(PUB_KIMLIKLERdto._EDITDATE == null || PUB_KIMLIKLERdto._EDITDATE == DateTime.MinValue ? null : string.Format("{0:d.M.yyyy}", PUB_KIMLIKLERdto._EDITDATE));
 
             string query = helper.QueryCommand("PUB_KIMLIKLER", CommandTypes.Insert, param);
 
@@ -856,12 +862,12 @@ namespace JalviZo.Repository
             param.Add(PUB_KIMLIKLERdto._CINSIYETI.ToString());
             param.Add(PUB_KIMLIKLERdto._KANGRUBU);
             param.Add(PUB_KIMLIKLERdto._DOGUMYERI);
-            param.Add(PUB_KIMLIKLERdto._DOGUMTARIHI == null ? null : string.Format("{0:d.M.yyyy}", PUB_KIMLIKLERdto._DOGUMTARIHI.ToString()));
-            param.Add(PUB_KIMLIKLERdto._OLUMTARIHI == null ? null : string.Format("{0:d.M.yyyy}", PUB_KIMLIKLERdto._OLUMTARIHI.ToString()));
+            param.Add(PUB_KIMLIKLERdto._DOGUMTARIHI == null || PUB_KIMLIKLERdto._DOGUMTARIHI == DateTime.MinValue ? null : string.Format("{0:d.M.yyyy}", PUB_KIMLIKLERdto._DOGUMTARIHI));
+            param.Add(PUB_KIMLIKLERdto._OLUMTARIHI == null || PUB_KIMLIKLERdto._OLUMTARIHI == DateTime.MinValue ? null : string.Format("{0:d.M.yyyy}", PUB_KIMLIKLERdto._OLUMTARIHI));
             param.Add(PUB_KIMLIKLERdto._YASI.ToString());
             param.Add(PUB_KIMLIKLERdto._MEDENIHALI.ToString());
-            param.Add(PUB_KIMLIKLERdto._EVLENMETARIHI == null ? null : string.Format("{0:d.M.yyyy}", PUB_KIMLIKLERdto._EVLENMETARIHI.ToString()));
-            param.Add(PUB_KIMLIKLERdto._BOSANMATARIHI == null ? null : string.Format("{0:d.M.yyyy}", PUB_KIMLIKLERdto._BOSANMATARIHI.ToString()));
+            param.Add(PUB_KIMLIKLERdto._EVLENMETARIHI == null || PUB_KIMLIKLERdto._EVLENMETARIHI == DateTime.MinValue ? null : string.Format("{0:d.M.yyyy}", PUB_KIMLIKLERdto._EVLENMETARIHI));
+            param.Add(PUB_KIMLIKLERdto._BOSANMATARIHI == null || PUB_KIMLIKLERdto._BOSANMATARIHI == DateTime.MinValue ? null : string.Format("{0:d.M.yyyy}", PUB_KIMLIKLERdto._BOSANMATARIHI));
             param.Add(PUB_KIMLIKLERdto._UYRUGU);
             param.Add(PUB_KIMLIKLERdto._DOGUMILCEKODU.ToString());
             param.Add(PUB_KIMLIKLERdto._DOGUMIL);
@@ -873,27 +879,27 @@ namespace JalviZo.Repository
             param.Add(PUB_KIMLIKLERdto._DINI);
             param.Add(PUB_KIMLIKLERdto._VERILDIGIYER);
             param.Add(PUB_KIMLIKLERdto._VERILISNEDENI);
-            param.Add(PUB_KIMLIKLERdto._KAYITTARIHI == null ? null : string.Format("{0:d.M.yyyy}", PUB_KIMLIKLERdto._KAYITTARIHI.ToString()));
+            param.Add(PUB_KIMLIKLERdto._KAYITTARIHI == null || PUB_KIMLIKLERdto._KAYITTARIHI == DateTime.MinValue ? null : string.Format("{0:d.M.yyyy}", PUB_KIMLIKLERdto._KAYITTARIHI));
             param.Add(PUB_KIMLIKLERdto._KAYITNO);
             param.Add(PUB_KIMLIKLERdto._EMEKLIOLDUGUKURUM);
-            param.Add(PUB_KIMLIKLERdto._EMEKLILIKTARIHI == null ? null : string.Format("{0:d.M.yyyy}", PUB_KIMLIKLERdto._EMEKLILIKTARIHI.ToString()));
+            param.Add(PUB_KIMLIKLERdto._EMEKLILIKTARIHI == null || PUB_KIMLIKLERdto._EMEKLILIKTARIHI == DateTime.MinValue ? null : string.Format("{0:d.M.yyyy}", PUB_KIMLIKLERdto._EMEKLILIKTARIHI));
             param.Add(PUB_KIMLIKLERdto._EMEKLINO);
             param.Add(PUB_KIMLIKLERdto._ESKISGKSICILNO);
             param.Add(PUB_KIMLIKLERdto._CD);
             param.Add(PUB_KIMLIKLERdto._VERGIDAIREKOD.ToString());
             param.Add(PUB_KIMLIKLERdto._VERGIDAIRESI);
             param.Add(PUB_KIMLIKLERdto._VERGINO);
-            param.Add(PUB_KIMLIKLERdto._EHLIYETTARIHI == null ? null : string.Format("{0:d.M.yyyy}", PUB_KIMLIKLERdto._EHLIYETTARIHI.ToString()));
+            param.Add(PUB_KIMLIKLERdto._EHLIYETTARIHI == null || PUB_KIMLIKLERdto._EHLIYETTARIHI == DateTime.MinValue ? null : string.Format("{0:d.M.yyyy}", PUB_KIMLIKLERdto._EHLIYETTARIHI));
             param.Add(PUB_KIMLIKLERdto._EHLIYETNO);
             param.Add(PUB_KIMLIKLERdto._EHLIYETSINIFI);
             param.Add(PUB_KIMLIKLERdto._ASKERLIKDURUMU);
-            param.Add(PUB_KIMLIKLERdto._ASKERLIKBASTARIHI == null ? null : string.Format("{0:d.M.yyyy}", PUB_KIMLIKLERdto._ASKERLIKBASTARIHI.ToString()));
-            param.Add(PUB_KIMLIKLERdto._ASKERLIKBITTARIHI == null ? null : string.Format("{0:d.M.yyyy}", PUB_KIMLIKLERdto._ASKERLIKBITTARIHI.ToString()));
+            param.Add(PUB_KIMLIKLERdto._ASKERLIKBASTARIHI == null || PUB_KIMLIKLERdto._ASKERLIKBASTARIHI == DateTime.MinValue ? null : string.Format("{0:d.M.yyyy}", PUB_KIMLIKLERdto._ASKERLIKBASTARIHI));
+            param.Add(PUB_KIMLIKLERdto._ASKERLIKBITTARIHI == null || PUB_KIMLIKLERdto._ASKERLIKBITTARIHI == DateTime.MinValue ? null : string.Format("{0:d.M.yyyy}", PUB_KIMLIKLERdto._ASKERLIKBITTARIHI));
             param.Add(PUB_KIMLIKLERdto._NOT1);
             param.Add(PUB_KIMLIKLERdto._NOT2);
             param.Add(PUB_KIMLIKLERdto._RESIMDOSYADI);
             param.Add((Convert.ToInt16(PUB_KIMLIKLERdto._EVSIZEMIAIT)).ToString());
-            param.Add(PUB_KIMLIKLERdto._TASINDIGINIZTARIH == null ? null : string.Format("{0:d.M.yyyy}", PUB_KIMLIKLERdto._TASINDIGINIZTARIH.ToString()));
+            param.Add(PUB_KIMLIKLERdto._TASINDIGINIZTARIH == null || PUB_KIMLIKLERdto._TASINDIGINIZTARIH == DateTime.MinValue ? null : string.Format("{0:d.M.yyyy}", PUB_KIMLIKLERdto._TASINDIGINIZTARIH));
             param.Add((Convert.ToInt16(PUB_KIMLIKLERdto._ARACINIZVARMI)).ToString());
             param.Add(PUB_KIMLIKLERdto._ARACPLAKASI);
             param.Add(PUB_KIMLIKLERdto._SACRENGI);
@@ -912,9 +918,9 @@ namespace JalviZo.Repository
             param.Add(PUB_KIMLIKLERdto._FIRMNMBR.ToString());
             param.Add(PUB_KIMLIKLERdto._FIRMYEAR.ToString());
             param.Add(PUB_KIMLIKLERdto._FIRSTUSER);
-            param.Add(PUB_KIMLIKLERdto._FIRSTDATE == null ? null : string.Format("{0:d.M.yyyy}", PUB_KIMLIKLERdto._FIRSTDATE.ToString()));
+            param.Add(PUB_KIMLIKLERdto._FIRSTDATE == null || PUB_KIMLIKLERdto._FIRSTDATE == DateTime.MinValue ? null : string.Format("{0:d.M.yyyy}", PUB_KIMLIKLERdto._FIRSTDATE));
             param.Add(PUB_KIMLIKLERdto._EDITUSER);
-            param.Add(PUB_KIMLIKLERdto._EDITDATE == null ? null : string.Format("{0:d.M.yyyy}", PUB_KIMLIKLERdto._EDITDATE.ToString()));
+            param.Add(PUB_KIMLIKLERdto._EDITDATE == null || PUB_KIMLIKLERdto._EDITDATE == DateTime.MinValue ? null : string.Format("{0:d.M.yyyy}", PUB_KIMLIKLERdto._EDITDATE));
 
             string query = helper.QueryCommand("PUB_KIMLIKLER", CommandTypes.Update, param);
 

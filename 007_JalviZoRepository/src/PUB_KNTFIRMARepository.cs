@@ -30,7 +30,7 @@ namespace JalviZo.Repository
 			List<PUB_KNTFIRMADTO> dtoList = new List<PUB_KNTFIRMADTO>();
 			factory.Open();
 			PUB_KNTFIRMADTO dtoItem = null;
-			var reader = factory.CreateReader(query, false);
+			using (var reader = factory.CreateReader(query, false))
 			if (reader.HasRows)
 			{
 				while (reader.Read())
@@ -68,7 +68,7 @@ namespace JalviZo.Repository
 			List<PUB_KNTFIRMADTO> dtoList = new List<PUB_KNTFIRMADTO>();
 			factory.Open();
 			PUB_KNTFIRMADTO dtoItem = null;
-			var reader = factory.CreateReader(query, false);
+			using (var reader = factory.CreateReader(query, false))
 			if (reader.HasRows)
 			{
 				while (reader.Read())
@@ -117,9 +117,9 @@ namespace JalviZo.Repository
 			param.Add(PUB_KNTFIRMAdto._FIRMNMBR.ToString());
 			param.Add(PUB_KNTFIRMAdto._FIRMYEAR.ToString());
 			param.Add(PUB_KNTFIRMAdto._FIRSTUSER);
-			param.Add(PUB_KNTFIRMAdto._FIRSTDATE == null ? null : string.Format("{0:d.M.yyyy}", PUB_KNTFIRMAdto._FIRSTDATE.ToString()));
+			param.Add(PUB_KNTFIRMAdto._FIRSTDATE == null ? null : string.Format("{0:d.M.yyyy}", PUB_KNTFIRMAdto._FIRSTDATE));
 			param.Add(PUB_KNTFIRMAdto._EDITUSER);
-			param.Add(PUB_KNTFIRMAdto._EDITDATE == null ? null : string.Format("{0:d.M.yyyy}", PUB_KNTFIRMAdto._EDITDATE.ToString()));
+			param.Add(PUB_KNTFIRMAdto._EDITDATE == null ? null : string.Format("{0:d.M.yyyy}", PUB_KNTFIRMAdto._EDITDATE));
 			string query = helper.QueryCommand("PUB_KNTFIRMA", CommandTypes.Insert, param);
 			if (factory.CreateNonQuery(query, false) > 0)
 			{
@@ -134,7 +134,7 @@ namespace JalviZo.Repository
 			param.Add(ID.ToString());
 			string query = helper.QueryCommand("PUB_KNTFIRMA", CommandTypes.SelectForParam, param);
 			factory.Open();
-			var reader = factory.CreateReader(query, false);
+			using (var reader = factory.CreateReader(query, false))
 			if (reader.HasRows)
 			{
 				while (reader.Read())
@@ -182,9 +182,9 @@ namespace JalviZo.Repository
 			param.Add(PUB_KNTFIRMAdto._FIRMNMBR.ToString());
 			param.Add(PUB_KNTFIRMAdto._FIRMYEAR.ToString());
 			param.Add(PUB_KNTFIRMAdto._FIRSTUSER);
-			param.Add(PUB_KNTFIRMAdto._FIRSTDATE == null ? null : string.Format("{0:d.M.yyyy}", PUB_KNTFIRMAdto._FIRSTDATE.ToString()));
+			param.Add(PUB_KNTFIRMAdto._FIRSTDATE == null ? null : string.Format("{0:d.M.yyyy}", PUB_KNTFIRMAdto._FIRSTDATE));
 			param.Add(PUB_KNTFIRMAdto._EDITUSER);
-			param.Add(PUB_KNTFIRMAdto._EDITDATE == null ? null : string.Format("{0:d.M.yyyy}", PUB_KNTFIRMAdto._EDITDATE.ToString()));
+			param.Add(PUB_KNTFIRMAdto._EDITDATE == null ? null : string.Format("{0:d.M.yyyy}", PUB_KNTFIRMAdto._EDITDATE));
 			string query = helper.QueryCommand("PUB_KNTFIRMA", CommandTypes.Insert, param);
 			int InsertedID = factory.CreateNonQuery(query, false);
 			if (InsertedID > 0)
@@ -225,9 +225,9 @@ namespace JalviZo.Repository
 			param.Add(PUB_KNTFIRMAdto._FIRMNMBR.ToString());
 			param.Add(PUB_KNTFIRMAdto._FIRMYEAR.ToString());
 			param.Add(PUB_KNTFIRMAdto._FIRSTUSER);
-			param.Add(PUB_KNTFIRMAdto._FIRSTDATE == null ? null : string.Format("{0:d.M.yyyy}", PUB_KNTFIRMAdto._FIRSTDATE.ToString()));
+			param.Add(PUB_KNTFIRMAdto._FIRSTDATE == null ? null : string.Format("{0:d.M.yyyy}", PUB_KNTFIRMAdto._FIRSTDATE));
 			param.Add(PUB_KNTFIRMAdto._EDITUSER);
-			param.Add(PUB_KNTFIRMAdto._EDITDATE == null ? null : string.Format("{0:d.M.yyyy}", PUB_KNTFIRMAdto._EDITDATE.ToString()));
+			param.Add(PUB_KNTFIRMAdto._EDITDATE == null ? null : string.Format("{0:d.M.yyyy}", PUB_KNTFIRMAdto._EDITDATE));
 			string query = helper.QueryCommand("PUB_KNTFIRMA", CommandTypes.Update, param);
 			if (factory.CreateNonQuery(query, false) > 0)
 			{

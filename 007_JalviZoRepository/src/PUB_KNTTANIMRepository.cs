@@ -68,6 +68,7 @@ namespace JalviZo.Repository
 					PUB_KNTTANIMList.Add(PUB_KNTTANIMdto);
 				}
 			}
+			dr.Close();
 			return PUB_KNTTANIMList;
 		}
 
@@ -115,6 +116,7 @@ namespace JalviZo.Repository
 					PUB_KNTTANIMList.Add(PUB_KNTTANIMdto);
 				}
 			}
+			dr.Close();
 			return PUB_KNTTANIMList;
 		}
 
@@ -218,6 +220,7 @@ namespace JalviZo.Repository
 				}
 			}
          
+			dr.Close();
 			return PUB_KNTTANIMdto;
 		}
 		

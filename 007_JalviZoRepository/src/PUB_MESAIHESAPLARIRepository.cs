@@ -177,9 +177,9 @@ namespace JalviZo.Repository
 				veriler.Add(PUB_MESAIHESAPLARIdto._FIRMNMBR.ToString());
 				veriler.Add(PUB_MESAIHESAPLARIdto._FIRMYEAR.ToString());
 				veriler.Add(PUB_MESAIHESAPLARIdto._FIRSTUSER);
-				veriler.Add((PUB_MESAIHESAPLARIdto._FIRSTDATE == null ? (String)null : String.Format("{0:d.M.yyyy}",PUB_MESAIHESAPLARIdto._FIRSTDATE.ToString())));
+				veriler.Add((PUB_MESAIHESAPLARIdto._FIRSTDATE == null || PUB_MESAIHESAPLARIdto._FIRSTDATE == DateTime.MinValue ? (String)null : String.Format("{0:d.M.yyyy}",PUB_MESAIHESAPLARIdto._FIRSTDATE)));
 				veriler.Add(PUB_MESAIHESAPLARIdto._EDITUSER);
-				veriler.Add((PUB_MESAIHESAPLARIdto._EDITDATE == null ? (String)null : String.Format("{0:d.M.yyyy}",PUB_MESAIHESAPLARIdto._EDITDATE.ToString())));
+				veriler.Add((PUB_MESAIHESAPLARIdto._EDITDATE == null || PUB_MESAIHESAPLARIdto._EDITDATE == DateTime.MinValue ? (String)null : String.Format("{0:d.M.yyyy}",PUB_MESAIHESAPLARIdto._EDITDATE)));
  				string command1 = helper.QueryCommand("PUB_MESAIHESAPLARI", CommandTypes.Insert, veriler);
                 if (factory.CreateNonQuery(command1,false) > 0)
                 {
@@ -273,9 +273,9 @@ namespace JalviZo.Repository
 				veriler.Add(PUB_MESAIHESAPLARIdto._FIRMNMBR.ToString());
 				veriler.Add(PUB_MESAIHESAPLARIdto._FIRMYEAR.ToString());
 				veriler.Add(PUB_MESAIHESAPLARIdto._FIRSTUSER);
-				veriler.Add((PUB_MESAIHESAPLARIdto._FIRSTDATE == null ? (String)null : String.Format("{0:d.M.yyyy}",PUB_MESAIHESAPLARIdto._FIRSTDATE.ToString())));
+				veriler.Add((PUB_MESAIHESAPLARIdto._FIRSTDATE == null || PUB_MESAIHESAPLARIdto._FIRSTDATE == DateTime.MinValue ? (String)null : String.Format("{0:d.M.yyyy}",PUB_MESAIHESAPLARIdto._FIRSTDATE)));
 				veriler.Add(PUB_MESAIHESAPLARIdto._EDITUSER);
-				veriler.Add((PUB_MESAIHESAPLARIdto._EDITDATE == null ? (String)null : String.Format("{0:d.M.yyyy}",PUB_MESAIHESAPLARIdto._EDITDATE.ToString())));
+				veriler.Add((PUB_MESAIHESAPLARIdto._EDITDATE == null || PUB_MESAIHESAPLARIdto._EDITDATE == DateTime.MinValue ? (String)null : String.Format("{0:d.M.yyyy}",PUB_MESAIHESAPLARIdto._EDITDATE)));
  			string command = helper.QueryCommand("PUB_MESAIHESAPLARI", CommandTypes.Insert, veriler);
             int _id = factory.CreateNonQuery(command,false);
 
@@ -338,9 +338,9 @@ namespace JalviZo.Repository
 				veriler.Add(PUB_MESAIHESAPLARIdto._FIRMNMBR.ToString());
 				veriler.Add(PUB_MESAIHESAPLARIdto._FIRMYEAR.ToString());
 				veriler.Add(PUB_MESAIHESAPLARIdto._FIRSTUSER);
-				veriler.Add((PUB_MESAIHESAPLARIdto._FIRSTDATE == null ? (String)null : String.Format("{0:d.M.yyyy}",PUB_MESAIHESAPLARIdto._FIRSTDATE.ToString())));
+				veriler.Add((PUB_MESAIHESAPLARIdto._FIRSTDATE == null || PUB_MESAIHESAPLARIdto._FIRSTDATE == DateTime.MinValue ? (String)null : String.Format("{0:d.M.yyyy}",PUB_MESAIHESAPLARIdto._FIRSTDATE)));
 				veriler.Add(PUB_MESAIHESAPLARIdto._EDITUSER);
-				veriler.Add((PUB_MESAIHESAPLARIdto._EDITDATE == null ? (String)null : String.Format("{0:d.M.yyyy}",PUB_MESAIHESAPLARIdto._EDITDATE.ToString())));
+				veriler.Add((PUB_MESAIHESAPLARIdto._EDITDATE == null || PUB_MESAIHESAPLARIdto._EDITDATE == DateTime.MinValue ? (String)null : String.Format("{0:d.M.yyyy}",PUB_MESAIHESAPLARIdto._EDITDATE)));
  				string command = helper.QueryCommand("PUB_MESAIHESAPLARI", CommandTypes.Update, veriler);
             if(factory.CreateNonQuery(command,false) > 0)
             {

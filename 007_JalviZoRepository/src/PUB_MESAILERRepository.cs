@@ -70,6 +70,7 @@ namespace JalviZo.Repository
                 }
             }
 
+            rdr.Close();
             return dtoList;
         }
 
@@ -120,6 +121,7 @@ namespace JalviZo.Repository
                 }
             }
 
+            rdr.Close();
             return dtoList;
         }
 
@@ -207,6 +209,7 @@ namespace JalviZo.Repository
                 }
             }
 
+            rdr.Close();
             return dto;
 
         }

@@ -31,6 +31,8 @@ namespace JalviZo.Repository
 			factory.Open();
 			PUB_MESAITANIMDTO t = null;
 			DbDataReader dr = factory.CreateReader(executeQuery, false);
+			try
+			{
 			if (dr.HasRows)
 			{
 				while (dr.Read())
@@ -59,6 +61,11 @@ namespace JalviZo.Repository
 					t._EDITDATE = (DateTime)(dr["editdate"] == DBNull.Value ? DateTime.MinValue : dr["editdate"]);
 					list.Add(t);
 				}
+			}
+			}
+			finally
+			{
+				dr.Close();
 			}
 			return list;
 		}
@@ -70,6 +77,8 @@ namespace JalviZo.Repository
 			factory.Open();
 			PUB_MESAITANIMDTO t = null;
 			DbDataReader dr = factory.CreateReader(executeQuery, false);
+			try
+			{
 			if (dr.HasRows)
 			{
 				while (dr.Read())
@@ -99,12 +108,17 @@ namespace JalviZo.Repository
 					list.Add(t);
 				}
 			}
+			}
+			finally
+			{
+				dr.Close();
+			}
 			return list;
 		}
 		public  bool PUB_MESAITANIMInsert(PUB_MESAITANIMDTO PUB_MESAITANIMdto)
 		{
 			bool result = false;
-			List<string> parameters = new List<string> { PUB_MESAITANIMdto._PIN.ToString(), PUB_MESAITANIMdto._KONUM.ToString(), PUB_MESAITANIMdto._ISARET.ToString(), PUB_MESAITANIMdto._KOD.ToString(), PUB_MESAITANIMdto._ACIKLAMA, PUB_MESAITANIMdto._ORAN.ToString(), PUB_MESAITANIMdto._ORAN_02.ToString(), PUB_MESAITANIMdto._ORAN_03.ToString(), PUB_MESAITANIMdto._ORAN_04.ToString(), PUB_MESAITANIMdto._ORAN_05.ToString(), PUB_MESAITANIMdto._KAYITDAMGA, PUB_MESAITANIMdto._BAGLIDAMGA, PUB_MESAITANIMdto._IDTRANSKAYIT.ToString(), PUB_MESAITANIMdto._PRIORITY.ToString(), PUB_MESAITANIMdto._FIRMNMBR.ToString(), PUB_MESAITANIMdto._FIRMYEAR.ToString(), PUB_MESAITANIMdto._FIRSTUSER, PUB_MESAITANIMdto._FIRSTDATE == null ? null : string.Format(@"{0:d.M.yyyy}", PUB_MESAITANIMdto._FIRSTDATE.ToString()), PUB_MESAITANIMdto._EDITUSER, PUB_MESAITANIMdto._EDITDATE == null ? null : string.Format(@"{0:d.M.yyyy}", PUB_MESAITANIMdto._EDITDATE.ToString()) };
+			List<string> parameters = new List<string> { PUB_MESAITANIMdto._PIN.ToString(), PUB_MESAITANIMdto._KONUM.ToString(), PUB_MESAITANIMdto._ISARET.ToString(), PUB_MESAITANIMdto._KOD.ToString(), PUB_MESAITANIMdto._ACIKLAMA, PUB_MESAITANIMdto._ORAN.ToString(), PUB_MESAITANIMdto._ORAN_02.ToString(), PUB_MESAITANIMdto._ORAN_03.ToString(), PUB_MESAITANIMdto._ORAN_04.ToString(), PUB_MESAITANIMdto._ORAN_05.ToString(), PUB_MESAITANIMdto._KAYITDAMGA, PUB_MESAITANIMdto._BAGLIDAMGA, PUB_MESAITANIMdto._IDTRANSKAYIT.ToString(), PUB_MESAITANIMdto._PRIORITY.ToString(), PUB_MESAITANIMdto._FIRMNMBR.ToString(), PUB_MESAITANIMdto._FIRMYEAR.ToString(), PUB_MESAITANIMdto._FIRSTUSER, PUB_MESAITANIMdto._FIRSTDATE == null ? null : string.Format(@"{0:d.M.yyyy}", PUB_MESAITANIMdto._FIRSTDATE), PUB_MESAITANIMdto._EDITUSER, PUB_MESAITANIMdto._EDITDATE == null ? null : string.Format(@"{0:d.M.yyyy}", PUB_MESAITANIMdto._EDITDATE) };
 			string executeQuery =  helper.QueryCommand("PUB_MESAITANIM", CommandTypes.Insert, parameters);
 			if (factory.CreateNonQuery(executeQuery, false) > 0)
 			{
@@ -119,6 +133,8 @@ namespace JalviZo.Repository
 			string executeQuery =  helper.QueryCommand("PUB_MESAITANIM", CommandTypes.SelectForParam, parameters);
 			factory.Open();
 			DbDataReader dr = factory.CreateReader(executeQuery, false);
+			try
+			{
 			if (dr.HasRows)
 			{
 				while (dr.Read())
@@ -147,12 +163,17 @@ namespace JalviZo.Repository
 					getInsertedDto._EDITDATE = (DateTime)(dr["editdate"] == DBNull.Value ? DateTime.MinValue : dr["editdate"]);
 				}
 			}
+			}
+			finally
+			{
+				dr.Close();
+			}
 			return getInsertedDto;
 		}
 		public  PUB_MESAITANIMDTO InsertedandgetGetPUB_MESAITANIM(PUB_MESAITANIMDTO PUB_MESAITANIMdto)
 		{
 			PUB_MESAITANIMDTO getInsertedDto = null;
-			List<string> parameters = new List<string> { PUB_MESAITANIMdto._PIN.ToString(), PUB_MESAITANIMdto._KONUM.ToString(), PUB_MESAITANIMdto._ISARET.ToString(), PUB_MESAITANIMdto._KOD.ToString(), PUB_MESAITANIMdto._ACIKLAMA, PUB_MESAITANIMdto._ORAN.ToString(), PUB_MESAITANIMdto._ORAN_02.ToString(), PUB_MESAITANIMdto._ORAN_03.ToString(), PUB_MESAITANIMdto._ORAN_04.ToString(), PUB_MESAITANIMdto._ORAN_05.ToString(), PUB_MESAITANIMdto._KAYITDAMGA, PUB_MESAITANIMdto._BAGLIDAMGA, PUB_MESAITANIMdto._IDTRANSKAYIT.ToString(), PUB_MESAITANIMdto._PRIORITY.ToString(), PUB_MESAITANIMdto._FIRMNMBR.ToString(), PUB_MESAITANIMdto._FIRMYEAR.ToString(), PUB_MESAITANIMdto._FIRSTUSER, PUB_MESAITANIMdto._FIRSTDATE == null ? null : string.Format(@"{0:d.M.yyyy}", PUB_MESAITANIMdto._FIRSTDATE.ToString()), PUB_MESAITANIMdto._EDITUSER, PUB_MESAITANIMdto._EDITDATE == null ? null : string.Format(@"{0:d.M.yyyy}", PUB_MESAITANIMdto._EDITDATE.ToString()) };
+			List<string> parameters = new List<string> { PUB_MESAITANIMdto._PIN.ToString(), PUB_MESAITANIMdto._KONUM.ToString(), PUB_MESAITANIMdto._ISARET.ToString(), PUB_MESAITANIMdto._KOD.ToString(), PUB_MESAITANIMdto._ACIKLAMA, PUB_MESAITANIMdto._ORAN.ToString(), PUB_MESAITANIMdto._ORAN_02.ToString(), PUB_MESAITANIMdto._ORAN_03.ToString(), PUB_MESAITANIMdto._ORAN_04.ToString(), PUB_MESAITANIMdto._ORAN_05.ToString(), PUB_MESAITANIMdto._KAYITDAMGA, PUB_MESAITANIMdto._BAGLIDAMGA, PUB_MESAITANIMdto._IDTRANSKAYIT.ToString(), PUB_MESAITANIMdto._PRIORITY.ToString(), PUB_MESAITANIMdto._FIRMNMBR.ToString(), PUB_MESAITANIMdto._FIRMYEAR.ToString(), PUB_MESAITANIMdto._FIRSTUSER, PUB_MESAITANIMdto._FIRSTDATE == null ? null : string.Format(@"{0:d.M.yyyy}", PUB_MESAITANIMdto._FIRSTDATE), PUB_MESAITANIMdto._EDITUSER, PUB_MESAITANIMdto._EDITDATE == null ? null : string.Format(@"{0:d.M.yyyy}", PUB_MESAITANIMdto._EDITDATE) };
 			string executeQuery =  helper.QueryCommand("PUB_MESAITANIM", CommandTypes.Insert, parameters);
 			int id = factory.CreateNonQuery(executeQuery, false);
 			if (id > 0)
@@ -175,7 +196,7 @@ namespace JalviZo.Repository
 		public  bool PUB_MESAITANIMUpdate(PUB_MESAITANIMDTO PUB_MESAITANIMdto)
 		{
 			bool result = false;
-			List<string> parameters = new List<string> { PUB_MESAITANIMdto._ID.ToString(), PUB_MESAITANIMdto._PIN.ToString(), PUB_MESAITANIMdto._KONUM.ToString(), PUB_MESAITANIMdto._ISARET.ToString(), PUB_MESAITANIMdto._KOD.ToString(), PUB_MESAITANIMdto._ACIKLAMA, PUB_MESAITANIMdto._ORAN.ToString(), PUB_MESAITANIMdto._ORAN_02.ToString(), PUB_MESAITANIMdto._ORAN_03.ToString(), PUB_MESAITANIMdto._ORAN_04.ToString(), PUB_MESAITANIMdto._ORAN_05.ToString(), PUB_MESAITANIMdto._KAYITDAMGA, PUB_MESAITANIMdto._BAGLIDAMGA, PUB_MESAITANIMdto._IDTRANSKAYIT.ToString(), PUB_MESAITANIMdto._PRIORITY.ToString(), PUB_MESAITANIMdto._FIRMNMBR.ToString(), PUB_MESAITANIMdto._FIRMYEAR.ToString(), PUB_MESAITANIMdto._FIRSTUSER, PUB_MESAITANIMdto._FIRSTDATE == null ? null : string.Format(@"{0:d.M.yyyy}", PUB_MESAITANIMdto._FIRSTDATE.ToString()), PUB_MESAITANIMdto._EDITUSER, PUB_MESAITANIMdto._EDITDATE == null ? null : string.Format(@"{0:d.M.yyyy}", PUB_MESAITANIMdto._EDITDATE.ToString()) };
+			List<string> parameters = new List<string> { PUB_MESAITANIMdto._ID.ToString(), PUB_MESAITANIMdto._PIN.ToString(), PUB_MESAITANIMdto._KONUM.ToString(), PUB_MESAITANIMdto._ISARET.ToString(), PUB_MESAITANIMdto._KOD.ToString(), PUB_MESAITANIMdto._ACIKLAMA, PUB_MESAITANIMdto._ORAN.ToString(), PUB_MESAITANIMdto._ORAN_02.ToString(), PUB_MESAITANIMdto._ORAN_03.ToString(), PUB_MESAITANIMdto._ORAN_04.ToString(), PUB_MESAITANIMdto._ORAN_05.ToString(), PUB_MESAITANIMdto._KAYITDAMGA, PUB_MESAITANIMdto._BAGLIDAMGA, PUB_MESAITANIMdto._IDTRANSKAYIT.ToString(), PUB_MESAITANIMdto._PRIORITY.ToString(), PUB_MESAITANIMdto._FIRMNMBR.ToString(), PUB_MESAITANIMdto._FIRMYEAR.ToString(), PUB_MESAITANIMdto._FIRSTUSER, PUB_MESAITANIMdto._FIRSTDATE == null ? null : string.Format(@"{0:d.M.yyyy}", PUB_MESAITANIMdto._FIRSTDATE), PUB_MESAITANIMdto._EDITUSER, PUB_MESAITANIMdto._EDITDATE == null ? null : string.Format(@"{0:d.M.yyyy}", PUB_MESAITANIMdto._EDITDATE) };
 			string executeQuery =  helper.QueryCommand("PUB_MESAITANIM", CommandTypes.Update, parameters);
 			if (factory.CreateNonQuery(executeQuery, false) > 0)
 			{

@@ -94,6 +94,8 @@ namespace JalviZo.Repository
             factory.Open();
             PUB_ODEMEBASLIKDTO result = null;
             DbDataReader dr = factory.CreateReader(cmd);
+            try
+            {
             if (dr.HasRows)
             {
                 while (dr.Read())
@@ -160,6 +162,12 @@ namespace JalviZo.Repository
                 }
             }
 
+            }
+            finally
+            {
+                dr.Close();
+            }
+
             return addlist;
         }
 
@@ -177,6 +185,8 @@ namespace JalviZo.Repository
             factory.Open();
             PUB_ODEMEBASLIKDTO result = null;
             DbDataReader dr = factory.CreateReader(cmd);
+            try
+            {
             if (dr.HasRows)
             {
                 while (dr.Read())
@@ -241,6 +251,12 @@ namespace JalviZo.Repository
 
                     addlist.Add(result);
                 }
+            }
+
+            }
+            finally
+            {
+                dr.Close();
             }
 
             return addlist;
@@ -393,6 +409,8 @@ namespace JalviZo.Repository
 
             factory.Open();
             DbDataReader dr = factory.CreateReader(cmd);
+            try
+            {
             if (dr.HasRows)
             {
                 while (dr.Read())
@@ -456,6 +474,12 @@ namespace JalviZo.Repository
                     result._EDITDATE = (DateTime)(dr["editdate"] == DBNull.Value ? DateTime.MinValue : dr["editdate"]); ;
                 }
 
+            }
+
+            }
+            finally
+            {
+                dr.Close();
             }
 
             return result;

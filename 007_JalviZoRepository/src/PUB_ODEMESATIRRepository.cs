@@ -165,6 +165,7 @@ namespace JalviZo.Repository
                 }
             }
 
+            dataReader.Close();
             return PUB_ODEMESATIRDTOList;
 
         }
@@ -310,6 +311,7 @@ namespace JalviZo.Repository
                 }
             }
 
+            dataReader.Close();
             return PUB_ODEMESATIRDTOList;
 
         }
@@ -328,7 +330,7 @@ namespace JalviZo.Repository
                           param.Add(PUB_ODEMESATIRdto._ODEMEBASLIK_KAYITDAMGA);  
                           param.Add(PUB_ODEMESATIRdto._BORCALACAK.ToString());
                           param.Add(PUB_ODEMESATIRdto._KESINTITURU.ToString());
-                param.Add(PUB_ODEMESATIRdto._KESINTIDONEMI == null ? null : String.Format("{0:d.M.yyyy}", PUB_ODEMESATIRdto._KESINTIDONEMI.ToString()));
+                param.Add(PUB_ODEMESATIRdto._KESINTIDONEMI == null ? null : String.Format("{0:d.M.yyyy}", PUB_ODEMESATIRdto._KESINTIDONEMI));
                           param.Add(PUB_ODEMESATIRdto._TAKSITNO.ToString());
                           param.Add(PUB_ODEMESATIRdto._ACIKLAMA);  
                           param.Add(PUB_ODEMESATIRdto._DOVIZCINSI.ToString());
@@ -345,9 +347,9 @@ namespace JalviZo.Repository
                           param.Add(PUB_ODEMESATIRdto._FIRMNMBR.ToString());
                           param.Add(PUB_ODEMESATIRdto._FIRMYEAR.ToString());
                           param.Add(PUB_ODEMESATIRdto._FIRSTUSER);  
-                param.Add(PUB_ODEMESATIRdto._FIRSTDATE == null ? null : String.Format("{0:d.M.yyyy}", PUB_ODEMESATIRdto._FIRSTDATE.ToString()));
+                param.Add(PUB_ODEMESATIRdto._FIRSTDATE == null ? null : String.Format("{0:d.M.yyyy}", PUB_ODEMESATIRdto._FIRSTDATE));
                           param.Add(PUB_ODEMESATIRdto._EDITUSER);  
-                param.Add(PUB_ODEMESATIRdto._EDITDATE == null ? null : String.Format("{0:d.M.yyyy}", PUB_ODEMESATIRdto._EDITDATE.ToString()));
+                param.Add(PUB_ODEMESATIRdto._EDITDATE == null ? null : String.Format("{0:d.M.yyyy}", PUB_ODEMESATIRdto._EDITDATE));
 
                 string sourceData = helper.QueryCommand("PUB_ODEMESATIR", JalviZo.Repository.Fix.CommandTypes.Insert, param);
             if (factory.CreateNonQuery(sourceData, false) > 0)
@@ -496,6 +498,7 @@ namespace JalviZo.Repository
             }
 
 
+            dataReader.Close();
             return PUB_ODEMESATIRdto;
         }
 
@@ -513,7 +516,7 @@ namespace JalviZo.Repository
                           param.Add(PUB_ODEMESATIRdto._ODEMEBASLIK_KAYITDAMGA);  
                           param.Add(PUB_ODEMESATIRdto._BORCALACAK.ToString());
                           param.Add(PUB_ODEMESATIRdto._KESINTITURU.ToString());
-                param.Add(PUB_ODEMESATIRdto._KESINTIDONEMI == null ? null : String.Format("{0:d.M.yyyy}", PUB_ODEMESATIRdto._KESINTIDONEMI.ToString()));
+                param.Add(PUB_ODEMESATIRdto._KESINTIDONEMI == null ? null : String.Format("{0:d.M.yyyy}", PUB_ODEMESATIRdto._KESINTIDONEMI));
                           param.Add(PUB_ODEMESATIRdto._TAKSITNO.ToString());
                           param.Add(PUB_ODEMESATIRdto._ACIKLAMA);  
                           param.Add(PUB_ODEMESATIRdto._DOVIZCINSI.ToString());
@@ -530,9 +533,9 @@ namespace JalviZo.Repository
                           param.Add(PUB_ODEMESATIRdto._FIRMNMBR.ToString());
                           param.Add(PUB_ODEMESATIRdto._FIRMYEAR.ToString());
                           param.Add(PUB_ODEMESATIRdto._FIRSTUSER);  
-                param.Add(PUB_ODEMESATIRdto._FIRSTDATE == null ? null : String.Format("{0:d.M.yyyy}", PUB_ODEMESATIRdto._FIRSTDATE.ToString()));
+                param.Add(PUB_ODEMESATIRdto._FIRSTDATE == null ? null : String.Format("{0:d.M.yyyy}", PUB_ODEMESATIRdto._FIRSTDATE));
                           param.Add(PUB_ODEMESATIRdto._EDITUSER);  
-                param.Add(PUB_ODEMESATIRdto._EDITDATE == null ? null : String.Format("{0:d.M.yyyy}", PUB_ODEMESATIRdto._EDITDATE.ToString()));
+                param.Add(PUB_ODEMESATIRdto._EDITDATE == null ? null : String.Format("{0:d.M.yyyy}", PUB_ODEMESATIRdto._EDITDATE));
 
                 string sourceData = helper.QueryCommand("PUB_ODEMESATIR", JalviZo.Repository.Fix.CommandTypes.Insert, param);
                 int ID2 = factory.CreateNonQuery(sourceData, false);
@@ -571,7 +574,7 @@ namespace JalviZo.Repository
                           param.Add(PUB_ODEMESATIRdto._ODEMEBASLIK_KAYITDAMGA);  
                           param.Add(PUB_ODEMESATIRdto._BORCALACAK.ToString());
                           param.Add(PUB_ODEMESATIRdto._KESINTITURU.ToString());
-                param.Add(PUB_ODEMESATIRdto._KESINTIDONEMI == null ? null : String.Format("{0:d.M.yyyy}", PUB_ODEMESATIRdto._KESINTIDONEMI.ToString()));
+                param.Add(PUB_ODEMESATIRdto._KESINTIDONEMI == null ? null : String.Format("{0:d.M.yyyy}", PUB_ODEMESATIRdto._KESINTIDONEMI));
                           param.Add(PUB_ODEMESATIRdto._TAKSITNO.ToString());
                           param.Add(PUB_ODEMESATIRdto._ACIKLAMA);  
                           param.Add(PUB_ODEMESATIRdto._DOVIZCINSI.ToString());
@@ -588,9 +591,9 @@ namespace JalviZo.Repository
                           param.Add(PUB_ODEMESATIRdto._FIRMNMBR.ToString());
                           param.Add(PUB_ODEMESATIRdto._FIRMYEAR.ToString());
                           param.Add(PUB_ODEMESATIRdto._FIRSTUSER);  
-                param.Add(PUB_ODEMESATIRdto._FIRSTDATE == null ? null : String.Format("{0:d.M.yyyy}", PUB_ODEMESATIRdto._FIRSTDATE.ToString()));
+                param.Add(PUB_ODEMESATIRdto._FIRSTDATE == null ? null : String.Format("{0:d.M.yyyy}", PUB_ODEMESATIRdto._FIRSTDATE));
                           param.Add(PUB_ODEMESATIRdto._EDITUSER);  
-                param.Add(PUB_ODEMESATIRdto._EDITDATE == null ? null : String.Format("{0:d.M.yyyy}", PUB_ODEMESATIRdto._EDITDATE.ToString()));
+                param.Add(PUB_ODEMESATIRdto._EDITDATE == null ? null : String.Format("{0:d.M.yyyy}", PUB_ODEMESATIRdto._EDITDATE));
 
                 string sourceData = helper.QueryCommand("PUB_ODEMESATIR", JalviZo.Repository.Fix.CommandTypes.Update, param);
             if (factory.CreateNonQuery(sourceData, false) > 0)

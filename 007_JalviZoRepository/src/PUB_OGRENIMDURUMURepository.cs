@@ -57,8 +57,8 @@ if (Dreader.HasRows)
         dto._OKULADI = Dreader["okuladi"].ToString();
         dto._BOLUMADI = Dreader["bolumadi"].ToString();
         dto._SINIF = (Dreader["sinif"].ToString() != "" ? Convert.ToInt32(Dreader["sinif"]) : 0);
-        dto._BASLANGICTARIHI = (Dreader["baslangictarihi"] == DBNull.Value ? DateTime.MinValue : Convert.ToDateTime(Dreader["baslangictarihi"]));
-        dto._BITISTARIHI = (Dreader["bitistarihi"] == DBNull.Value ? DateTime.MinValue : Convert.ToDateTime(Dreader["bitistarihi"]));
+        dto._BASLANGICTARIHI = (Dreader["baslangictarihi"] == DBNull.Value ? (DateTime?)null : Convert.ToDateTime(Dreader["baslangictarihi"]));
+        dto._BITISTARIHI = (Dreader["bitistarihi"] == DBNull.Value ? (DateTime?)null : Convert.ToDateTime(Dreader["bitistarihi"]));
         dto._YABANCIDILI = Dreader["yabancidili"].ToString();
         dto._REFERANS1ADI = Dreader["referans1adi"].ToString();
         dto._REFERANS2ADI = Dreader["referans2adi"].ToString();
@@ -79,6 +79,7 @@ if (Dreader.HasRows)
         gridList.Add(dto);
     }
 }
+Dreader.Close();
 return gridList;
 }
 
@@ -107,8 +108,8 @@ if (Dreader.HasRows)
         dto._OKULADI = Dreader["okuladi"].ToString();
         dto._BOLUMADI = Dreader["bolumadi"].ToString();
         dto._SINIF = (Dreader["sinif"].ToString() != "" ? Convert.ToInt32(Dreader["sinif"]) : 0);
-        dto._BASLANGICTARIHI = (Dreader["baslangictarihi"] == DBNull.Value ? DateTime.MinValue : Convert.ToDateTime(Dreader["baslangictarihi"]));
-        dto._BITISTARIHI = (Dreader["bitistarihi"] == DBNull.Value ? DateTime.MinValue : Convert.ToDateTime(Dreader["bitistarihi"]));
+        dto._BASLANGICTARIHI = (Dreader["baslangictarihi"] == DBNull.Value ? (DateTime?)null : Convert.ToDateTime(Dreader["baslangictarihi"]));
+        dto._BITISTARIHI = (Dreader["bitistarihi"] == DBNull.Value ? (DateTime?)null : Convert.ToDateTime(Dreader["bitistarihi"]));
         dto._YABANCIDILI = Dreader["yabancidili"].ToString();
         dto._REFERANS1ADI = Dreader["referans1adi"].ToString();
         dto._REFERANS2ADI = Dreader["referans2adi"].ToString();
@@ -129,6 +130,7 @@ if (Dreader.HasRows)
         gridList.Add(dto);
     }
 }
+Dreader.Close();
 return gridList;
 }
         #endregion
@@ -147,8 +149,8 @@ parameters.Add(PUB_OGRENIMDURUMUdto._OGRENIMDURUMU);
 parameters.Add(PUB_OGRENIMDURUMUdto._OKULADI);
 parameters.Add(PUB_OGRENIMDURUMUdto._BOLUMADI);
 parameters.Add(PUB_OGRENIMDURUMUdto._SINIF.ToString());
-parameters.Add(!PUB_OGRENIMDURUMUdto._BASLANGICTARIHI.HasValue ? null : string.Format("{0:d.M.yyyy}",PUB_OGRENIMDURUMUdto._BASLANGICTARIHI.ToString()));
-parameters.Add(!PUB_OGRENIMDURUMUdto._BITISTARIHI.HasValue ? null : string.Format("{0:d.M.yyyy}",PUB_OGRENIMDURUMUdto._BITISTARIHI.ToString()));
+parameters.Add(!PUB_OGRENIMDURUMUdto._BASLANGICTARIHI.HasValue ? null : string.Format("{0:d.M.yyyy}",PUB_OGRENIMDURUMUdto._BASLANGICTARIHI.Value));
+parameters.Add(!PUB_OGRENIMDURUMUdto._BITISTARIHI.HasValue ? null : string.Format("{0:d.M.yyyy}",PUB_OGRENIMDURUMUdto._BITISTARIHI.Value));
 parameters.Add(PUB_OGRENIMDURUMUdto._YABANCIDILI);
 parameters.Add(PUB_OGRENIMDURUMUdto._REFERANS1ADI);
 parameters.Add(PUB_OGRENIMDURUMUdto._REFERANS2ADI);
@@ -163,9 +165,9 @@ parameters.Add(PUB_OGRENIMDURUMUdto._PRIORITY.ToString());
 parameters.Add(PUB_OGRENIMDURUMUdto._FIRMNMBR.ToString());
 parameters.Add(PUB_OGRENIMDURUMUdto._FIRMYEAR.ToString());
 parameters.Add(PUB_OGRENIMDURUMUdto._FIRSTUSER);
-parameters.Add(!PUB_OGRENIMDURUMUdto._FIRSTDATE.HasValue ? null : string.Format("{0:d.M.yyyy}",PUB_OGRENIMDURUMUdto._FIRSTDATE.ToString()));
+parameters.Add(!PUB_OGRENIMDURUMUdto._FIRSTDATE.HasValue ? null : string.Format("{0:d.M.yyyy}",PUB_OGRENIMDURUMUdto._FIRSTDATE.Value));
 parameters.Add(PUB_OGRENIMDURUMUdto._EDITUSER);
-parameters.Add(!PUB_OGRENIMDURUMUdto._EDITDATE.HasValue ? null : string.Format("{0:d.M.yyyy}",PUB_OGRENIMDURUMUdto._EDITDATE.ToString()));
+parameters.Add(!PUB_OGRENIMDURUMUdto._EDITDATE.HasValue ? null : string.Format("{0:d.M.yyyy}",PUB_OGRENIMDURUMUdto._EDITDATE.Value));
 string cmd = helper.QueryCommand("PUB_OGRENIMDURUMU",CommandTypes.Insert, parameters);
 if (factory.CreateNonQuery(cmd, false) > 0) //Eğer Etkilenen Kayıt Sayısı 0 dan büyükse
 {
@@ -197,8 +199,8 @@ if (Dreader.HasRows)
         dto._OKULADI = Dreader["okuladi"].ToString();
         dto._BOLUMADI = Dreader["bolumadi"].ToString();
         dto._SINIF = (Dreader["sinif"].ToString() != "" ? Convert.ToInt32(Dreader["sinif"]) : 0);
-        dto._BASLANGICTARIHI = (Dreader["baslangictarihi"] == DBNull.Value ? DateTime.MinValue : Convert.ToDateTime(Dreader["baslangictarihi"]));
-        dto._BITISTARIHI = (Dreader["bitistarihi"] == DBNull.Value ? DateTime.MinValue : Convert.ToDateTime(Dreader["bitistarihi"]));
+        dto._BASLANGICTARIHI = (Dreader["baslangictarihi"] == DBNull.Value ? (DateTime?)null : Convert.ToDateTime(Dreader["baslangictarihi"]));
+        dto._BITISTARIHI = (Dreader["bitistarihi"] == DBNull.Value ? (DateTime?)null : Convert.ToDateTime(Dreader["bitistarihi"]));
         dto._YABANCIDILI = Dreader["yabancidili"].ToString();
         dto._REFERANS1ADI = Dreader["referans1adi"].ToString();
         dto._REFERANS2ADI = Dreader["referans2adi"].ToString();
@@ -218,6 +220,7 @@ if (Dreader.HasRows)
         dto._EDITDATE = (Dreader["editdate"] == DBNull.Value ? DateTime.MinValue : Convert.ToDateTime(Dreader["editdate"]));
     }
 }
+Dreader.Close();
 return dto;
 }
 
@@ -234,8 +237,8 @@ parameters.Add(PUB_OGRENIMDURUMUdto._OGRENIMDURUMU);
 parameters.Add(PUB_OGRENIMDURUMUdto._OKULADI);
 parameters.Add(PUB_OGRENIMDURUMUdto._BOLUMADI);
 parameters.Add(PUB_OGRENIMDURUMUdto._SINIF.ToString());
-parameters.Add(!PUB_OGRENIMDURUMUdto._BASLANGICTARIHI.HasValue ? null : string.Format("{0:d.M.yyyy}",PUB_OGRENIMDURUMUdto._BASLANGICTARIHI.ToString()));
-parameters.Add(!PUB_OGRENIMDURUMUdto._BITISTARIHI.HasValue ? null : string.Format("{0:d.M.yyyy}",PUB_OGRENIMDURUMUdto._BITISTARIHI.ToString()));
+parameters.Add(!PUB_OGRENIMDURUMUdto._BASLANGICTARIHI.HasValue ? null : string.Format("{0:d.M.yyyy}",PUB_OGRENIMDURUMUdto._BASLANGICTARIHI.Value));
+parameters.Add(!PUB_OGRENIMDURUMUdto._BITISTARIHI.HasValue ? null : string.Format("{0:d.M.yyyy}",PUB_OGRENIMDURUMUdto._BITISTARIHI.Value));
 parameters.Add(PUB_OGRENIMDURUMUdto._YABANCIDILI);
 parameters.Add(PUB_OGRENIMDURUMUdto._REFERANS1ADI);
 parameters.Add(PUB_OGRENIMDURUMUdto._REFERANS2ADI);
@@ -250,9 +253,9 @@ parameters.Add(PUB_OGRENIMDURUMUdto._PRIORITY.ToString());
 parameters.Add(PUB_OGRENIMDURUMUdto._FIRMNMBR.ToString());
 parameters.Add(PUB_OGRENIMDURUMUdto._FIRMYEAR.ToString());
 parameters.Add(PUB_OGRENIMDURUMUdto._FIRSTUSER);
-parameters.Add(!PUB_OGRENIMDURUMUdto._FIRSTDATE.HasValue ? null : string.Format("{0:d.M.yyyy}",PUB_OGRENIMDURUMUdto._FIRSTDATE.ToString()));
+parameters.Add(!PUB_OGRENIMDURUMUdto._FIRSTDATE.HasValue ? null : string.Format("{0:d.M.yyyy}",PUB_OGRENIMDURUMUdto._FIRSTDATE.Value));
 parameters.Add(PUB_OGRENIMDURUMUdto._EDITUSER);
-parameters.Add(!PUB_OGRENIMDURUMUdto._EDITDATE.HasValue ? null : string.Format("{0:d.M.yyyy}",PUB_OGRENIMDURUMUdto._EDITDATE.ToString()));
+parameters.Add(!PUB_OGRENIMDURUMUdto._EDITDATE.HasValue ? null : string.Format("{0:d.M.yyyy}",PUB_OGRENIMDURUMUdto._EDITDATE.Value));
 string cmd = helper.QueryCommand("PUB_OGRENIMDURUMU",CommandTypes.Insert, parameters);
 int maxId = factory.CreateNonQuery(cmd, false);
 if (maxId > 0) //Eğer Etkilenen Kayıt Sayısı 0 dan büyükse
@@ -293,8 +296,8 @@ parameters.Add(PUB_OGRENIMDURUMUdto._OGRENIMDURUMU);
 parameters.Add(PUB_OGRENIMDURUMUdto._OKULADI);
 parameters.Add(PUB_OGRENIMDURUMUdto._BOLUMADI);
 parameters.Add(PUB_OGRENIMDURUMUdto._SINIF.ToString());
-parameters.Add(!PUB_OGRENIMDURUMUdto._BASLANGICTARIHI.HasValue ? null : string.Format("{0:d.M.yyyy}",PUB_OGRENIMDURUMUdto._BASLANGICTARIHI.ToString()));
-parameters.Add(!PUB_OGRENIMDURUMUdto._BITISTARIHI.HasValue ? null : string.Format("{0:d.M.yyyy}",PUB_OGRENIMDURUMUdto._BITISTARIHI.ToString()));
+parameters.Add(!PUB_OGRENIMDURUMUdto._BASLANGICTARIHI.HasValue ? null : string.Format("{0:d.M.yyyy}",PUB_OGRENIMDURUMUdto._BASLANGICTARIHI.Value));
+parameters.Add(!PUB_OGRENIMDURUMUdto._BITISTARIHI.HasValue ? null : string.Format("{0:d.M.yyyy}",PUB_OGRENIMDURUMUdto._BITISTARIHI.Value));
 parameters.Add(PUB_OGRENIMDURUMUdto._YABANCIDILI);
 parameters.Add(PUB_OGRENIMDURUMUdto._REFERANS1ADI);
 parameters.Add(PUB_OGRENIMDURUMUdto._REFERANS2ADI);
@@ -309,9 +312,9 @@ parameters.Add(PUB_OGRENIMDURUMUdto._PRIORITY.ToString());
 parameters.Add(PUB_OGRENIMDURUMUdto._FIRMNMBR.ToString());
 parameters.Add(PUB_OGRENIMDURUMUdto._FIRMYEAR.ToString());
 parameters.Add(PUB_OGRENIMDURUMUdto._FIRSTUSER);
-parameters.Add(!PUB_OGRENIMDURUMUdto._FIRSTDATE.HasValue ? null : string.Format("{0:d.M.yyyy}",PUB_OGRENIMDURUMUdto._FIRSTDATE.ToString()));
+parameters.Add(!PUB_OGRENIMDURUMUdto._FIRSTDATE.HasValue ? null : string.Format("{0:d.M.yyyy}",PUB_OGRENIMDURUMUdto._FIRSTDATE.Value));
 parameters.Add(PUB_OGRENIMDURUMUdto._EDITUSER);
-parameters.Add(!PUB_OGRENIMDURUMUdto._EDITDATE.HasValue ? null : string.Format("{0:d.M.yyyy}",PUB_OGRENIMDURUMUdto._EDITDATE.ToString()));
+parameters.Add(!PUB_OGRENIMDURUMUdto._EDITDATE.HasValue ? null : string.Format("{0:d.M.yyyy}",PUB_OGRENIMDURUMUdto._EDITDATE.Value));
 string cmd = helper.QueryCommand("PUB_OGRENIMDURUMU",CommandTypes.Update, parameters);
 if (factory.CreateNonQuery(cmd, false) > 0)
 {

@@ -162,7 +162,7 @@ namespace JalviZo.Repository
 
             PUB_ONPUANTAJSAATDTO item = null;
 
-            System.Data.Common.DbDataReader rdr = factory.CreateReader(sqlCommand, false);
+            using (System.Data.Common.DbDataReader rdr = factory.CreateReader(sqlCommand, false))
             if (rdr.HasRows)
             {
                 while (rdr.Read())
@@ -218,7 +218,7 @@ namespace JalviZo.Repository
 
             PUB_ONPUANTAJSAATDTO item = null;
 
-            System.Data.Common.DbDataReader rdr = factory.CreateReader(sqlCommand, false);
+            using (System.Data.Common.DbDataReader rdr = factory.CreateReader(sqlCommand, false))
             if (rdr.HasRows)
             {
                 while (rdr.Read())
@@ -318,7 +318,7 @@ namespace JalviZo.Repository
 
             factory.Open();
 
-            System.Data.Common.DbDataReader rdr = factory.CreateReader(sqlCommand, false);
+            using (System.Data.Common.DbDataReader rdr = factory.CreateReader(sqlCommand, false))
             if (rdr.HasRows)
             {
                 while (rdr.Read())
@@ -398,7 +398,11 @@ namespace JalviZo.Repository
             int result = factory.CreateNonQuery(sqlCommand, false);
             if (result > 0)
             {
-                pUB_ONPUANTAJSAATdto = GetPUB_ONPUANTAJSAAT(result);
+                List<PUB_ONPUANTAJSAATDTO> inserted = GetPUB_ONPUANTAJSAAT_kayitdamga_Search_GenericList(PUB_ONPUANTAJSAATdto._KAYITDAMGA);
+                if (inserted.Count > 0)
+                {
+                    pUB_ONPUANTAJSAATdto = inserted[0];
+                }
             }
 
             return pUB_ONPUANTAJSAATdto;

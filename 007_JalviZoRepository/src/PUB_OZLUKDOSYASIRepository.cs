@@ -73,7 +73,7 @@ namespace JalviZo.Repository
             List<PUB_OZLUKDOSYASIDTO> PUB_OZLUKDOSYASIdtos = new List<PUB_OZLUKDOSYASIDTO>();
             factory.Open();
             PUB_OZLUKDOSYASIDTO dto = null;
-            var rdr = factory.CreateReader(_sql);
+            using (var rdr = factory.CreateReader(_sql))
             if (rdr.HasRows)
             {
                 while (rdr.Read())
@@ -115,7 +115,7 @@ namespace JalviZo.Repository
             List<PUB_OZLUKDOSYASIDTO> PUB_OZLUKDOSYASIdtos = new List<PUB_OZLUKDOSYASIDTO>();
             factory.Open();
             PUB_OZLUKDOSYASIDTO dto = null;
-            var rdr = factory.CreateReader(_sql);
+            using (var rdr = factory.CreateReader(_sql))
             if (rdr.HasRows)
             {
                 while (rdr.Read())
@@ -187,7 +187,7 @@ namespace JalviZo.Repository
             filter.Add(ID.ToString());
             string _sql = helper.QueryCommand("PUB_OZLUKDOSYASI", CommandTypes.SelectForParam, filter);
             factory.Open();
-            var rdr = factory.CreateReader(_sql);
+            using (var rdr = factory.CreateReader(_sql))
             if (rdr.HasRows)
             {
                 while (rdr.Read())
@@ -248,7 +248,7 @@ namespace JalviZo.Repository
             int Guncellenecek_ID = factory.CreateNonQuery(_sql);
             if (Guncellenecek_ID > 0)
             {
-                dto = GetPUB_OZLUKDOSYASI(Guncellenecek_ID);
+                dto = GetPUB_OZLUKDOSYASI_kayitdamga_Search_GenericList(PUB_OZLUKDOSYASIdto._KAYITDAMGA).FirstOrDefault();
             }
             return dto;
         }

@@ -83,6 +83,7 @@ namespace JalviZo.Repository
                     items.Add(item);
                 }
             }
+            recdr.Close();
             return items;
         }
         /// <summary>
@@ -125,6 +126,7 @@ namespace JalviZo.Repository
                     items.Add(item);
                 }
             }
+            recdr.Close();
             return items;
         }
         /// <summary>
@@ -153,9 +155,9 @@ namespace JalviZo.Repository
             param.Add(PUB_PDKSGRUPLARdto._FIRMNMBR.ToString());
             param.Add(PUB_PDKSGRUPLARdto._FIRMYEAR.ToString());
             param.Add(PUB_PDKSGRUPLARdto._FIRSTUSER);
-            param.Add(!(PUB_PDKSGRUPLARdto._FIRSTDATE == null) ? string.Format("{0:d.M.yyyy}", PUB_PDKSGRUPLARdto._FIRSTDATE.ToString()) : null);
+            param.Add(!(PUB_PDKSGRUPLARdto._FIRSTDATE == null) ? string.Format("{0:d.M.yyyy}", PUB_PDKSGRUPLARdto._FIRSTDATE) : null);
             param.Add(PUB_PDKSGRUPLARdto._EDITUSER);
-            param.Add(!(PUB_PDKSGRUPLARdto._EDITDATE == null) ? string.Format("{0:d.M.yyyy}", PUB_PDKSGRUPLARdto._EDITDATE.ToString()) : null);
+            param.Add(!(PUB_PDKSGRUPLARdto._EDITDATE == null) ? string.Format("{0:d.M.yyyy}", PUB_PDKSGRUPLARdto._EDITDATE) : null);
             var query = helper.QueryCommand("PUB_PDKSGRUPLAR", CommandTypes.Insert, param);
             if (factory.CreateNonQuery(query, false) > 0)
             {
@@ -201,6 +203,7 @@ namespace JalviZo.Repository
                     item._EDITDATE = (DateTime)(recdr["editdate"] == DBNull.Value ? DateTime.MinValue : recdr["editdate"]);
                 }
             }
+            recdr.Close();
             return item;
         }
         /// <summary>
@@ -228,9 +231,9 @@ namespace JalviZo.Repository
             param.Add(PUB_PDKSGRUPLARdto._FIRMNMBR.ToString());
             param.Add(PUB_PDKSGRUPLARdto._FIRMYEAR.ToString());
             param.Add(PUB_PDKSGRUPLARdto._FIRSTUSER);
-            param.Add(!(PUB_PDKSGRUPLARdto._FIRSTDATE == null) ? string.Format("{0:d.M.yyyy}", PUB_PDKSGRUPLARdto._FIRSTDATE.ToString()) : null);
+            param.Add(!(PUB_PDKSGRUPLARdto._FIRSTDATE == null) ? string.Format("{0:d.M.yyyy}", PUB_PDKSGRUPLARdto._FIRSTDATE) : null);
             param.Add(PUB_PDKSGRUPLARdto._EDITUSER);
-            param.Add(!(PUB_PDKSGRUPLARdto._EDITDATE == null) ? string.Format("{0:d.M.yyyy}", PUB_PDKSGRUPLARdto._EDITDATE.ToString()) : null);
+            param.Add(!(PUB_PDKSGRUPLARdto._EDITDATE == null) ? string.Format("{0:d.M.yyyy}", PUB_PDKSGRUPLARdto._EDITDATE) : null);
             var query = helper.QueryCommand("PUB_PDKSGRUPLAR", CommandTypes.Insert, param);
             // The value returned by CreateNonQuery is passed straight to GetPUB_PDKSGRUPLAR as the
             // ID.
@@ -281,9 +284,9 @@ namespace JalviZo.Repository
             param.Add(PUB_PDKSGRUPLARdto._FIRMNMBR.ToString());
             param.Add(PUB_PDKSGRUPLARdto._FIRMYEAR.ToString());
             param.Add(PUB_PDKSGRUPLARdto._FIRSTUSER);
-            param.Add(!(PUB_PDKSGRUPLARdto._FIRSTDATE == null) ? string.Format("{0:d.M.yyyy}", PUB_PDKSGRUPLARdto._FIRSTDATE.ToString()) : null);
+            param.Add(!(PUB_PDKSGRUPLARdto._FIRSTDATE == null) ? string.Format("{0:d.M.yyyy}", PUB_PDKSGRUPLARdto._FIRSTDATE) : null);
             param.Add(PUB_PDKSGRUPLARdto._EDITUSER);
-            param.Add(!(PUB_PDKSGRUPLARdto._EDITDATE == null) ? string.Format("{0:d.M.yyyy}", PUB_PDKSGRUPLARdto._EDITDATE.ToString()) : null);
+            param.Add(!(PUB_PDKSGRUPLARdto._EDITDATE == null) ? string.Format("{0:d.M.yyyy}", PUB_PDKSGRUPLARdto._EDITDATE) : null);
             // A DTO whose ID matches no row gives a count of 0 and a false result.
             var query = helper.QueryCommand("PUB_PDKSGRUPLAR", CommandTypes.Update, param);
             if (factory.CreateNonQuery(query, false) > 0)

@@ -73,8 +73,8 @@ namespace JalviZo.Repository
                     entityItem._CALISMADUZENIKODU = ((dr["calismaduzenikodu"].ToString() != "") ? Convert.ToInt32(dr["calismaduzenikodu"]) : 0);                                                                       
                     entityItem._CALISMAHAREKETTIPI = ((dr["calismaharekettipi"].ToString() != "") ? Convert.ToInt32(dr["calismaharekettipi"]) : 0);                                                       
                     entityItem._HAREKETSIRANO = ((dr["hareketsirano"].ToString() != "") ? Convert.ToInt32(dr["hareketsirano"]) : 0);                                                                       
-                    entityItem._GIRIS_SAAT = (DateTime)((DBNull.Value == dr["giris_saat"]) ? DateTime.MinValue : dr["giris_saat"]);                                                        
-                    entityItem._CIKIS_SAAT = (DateTime)((DBNull.Value == dr["cikis_saat"]) ? DateTime.MinValue : dr["cikis_saat"]);                                                        
+                    entityItem._GIRIS_SAAT = (DateTime?)((DBNull.Value == dr["giris_saat"]) ? null : dr["giris_saat"]);                                                        
+                    entityItem._CIKIS_SAAT = (DateTime?)((DBNull.Value == dr["cikis_saat"]) ? null : dr["cikis_saat"]);                                                        
                     entityItem._RPR_TARIH_GIRISCIKIS_FARK = (DateTime)((DBNull.Value == dr["rpr_tarih_giriscikis_fark"]) ? DateTime.MinValue : dr["rpr_tarih_giriscikis_fark"]);                                                        
                     entityItem._RPR_DK_GIRISCIKIS_FARK = ((dr["rpr_dk_giriscikis_fark"].ToString() != "") ? float.Parse(dr["rpr_dk_giriscikis_fark"].ToString()) : 0);                                                                       
                     entityItem._RPR_SAYI_GIRISCIKIS_FARK = ((dr["rpr_sayi_giriscikis_fark"].ToString() != "") ? float.Parse(dr["rpr_sayi_giriscikis_fark"].ToString()) : 0);                                                                       
@@ -168,6 +168,8 @@ namespace JalviZo.Repository
 				    entitylist.Add(entityItem);
                 }
             }
+			dr.Close();
+			factory.Close();
 			
 			return entitylist;
         }
@@ -206,8 +208,8 @@ namespace JalviZo.Repository
                     entityItem._CALISMADUZENIKODU = ((dr["calismaduzenikodu"].ToString() != "") ? Convert.ToInt32(dr["calismaduzenikodu"]) : 0);                                                                       
                     entityItem._CALISMAHAREKETTIPI = ((dr["calismaharekettipi"].ToString() != "") ? Convert.ToInt32(dr["calismaharekettipi"]) : 0);                                                       
                     entityItem._HAREKETSIRANO = ((dr["hareketsirano"].ToString() != "") ? Convert.ToInt32(dr["hareketsirano"]) : 0);                                                                       
-                    entityItem._GIRIS_SAAT = (DateTime)((DBNull.Value == dr["giris_saat"]) ? DateTime.MinValue : dr["giris_saat"]);                                                        
-                    entityItem._CIKIS_SAAT = (DateTime)((DBNull.Value == dr["cikis_saat"]) ? DateTime.MinValue : dr["cikis_saat"]);                                                        
+                    entityItem._GIRIS_SAAT = (DateTime?)((DBNull.Value == dr["giris_saat"]) ? null : dr["giris_saat"]);                                                        
+                    entityItem._CIKIS_SAAT = (DateTime?)((DBNull.Value == dr["cikis_saat"]) ? null : dr["cikis_saat"]);                                                        
                     entityItem._RPR_TARIH_GIRISCIKIS_FARK = (DateTime)((DBNull.Value == dr["rpr_tarih_giriscikis_fark"]) ? DateTime.MinValue : dr["rpr_tarih_giriscikis_fark"]);                                                        
                     entityItem._RPR_DK_GIRISCIKIS_FARK = ((dr["rpr_dk_giriscikis_fark"].ToString() != "") ? float.Parse(dr["rpr_dk_giriscikis_fark"].ToString()) : 0);                                                                       
                     entityItem._RPR_SAYI_GIRISCIKIS_FARK = ((dr["rpr_sayi_giriscikis_fark"].ToString() != "") ? float.Parse(dr["rpr_sayi_giriscikis_fark"].ToString()) : 0);                                                                       
@@ -302,6 +304,8 @@ namespace JalviZo.Repository
                 }
             }
 			
+			dr.Close();
+			factory.Close();
 			return entitylist;
         }
 
@@ -471,8 +475,8 @@ namespace JalviZo.Repository
                     entityreturnvalue._CALISMADUZENIKODU = ((dr["calismaduzenikodu"].ToString() != "") ? Convert.ToInt32(dr["calismaduzenikodu"]) : 0);                    
                     entityreturnvalue._CALISMAHAREKETTIPI = ((dr["calismaharekettipi"].ToString() != "") ? Convert.ToInt32(dr["calismaharekettipi"]) : 0);                    
                     entityreturnvalue._HAREKETSIRANO = ((dr["hareketsirano"].ToString() != "") ? Convert.ToInt32(dr["hareketsirano"]) : 0);                    
-                    entityreturnvalue._GIRIS_SAAT = (DateTime)((DBNull.Value == dr["giris_saat"]) ? DateTime.MinValue : dr["giris_saat"]);                    
-                    entityreturnvalue._CIKIS_SAAT = (DateTime)((DBNull.Value == dr["cikis_saat"]) ? DateTime.MinValue : dr["cikis_saat"]);                    
+                    entityreturnvalue._GIRIS_SAAT = (DateTime?)((DBNull.Value == dr["giris_saat"]) ? null : dr["giris_saat"]);                    
+                    entityreturnvalue._CIKIS_SAAT = (DateTime?)((DBNull.Value == dr["cikis_saat"]) ? null : dr["cikis_saat"]);                    
                     entityreturnvalue._RPR_TARIH_GIRISCIKIS_FARK = (DateTime)((DBNull.Value == dr["rpr_tarih_giriscikis_fark"]) ? DateTime.MinValue : dr["rpr_tarih_giriscikis_fark"]);                    
                     entityreturnvalue._RPR_DK_GIRISCIKIS_FARK = ((dr["rpr_dk_giriscikis_fark"].ToString() != "") ? float.Parse(dr["rpr_dk_giriscikis_fark"].ToString()) : 0);                    
                     entityreturnvalue._RPR_SAYI_GIRISCIKIS_FARK = ((dr["rpr_sayi_giriscikis_fark"].ToString() != "") ? float.Parse(dr["rpr_sayi_giriscikis_fark"].ToString()) : 0);                    
@@ -565,6 +569,8 @@ namespace JalviZo.Repository
                 }
             }
 
+            dr.Close();
+            factory.Close();
             return entityreturnvalue;
         }
 

@@ -90,6 +90,7 @@ namespace JalviZo.Repository
                     dtolist.Add(dto);
                 }
             }
+            dr.Close();
             return dtolist;
         }
         #endregion
@@ -159,8 +160,8 @@ namespace JalviZo.Repository
            parameters.Add(PUB_PERSONELVARDIYASIdto._TOPLU_ISLEM_UQ);
            parameters.Add(Convert.ToInt16(PUB_PERSONELVARDIYASIdto._SECIM).ToString());
            parameters.Add(PUB_PERSONELVARDIYASIdto._ISEGIRISCIKIS_KAYITDAMGA);
-           parameters.Add(String.Format("{0:d.M.yyyy}", PUB_PERSONELVARDIYASIdto._DONEM.ToString()));
-           parameters.Add(String.Format("{0:d.M.yyyy}", PUB_PERSONELVARDIYASIdto._TARIH.ToString()));
+           parameters.Add(String.Format("{0:d.M.yyyy}", PUB_PERSONELVARDIYASIdto._DONEM));
+           parameters.Add(String.Format("{0:d.M.yyyy}", PUB_PERSONELVARDIYASIdto._TARIH));
            parameters.Add(PUB_PERSONELVARDIYASIdto._VARDIYANO.ToString());
            parameters.Add(PUB_PERSONELVARDIYASIdto._CALISMADUZENIKODU.ToString());
            parameters.Add(PUB_PERSONELVARDIYASIdto._MESAIUCRETTIPI.ToString());
@@ -173,9 +174,9 @@ namespace JalviZo.Repository
            parameters.Add(PUB_PERSONELVARDIYASIdto._FIRMNMBR.ToString());
            parameters.Add(PUB_PERSONELVARDIYASIdto._FIRMYEAR.ToString());
            parameters.Add(PUB_PERSONELVARDIYASIdto._FIRSTUSER);
-           parameters.Add(PUB_PERSONELVARDIYASIdto._FIRSTDATE == null ? null : String.Format("{0:d.M.yyyy}", PUB_PERSONELVARDIYASIdto._FIRSTDATE.ToString()));
+           parameters.Add(PUB_PERSONELVARDIYASIdto._FIRSTDATE == null ? null : String.Format("{0:d.M.yyyy}", PUB_PERSONELVARDIYASIdto._FIRSTDATE));
            parameters.Add(PUB_PERSONELVARDIYASIdto._EDITUSER);
-           parameters.Add(PUB_PERSONELVARDIYASIdto._EDITDATE == null ? null : String.Format("{0:d.M.yyyy}", PUB_PERSONELVARDIYASIdto._EDITDATE.ToString()));
+           parameters.Add(PUB_PERSONELVARDIYASIdto._EDITDATE == null ? null : String.Format("{0:d.M.yyyy}", PUB_PERSONELVARDIYASIdto._EDITDATE));
 
    
             string customCommandText = helper.QueryCommand("PUB_PERSONELVARDIYASI", CommandTypes.Insert,parameters);
@@ -257,8 +258,8 @@ namespace JalviZo.Repository
            parameters.Add(PUB_PERSONELVARDIYASIdto._TOPLU_ISLEM_UQ);
            parameters.Add(Convert.ToInt16(PUB_PERSONELVARDIYASIdto._SECIM).ToString());
            parameters.Add(PUB_PERSONELVARDIYASIdto._ISEGIRISCIKIS_KAYITDAMGA);
-           parameters.Add(String.Format("{0:d.M.yyyy}", PUB_PERSONELVARDIYASIdto._DONEM.ToString()));
-           parameters.Add(String.Format("{0:d.M.yyyy}", PUB_PERSONELVARDIYASIdto._TARIH.ToString()));
+           parameters.Add(String.Format("{0:d.M.yyyy}", PUB_PERSONELVARDIYASIdto._DONEM));
+           parameters.Add(String.Format("{0:d.M.yyyy}", PUB_PERSONELVARDIYASIdto._TARIH));
            parameters.Add(PUB_PERSONELVARDIYASIdto._VARDIYANO.ToString());
            parameters.Add(PUB_PERSONELVARDIYASIdto._CALISMADUZENIKODU.ToString());
            parameters.Add(PUB_PERSONELVARDIYASIdto._MESAIUCRETTIPI.ToString());
@@ -271,9 +272,9 @@ namespace JalviZo.Repository
            parameters.Add(PUB_PERSONELVARDIYASIdto._FIRMNMBR.ToString());
            parameters.Add(PUB_PERSONELVARDIYASIdto._FIRMYEAR.ToString());
            parameters.Add(PUB_PERSONELVARDIYASIdto._FIRSTUSER);
-           parameters.Add(PUB_PERSONELVARDIYASIdto._FIRSTDATE == null ? null : String.Format("{0:d.M.yyyy}", PUB_PERSONELVARDIYASIdto._FIRSTDATE.ToString()));
+           parameters.Add(PUB_PERSONELVARDIYASIdto._FIRSTDATE == null ? null : String.Format("{0:d.M.yyyy}", PUB_PERSONELVARDIYASIdto._FIRSTDATE));
            parameters.Add(PUB_PERSONELVARDIYASIdto._EDITUSER);
-           parameters.Add(PUB_PERSONELVARDIYASIdto._EDITDATE == null ? null : String.Format("{0:d.M.yyyy}", PUB_PERSONELVARDIYASIdto._EDITDATE.ToString()));
+           parameters.Add(PUB_PERSONELVARDIYASIdto._EDITDATE == null ? null : String.Format("{0:d.M.yyyy}", PUB_PERSONELVARDIYASIdto._EDITDATE));
 
    
             string customCommandText = helper.QueryCommand("PUB_PERSONELVARDIYASI", CommandTypes.Insert,parameters);
@@ -321,8 +322,8 @@ namespace JalviZo.Repository
            parameters.Add(PUB_PERSONELVARDIYASIdto._TOPLU_ISLEM_UQ);
            parameters.Add(Convert.ToInt16(PUB_PERSONELVARDIYASIdto._SECIM).ToString());
            parameters.Add(PUB_PERSONELVARDIYASIdto._ISEGIRISCIKIS_KAYITDAMGA);
-           parameters.Add(String.Format("{0:d.M.yyyy}", PUB_PERSONELVARDIYASIdto._DONEM.ToString()));
-           parameters.Add(String.Format("{0:d.M.yyyy}", PUB_PERSONELVARDIYASIdto._TARIH.ToString()));
+           parameters.Add(String.Format("{0:d.M.yyyy}", PUB_PERSONELVARDIYASIdto._DONEM));
+           parameters.Add(String.Format("{0:d.M.yyyy}", PUB_PERSONELVARDIYASIdto._TARIH));
            parameters.Add(PUB_PERSONELVARDIYASIdto._VARDIYANO.ToString());
            parameters.Add(PUB_PERSONELVARDIYASIdto._CALISMADUZENIKODU.ToString());
            parameters.Add(PUB_PERSONELVARDIYASIdto._MESAIUCRETTIPI.ToString());
@@ -335,9 +336,9 @@ namespace JalviZo.Repository
            parameters.Add(PUB_PERSONELVARDIYASIdto._FIRMNMBR.ToString());
            parameters.Add(PUB_PERSONELVARDIYASIdto._FIRMYEAR.ToString());
            parameters.Add(PUB_PERSONELVARDIYASIdto._FIRSTUSER);
-           parameters.Add(PUB_PERSONELVARDIYASIdto._FIRSTDATE == null ? null : String.Format("{0:d.M.yyyy}", PUB_PERSONELVARDIYASIdto._FIRSTDATE.ToString()));
+           parameters.Add(PUB_PERSONELVARDIYASIdto._FIRSTDATE == null ? null : String.Format("{0:d.M.yyyy}", PUB_PERSONELVARDIYASIdto._FIRSTDATE));
            parameters.Add(PUB_PERSONELVARDIYASIdto._EDITUSER);
-           parameters.Add(PUB_PERSONELVARDIYASIdto._EDITDATE == null ? null : String.Format("{0:d.M.yyyy}", PUB_PERSONELVARDIYASIdto._EDITDATE.ToString()));
+           parameters.Add(PUB_PERSONELVARDIYASIdto._EDITDATE == null ? null : String.Format("{0:d.M.yyyy}", PUB_PERSONELVARDIYASIdto._EDITDATE));
 
 
             string customCommandText = helper.QueryCommand("PUB_PERSONELVARDIYASI", CommandTypes.Update, parameters);

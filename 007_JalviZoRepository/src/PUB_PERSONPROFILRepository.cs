@@ -43,7 +43,7 @@ namespace JalviZo.Repository
             List<PUB_PERSONPROFILDTO> ListGetir = new List<PUB_PERSONPROFILDTO>();
             factory.Open();
 
-            DbDataReader Getir = factory.CreateReader(Komut);
+            using (DbDataReader Getir = factory.CreateReader(Komut))
 
             if (Getir.HasRows)
             {
@@ -103,7 +103,7 @@ namespace JalviZo.Repository
             List<PUB_PERSONPROFILDTO> ListGetir = new List<PUB_PERSONPROFILDTO>();
             factory.Open();
 
-            DbDataReader Getir = factory.CreateReader(Komut);
+            using (DbDataReader Getir = factory.CreateReader(Komut))
 
             if (Getir.HasRows)
             {
@@ -209,7 +209,7 @@ namespace JalviZo.Repository
 
             factory.Open();
 
-            DbDataReader Al = factory.CreateReader(Getir);
+            using (DbDataReader Al = factory.CreateReader(Getir))
 
             if (Al.HasRows)
             {

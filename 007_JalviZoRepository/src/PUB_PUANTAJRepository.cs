@@ -46,7 +46,7 @@ namespace JalviZo.Repository
             List<PUB_PUANTAJDTO> Liste = new List<PUB_PUANTAJDTO>();
             factory.Open();
             PUB_PUANTAJDTO DTO = null;
-            DbDataReader dr = factory.CreateReader(sqlSorgu, false);
+            using (DbDataReader dr = factory.CreateReader(sqlSorgu, false))
             if (dr.HasRows)
             {
                 while (dr.Read())
@@ -95,7 +95,7 @@ namespace JalviZo.Repository
             List<PUB_PUANTAJDTO> Liste = new List<PUB_PUANTAJDTO>();
             factory.Open();
             PUB_PUANTAJDTO DTO = null;
-            DbDataReader dr = factory.CreateReader(sqlSorgu, false);
+            using (DbDataReader dr = factory.CreateReader(sqlSorgu, false))
             if (dr.HasRows)
             {
                 while (dr.Read())
@@ -145,7 +145,7 @@ namespace JalviZo.Repository
             parametreler.Add(PUB_PUANTAJdto._ISARET.ToString());
             parametreler.Add(PUB_PUANTAJdto._IMGIDX.ToString());
             parametreler.Add(PUB_PUANTAJdto._ISEGIRISCIKIS_KAYITDAMGA);
-            parametreler.Add(PUB_PUANTAJdto._DONEM == null ? null : string.Format("{0:d.M.yyyy}", PUB_PUANTAJdto._DONEM.ToString()));
+            parametreler.Add(PUB_PUANTAJdto._DONEM == null ? null : string.Format("{0:d.M.yyyy}", PUB_PUANTAJdto._DONEM));
             parametreler.Add(PUB_PUANTAJdto._PROFIL_NO.ToString());
             parametreler.Add(PUB_PUANTAJdto._TABSIGKODU);
             parametreler.Add(PUB_PUANTAJdto._CALISMAYERI.ToString());
@@ -165,9 +165,9 @@ namespace JalviZo.Repository
             parametreler.Add(PUB_PUANTAJdto._FIRMNMBR.ToString());
             parametreler.Add(PUB_PUANTAJdto._FIRMYEAR.ToString());
             parametreler.Add(PUB_PUANTAJdto._FIRSTUSER);
-            parametreler.Add(PUB_PUANTAJdto._FIRSTDATE == null ? null : string.Format("{0:d.M.yyyy}", PUB_PUANTAJdto._FIRSTDATE.ToString()));
+            parametreler.Add(PUB_PUANTAJdto._FIRSTDATE == null ? null : string.Format("{0:d.M.yyyy}", PUB_PUANTAJdto._FIRSTDATE));
             parametreler.Add(PUB_PUANTAJdto._EDITUSER);
-            parametreler.Add(PUB_PUANTAJdto._EDITDATE == null ? null : string.Format("{0:d.M.yyyy}", PUB_PUANTAJdto._EDITDATE.ToString()));
+            parametreler.Add(PUB_PUANTAJdto._EDITDATE == null ? null : string.Format("{0:d.M.yyyy}", PUB_PUANTAJdto._EDITDATE));
 			string sqlsorgu = helper.QueryCommand("PUB_PUANTAJ", CommandTypes.Insert, parametreler); 
             if (factory.CreateNonQuery(sqlsorgu, false) > 0){Kontrol = true;}
             return Kontrol;
@@ -180,7 +180,7 @@ namespace JalviZo.Repository
             parametreler.Add(ID.ToString());
             string sqlSorgu = helper.QueryCommand("PUB_PUANTAJ", CommandTypes.SelectForParam, parametreler);
             factory.Open();
-            DbDataReader dr = factory.CreateReader(sqlSorgu, false);
+            using (DbDataReader dr = factory.CreateReader(sqlSorgu, false))
             if (dr.HasRows)
             {
                 while (dr.Read())
@@ -229,7 +229,7 @@ namespace JalviZo.Repository
             parametreler.Add(PUB_PUANTAJdto._ISARET.ToString());
             parametreler.Add(PUB_PUANTAJdto._IMGIDX.ToString());
             parametreler.Add(PUB_PUANTAJdto._ISEGIRISCIKIS_KAYITDAMGA);
-            parametreler.Add(PUB_PUANTAJdto._DONEM == null ? null : string.Format("{0:d.M.yyyy}", PUB_PUANTAJdto._DONEM.ToString()));
+            parametreler.Add(PUB_PUANTAJdto._DONEM == null ? null : string.Format("{0:d.M.yyyy}", PUB_PUANTAJdto._DONEM));
             parametreler.Add(PUB_PUANTAJdto._PROFIL_NO.ToString());
             parametreler.Add(PUB_PUANTAJdto._TABSIGKODU);
             parametreler.Add(PUB_PUANTAJdto._CALISMAYERI.ToString());
@@ -249,9 +249,9 @@ namespace JalviZo.Repository
             parametreler.Add(PUB_PUANTAJdto._FIRMNMBR.ToString());
             parametreler.Add(PUB_PUANTAJdto._FIRMYEAR.ToString());
             parametreler.Add(PUB_PUANTAJdto._FIRSTUSER);
-            parametreler.Add(PUB_PUANTAJdto._FIRSTDATE == null ? null : string.Format("{0:d.M.yyyy}", PUB_PUANTAJdto._FIRSTDATE.ToString()));
+            parametreler.Add(PUB_PUANTAJdto._FIRSTDATE == null ? null : string.Format("{0:d.M.yyyy}", PUB_PUANTAJdto._FIRSTDATE));
             parametreler.Add(PUB_PUANTAJdto._EDITUSER);
-            parametreler.Add(PUB_PUANTAJdto._EDITDATE == null ? null : string.Format("{0:d.M.yyyy}", PUB_PUANTAJdto._EDITDATE.ToString()));
+            parametreler.Add(PUB_PUANTAJdto._EDITDATE == null ? null : string.Format("{0:d.M.yyyy}", PUB_PUANTAJdto._EDITDATE));
             string sqlsorgu = helper.QueryCommand("PUB_PUANTAJ", CommandTypes.Insert, parametreler);
             int retint = factory.CreateNonQuery(sqlsorgu, false);
             if (retint > 0){DTO = GetPUB_PUANTAJ(retint);}
@@ -278,7 +278,7 @@ namespace JalviZo.Repository
             parametreler.Add(PUB_PUANTAJdto._ISARET.ToString());
             parametreler.Add(PUB_PUANTAJdto._IMGIDX.ToString());
             parametreler.Add(PUB_PUANTAJdto._ISEGIRISCIKIS_KAYITDAMGA);
-            parametreler.Add(PUB_PUANTAJdto._DONEM == null ? null : string.Format("{0:d.M.yyyy}", PUB_PUANTAJdto._DONEM.ToString()));
+            parametreler.Add(PUB_PUANTAJdto._DONEM == null ? null : string.Format("{0:d.M.yyyy}", PUB_PUANTAJdto._DONEM));
             parametreler.Add(PUB_PUANTAJdto._PROFIL_NO.ToString());
             parametreler.Add(PUB_PUANTAJdto._TABSIGKODU);
             parametreler.Add(PUB_PUANTAJdto._CALISMAYERI.ToString());
@@ -298,9 +298,9 @@ namespace JalviZo.Repository
             parametreler.Add(PUB_PUANTAJdto._FIRMNMBR.ToString());
             parametreler.Add(PUB_PUANTAJdto._FIRMYEAR.ToString());
             parametreler.Add(PUB_PUANTAJdto._FIRSTUSER);
-            parametreler.Add(PUB_PUANTAJdto._FIRSTDATE == null ? null : string.Format("{0:d.M.yyyy}", PUB_PUANTAJdto._FIRSTDATE.ToString()));
+            parametreler.Add(PUB_PUANTAJdto._FIRSTDATE == null ? null : string.Format("{0:d.M.yyyy}", PUB_PUANTAJdto._FIRSTDATE));
             parametreler.Add(PUB_PUANTAJdto._EDITUSER);
-            parametreler.Add(PUB_PUANTAJdto._EDITDATE == null ? null : string.Format("{0:d.M.yyyy}", PUB_PUANTAJdto._EDITDATE.ToString()));
+            parametreler.Add(PUB_PUANTAJdto._EDITDATE == null ? null : string.Format("{0:d.M.yyyy}", PUB_PUANTAJdto._EDITDATE));
             string sqlsorgu = helper.QueryCommand("PUB_PUANTAJ", CommandTypes.Update, parametreler);
             if (factory.CreateNonQuery(sqlsorgu, false) > 0) { Kontrol = true; }
             return Kontrol;

@@ -92,6 +92,7 @@ namespace JalviZo.Repository
 					ADTO.Add(PUB_PUANTAJSAATDETAYdto);
 				}
 
+            dr.Close();
             return ADTO;
 
         }
@@ -188,6 +189,7 @@ namespace JalviZo.Repository
 					ADTO.Add(PUB_PUANTAJSAATDETAYdto);
 				}
 
+            dr.Close();
             return ADTO;
 
         }
@@ -303,6 +305,7 @@ namespace JalviZo.Repository
 					PUB_PUANTAJSAATDETAYdto._EDITDATE = Convert.ToDateTime(dr[@"editdate"] == DBNull.Value ? DateTime.MinValue : dr[@"editdate"]);
 				}
 
+			dr.Close();
 			return PUB_PUANTAJSAATDETAYdto;
 				
 

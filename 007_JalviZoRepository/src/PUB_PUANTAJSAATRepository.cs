@@ -99,6 +99,7 @@ namespace JalviZo.Repository
                     _PUB_PUANTAJSAATGenericList.Add(_PUB_PUANTAJSAATdto);
                 }
             }
+            dr.Close();
             return _PUB_PUANTAJSAATGenericList;
         }
         public List<PUB_PUANTAJSAATDTO> GetPUB_PUANTAJSAAT_kayitdamga_Search_GenericList(String kayitdamga)
@@ -503,6 +504,7 @@ namespace JalviZo.Repository
                     _PUB_PUANTAJSAATdto._EDITDATE = eMethods.toDateTimeN(dr["editdate"]);
                 }
             }
+            dr.Close();
             return _PUB_PUANTAJSAATdto;
         }
         public PUB_PUANTAJSAATDTO InsertedandgetGetPUB_PUANTAJSAAT(PUB_PUANTAJSAATDTO PUB_PUANTAJSAATdto)

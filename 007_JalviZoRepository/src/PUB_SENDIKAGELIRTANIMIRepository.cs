@@ -38,7 +38,8 @@ namespace JalviZo.Repository
             List<PUB_SENDIKAGELIRTANIMIDTO> genericList = new List<PUB_SENDIKAGELIRTANIMIDTO>();
             factory.Open();
             PUB_SENDIKAGELIRTANIMIDTO dto = null;
-            DbDataReader rdr = factory.CreateReader(query, false);
+            using (DbDataReader rdr = factory.CreateReader(query, false))
+            {
             if (rdr.HasRows)
             {
                 while (rdr.Read())
@@ -54,8 +55,8 @@ namespace JalviZo.Repository
                     dto._SENDIKA_GRUPNO = Convert.ToInt32(rdr["sendika_grupno"].ToString() != "" ? Convert.ToInt32(rdr["sendika_grupno"]) : 0);
                     dto._SENDIKA_DONEM = Convert.ToDateTime(rdr["sendika_donem"] == DBNull.Value ? DateTime.MinValue : rdr["sendika_donem"]);
                     dto._SENDIKA_SIRANO = Convert.ToInt32(rdr["sendika_sirano"].ToString() != "" ? Convert.ToInt32(rdr["sendika_sirano"]) : 0);
-                    dto._SENDIKA_BASTARIHSAAT = Convert.ToDateTime(rdr["sendika_bastarihsaat"] == DBNull.Value ? DateTime.MinValue : rdr["sendika_bastarihsaat"]);
-                    dto._SENDIKA_BITTARIHSAAT = Convert.ToDateTime(rdr["sendika_bittarihsaat"] == DBNull.Value ? DateTime.MinValue : rdr["sendika_bittarihsaat"]);
+                    dto._SENDIKA_BASTARIHSAAT = rdr["sendika_bastarihsaat"] == DBNull.Value ? (DateTime?)null : Convert.ToDateTime(rdr["sendika_bastarihsaat"]);
+                    dto._SENDIKA_BITTARIHSAAT = rdr["sendika_bittarihsaat"] == DBNull.Value ? (DateTime?)null : Convert.ToDateTime(rdr["sendika_bittarihsaat"]);
                     dto._SENDIKA_UCRETKAYNAK = Convert.ToInt32(rdr["sendika_ucretkaynak"].ToString() != "" ? Convert.ToInt32(rdr["sendika_ucretkaynak"]) : 0);
                     dto._SENDIKA_TUTAR = Convert.ToDecimal(rdr["sendika_tutar"].ToString() != "" ? Convert.ToDecimal(rdr["sendika_tutar"]) : 0);
                     dto._SENDIKA_BOLEN = Convert.ToInt32(rdr["sendika_bolen"].ToString() != "" ? Convert.ToInt32(rdr["sendika_bolen"]) : 0);
@@ -68,11 +69,12 @@ namespace JalviZo.Repository
                     dto._FIRMNMBR = Convert.ToInt32(rdr["firmnmbr"].ToString() != "" ? Convert.ToInt32(rdr["firmnmbr"]) : 0);
                     dto._FIRMYEAR = Convert.ToInt32(rdr["firmyear"].ToString() != "" ? Convert.ToInt32(rdr["firmyear"]) : 0);
                     dto._FIRSTUSER = (rdr["firstuser"].ToString());
-                    dto._FIRSTDATE = Convert.ToDateTime(rdr["firstdate"] == DBNull.Value ? DateTime.MinValue : rdr["firstdate"]);
+                    dto._FIRSTDATE = rdr["firstdate"] == DBNull.Value ? (DateTime?)null : Convert.ToDateTime(rdr["firstdate"]);
                     dto._EDITUSER = (rdr["edituser"].ToString());
-                    dto._EDITDATE = Convert.ToDateTime(rdr["editdate"] == DBNull.Value ? DateTime.MinValue : rdr["editdate"]);
+                    dto._EDITDATE = rdr["editdate"] == DBNull.Value ? (DateTime?)null : Convert.ToDateTime(rdr["editdate"]);
                     genericList.Add(dto);
                 }
+            }
             }
             return genericList;
         }
@@ -84,7 +86,8 @@ namespace JalviZo.Repository
             List<PUB_SENDIKAGELIRTANIMIDTO> genericList = new List<PUB_SENDIKAGELIRTANIMIDTO>();
             factory.Open();
             PUB_SENDIKAGELIRTANIMIDTO dto = null;
-            DbDataReader rdr = factory.CreateReader(query, false);
+            using (DbDataReader rdr = factory.CreateReader(query, false))
+            {
             if (rdr.HasRows)
             {
                 while (rdr.Read())
@@ -100,8 +103,8 @@ namespace JalviZo.Repository
                     dto._SENDIKA_GRUPNO = Convert.ToInt32(rdr["sendika_grupno"].ToString() != "" ? Convert.ToInt32(rdr["sendika_grupno"]) : 0);
                     dto._SENDIKA_DONEM = Convert.ToDateTime(rdr["sendika_donem"] == DBNull.Value ? DateTime.MinValue : rdr["sendika_donem"]);
                     dto._SENDIKA_SIRANO = Convert.ToInt32(rdr["sendika_sirano"].ToString() != "" ? Convert.ToInt32(rdr["sendika_sirano"]) : 0);
-                    dto._SENDIKA_BASTARIHSAAT = Convert.ToDateTime(rdr["sendika_bastarihsaat"] == DBNull.Value ? DateTime.MinValue : rdr["sendika_bastarihsaat"]);
-                    dto._SENDIKA_BITTARIHSAAT = Convert.ToDateTime(rdr["sendika_bittarihsaat"] == DBNull.Value ? DateTime.MinValue : rdr["sendika_bittarihsaat"]);
+                    dto._SENDIKA_BASTARIHSAAT = rdr["sendika_bastarihsaat"] == DBNull.Value ? (DateTime?)null : Convert.ToDateTime(rdr["sendika_bastarihsaat"]);
+                    dto._SENDIKA_BITTARIHSAAT = rdr["sendika_bittarihsaat"] == DBNull.Value ? (DateTime?)null : Convert.ToDateTime(rdr["sendika_bittarihsaat"]);
                     dto._SENDIKA_UCRETKAYNAK = Convert.ToInt32(rdr["sendika_ucretkaynak"].ToString() != "" ? Convert.ToInt32(rdr["sendika_ucretkaynak"]) : 0);
                     dto._SENDIKA_TUTAR = Convert.ToDecimal(rdr["sendika_tutar"].ToString() != "" ? Convert.ToDecimal(rdr["sendika_tutar"]) : 0);
                     dto._SENDIKA_BOLEN = Convert.ToInt32(rdr["sendika_bolen"].ToString() != "" ? Convert.ToInt32(rdr["sendika_bolen"]) : 0);
@@ -114,11 +117,12 @@ namespace JalviZo.Repository
                     dto._FIRMNMBR = Convert.ToInt32(rdr["firmnmbr"].ToString() != "" ? Convert.ToInt32(rdr["firmnmbr"]) : 0);
                     dto._FIRMYEAR = Convert.ToInt32(rdr["firmyear"].ToString() != "" ? Convert.ToInt32(rdr["firmyear"]) : 0);
                     dto._FIRSTUSER = (rdr["firstuser"].ToString());
-                    dto._FIRSTDATE = Convert.ToDateTime(rdr["firstdate"] == DBNull.Value ? DateTime.MinValue : rdr["firstdate"]);
+                    dto._FIRSTDATE = rdr["firstdate"] == DBNull.Value ? (DateTime?)null : Convert.ToDateTime(rdr["firstdate"]);
                     dto._EDITUSER = (rdr["edituser"].ToString());
-                    dto._EDITDATE = Convert.ToDateTime(rdr["editdate"] == DBNull.Value ? DateTime.MinValue : rdr["editdate"]);
+                    dto._EDITDATE = rdr["editdate"] == DBNull.Value ? (DateTime?)null : Convert.ToDateTime(rdr["editdate"]);
                     genericList.Add(dto);
                 }
+            }
             }
             return genericList;
         }
@@ -168,7 +172,8 @@ namespace JalviZo.Repository
             paramList.Add(ID.ToString());
             string query = helper.QueryCommand("PUB_SENDIKAGELIRTANIMI", CommandTypes.SelectForParam, paramList);
             factory.Open();
-            DbDataReader rdr = factory.CreateReader(query, false);
+            using (DbDataReader rdr = factory.CreateReader(query, false))
+            {
             if (rdr.HasRows)
             {
                 while (rdr.Read())
@@ -184,8 +189,8 @@ namespace JalviZo.Repository
                     genericList._SENDIKA_GRUPNO = Convert.ToInt32(rdr["sendika_grupno"].ToString() != "" ? Convert.ToInt32(rdr["sendika_grupno"]) : 0);
                     genericList._SENDIKA_DONEM = Convert.ToDateTime(rdr["sendika_donem"] == DBNull.Value ? DateTime.MinValue : rdr["sendika_donem"]);
                     genericList._SENDIKA_SIRANO = Convert.ToInt32(rdr["sendika_sirano"].ToString() != "" ? Convert.ToInt32(rdr["sendika_sirano"]) : 0);
-                    genericList._SENDIKA_BASTARIHSAAT = Convert.ToDateTime(rdr["sendika_bastarihsaat"] == DBNull.Value ? DateTime.MinValue : rdr["sendika_bastarihsaat"]);
-                    genericList._SENDIKA_BITTARIHSAAT = Convert.ToDateTime(rdr["sendika_bittarihsaat"] == DBNull.Value ? DateTime.MinValue : rdr["sendika_bittarihsaat"]);
+                    genericList._SENDIKA_BASTARIHSAAT = rdr["sendika_bastarihsaat"] == DBNull.Value ? (DateTime?)null : Convert.ToDateTime(rdr["sendika_bastarihsaat"]);
+                    genericList._SENDIKA_BITTARIHSAAT = rdr["sendika_bittarihsaat"] == DBNull.Value ? (DateTime?)null : Convert.ToDateTime(rdr["sendika_bittarihsaat"]);
                     genericList._SENDIKA_UCRETKAYNAK = Convert.ToInt32(rdr["sendika_ucretkaynak"].ToString() != "" ? Convert.ToInt32(rdr["sendika_ucretkaynak"]) : 0);
                     genericList._SENDIKA_TUTAR = Convert.ToDecimal(rdr["sendika_tutar"].ToString() != "" ? Convert.ToDecimal(rdr["sendika_tutar"]) : 0);
                     genericList._SENDIKA_BOLEN = Convert.ToInt32(rdr["sendika_bolen"].ToString() != "" ? Convert.ToInt32(rdr["sendika_bolen"]) : 0);
@@ -198,10 +203,11 @@ namespace JalviZo.Repository
                     genericList._FIRMNMBR = Convert.ToInt32(rdr["firmnmbr"].ToString() != "" ? Convert.ToInt32(rdr["firmnmbr"]) : 0);
                     genericList._FIRMYEAR = Convert.ToInt32(rdr["firmyear"].ToString() != "" ? Convert.ToInt32(rdr["firmyear"]) : 0);
                     genericList._FIRSTUSER = (rdr["firstuser"].ToString());
-                    genericList._FIRSTDATE = Convert.ToDateTime(rdr["firstdate"] == DBNull.Value ? DateTime.MinValue : rdr["firstdate"]);
+                    genericList._FIRSTDATE = rdr["firstdate"] == DBNull.Value ? (DateTime?)null : Convert.ToDateTime(rdr["firstdate"]);
                     genericList._EDITUSER = (rdr["edituser"].ToString());
-                    genericList._EDITDATE = Convert.ToDateTime(rdr["editdate"] == DBNull.Value ? DateTime.MinValue : rdr["editdate"]);
+                    genericList._EDITDATE = rdr["editdate"] == DBNull.Value ? (DateTime?)null : Convert.ToDateTime(rdr["editdate"]);
                 }
+            }
             }
             return genericList;
         }

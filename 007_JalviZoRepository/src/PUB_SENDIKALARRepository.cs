@@ -35,7 +35,7 @@ public class PUB_SENDIKALARRepository : RalvaroBaseRepository, IBaseRepository
         factory.Open();
         PUB_SENDIKALARDTO PUB_SENDIKALARdto = null;
         
-        DbDataReader drrd = factory.CreateReader(commandString, false);
+        using (DbDataReader drrd = factory.CreateReader(commandString, false))
         if(drrd.HasRows)
         {
             while(drrd.Read())
@@ -161,7 +161,7 @@ public class PUB_SENDIKALARRepository : RalvaroBaseRepository, IBaseRepository
         string commandText = helper.QueryCommand("PUB_SENDIKALAR", CommandTypes.SelectForParam, liste);
 
         factory.Open();
-        DbDataReader drrd = factory.CreateReader(commandText, false);
+        using (DbDataReader drrd = factory.CreateReader(commandText, false))
         if(drrd.HasRows)
         {
             while(drrd.Read())

@@ -143,9 +143,9 @@ namespace JalviZo.Repository
             parameters.Add(PUB_SENDIKATABLOdto._FIRMNMBR.ToString());
             parameters.Add(PUB_SENDIKATABLOdto._FIRMYEAR.ToString());
             parameters.Add(PUB_SENDIKATABLOdto._FIRSTUSER);
-            parameters.Add(PUB_SENDIKATABLOdto._FIRSTDATE == null ? null : string.Format("{0:d.M.yyyy}", PUB_SENDIKATABLOdto._FIRSTDATE.ToString()));
+            parameters.Add(PUB_SENDIKATABLOdto._FIRSTDATE == null ? null : string.Format("{0:d.M.yyyy}", PUB_SENDIKATABLOdto._FIRSTDATE));
             parameters.Add(PUB_SENDIKATABLOdto._EDITUSER);
-            parameters.Add(PUB_SENDIKATABLOdto._EDITDATE == null ? null : string.Format("{0:d.M.yyyy}", PUB_SENDIKATABLOdto._EDITDATE.ToString()));
+            parameters.Add(PUB_SENDIKATABLOdto._EDITDATE == null ? null : string.Format("{0:d.M.yyyy}", PUB_SENDIKATABLOdto._EDITDATE));
             string queryCommand = helper.QueryCommand("PUB_SENDIKATABLO", CommandTypes.Insert, parameters);
             if (factory.CreateNonQuery(queryCommand) > 0)
             {

@@ -33,7 +33,7 @@ namespace JalviZo.Repository
             List<PUB_SGKEKSIKGUNDTO> result_List = new List<PUB_SGKEKSIKGUNDTO>();
             factory.Open();
             PUB_SGKEKSIKGUNDTO PUB_SGKEKSIKGUNdto = null;
-            DbDataReader reader = factory.CreateReader(query, false);
+            using (DbDataReader reader = factory.CreateReader(query, false))
             if (reader.HasRows)
             {
 
@@ -84,7 +84,7 @@ namespace JalviZo.Repository
             List<PUB_SGKEKSIKGUNDTO> result_List = new List<PUB_SGKEKSIKGUNDTO>();
             factory.Open();
             PUB_SGKEKSIKGUNDTO PUB_SGKEKSIKGUNdto = null;
-            DbDataReader reader = factory.CreateReader(query, false);
+            using (DbDataReader reader = factory.CreateReader(query, false))
             if (reader.HasRows)
             {
 
@@ -179,7 +179,7 @@ namespace JalviZo.Repository
 
             string query = helper.QueryCommand("PUB_SGKEKSIKGUN", CommandTypes.SelectForParam, param);
             factory.Open();
-            DbDataReader reader = factory.CreateReader(query, false);
+            using (DbDataReader reader = factory.CreateReader(query, false))
             if (reader.HasRows)
             {
                 while (reader.Read())

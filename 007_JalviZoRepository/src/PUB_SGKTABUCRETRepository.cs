@@ -27,7 +27,7 @@ namespace JalviZo.Repository
             List<PUB_SGKTABUCRETDTO> list = new List<PUB_SGKTABUCRETDTO>();
             factory.Open();
             PUB_SGKTABUCRETDTO dto = null;
-            DbDataReader reader = factory.CreateReader(query, false);
+            using (DbDataReader reader = factory.CreateReader(query, false))
             if (reader.HasRows)
             {
                 while (reader.Read())
@@ -69,7 +69,7 @@ namespace JalviZo.Repository
             List<PUB_SGKTABUCRETDTO> list = new List<PUB_SGKTABUCRETDTO>();
             factory.Open();
             PUB_SGKTABUCRETDTO dto = null;
-            DbDataReader reader = factory.CreateReader(query, false);
+            using (DbDataReader reader = factory.CreateReader(query, false))
             if (reader.HasRows)
             {
                 while (reader.Read())
@@ -141,7 +141,7 @@ namespace JalviZo.Repository
              parameters.Add(""+ID);
             string query = helper.QueryCommand("PUB_SGKTABUCRET", CommandTypes.SelectForParam, parameters);
             factory.Open();
-            DbDataReader reader = factory.CreateReader(query, false);
+            using (DbDataReader reader = factory.CreateReader(query, false))
             if (reader.HasRows)
             {
                 while (reader.Read())

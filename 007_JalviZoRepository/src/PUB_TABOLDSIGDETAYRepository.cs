@@ -64,6 +64,7 @@ PUB_TABOLDSIGDETAYdto._EDITDATE = (DateTime)(reader["editdate"] == DBNull.Value 
                     t.Add(PUB_TABOLDSIGDETAYdto);
                 }
             }
+            reader.Close();
             return t;
         }
 
@@ -108,6 +109,7 @@ PUB_TABOLDSIGDETAYdto._EDITDATE = (DateTime)(reader["editdate"] == DBNull.Value 
                     t.Add(PUB_TABOLDSIGDETAYdto);
                 }
             }
+            reader.Close();
             return t;
         }
 
@@ -122,8 +124,8 @@ parameters.Add(PUB_TABOLDSIGDETAYdto._IMGIDX.ToString());
 parameters.Add(PUB_TABOLDSIGDETAYdto._ISEGIRISCIKIS_KAYITDAMGA);
 parameters.Add(PUB_TABOLDSIGDETAYdto._PROFIL_NO.ToString());
 parameters.Add(PUB_TABOLDSIGDETAYdto._TABSIGKODU);
-parameters.Add(string.Format("{0:d.M.yyyy}", PUB_TABOLDSIGDETAYdto._TARIH_BASLA.ToString()));
-parameters.Add(string.Format("{0:d.M.yyyy}", PUB_TABOLDSIGDETAYdto._TARIH_BITIS.ToString()));
+parameters.Add(string.Format("{0:d.M.yyyy}", PUB_TABOLDSIGDETAYdto._TARIH_BASLA));
+parameters.Add(string.Format("{0:d.M.yyyy}", PUB_TABOLDSIGDETAYdto._TARIH_BITIS));
 parameters.Add(PUB_TABOLDSIGDETAYdto._ORTPERSSAYISI.ToString());
 parameters.Add(PUB_TABOLDSIGDETAYdto._KAYITDAMGA);
 parameters.Add(PUB_TABOLDSIGDETAYdto._BAGLIDAMGA);
@@ -132,9 +134,9 @@ parameters.Add(PUB_TABOLDSIGDETAYdto._PRIORITY.ToString());
 parameters.Add(PUB_TABOLDSIGDETAYdto._FIRMNMBR.ToString());
 parameters.Add(PUB_TABOLDSIGDETAYdto._FIRMYEAR.ToString());
 parameters.Add(PUB_TABOLDSIGDETAYdto._FIRSTUSER);
-parameters.Add((!PUB_TABOLDSIGDETAYdto._FIRSTDATE.HasValue ? null : (string.Format("{0:d.M.yyyy}", PUB_TABOLDSIGDETAYdto._FIRSTDATE.ToString()))));
+parameters.Add((!PUB_TABOLDSIGDETAYdto._FIRSTDATE.HasValue ? null : (string.Format("{0:d.M.yyyy}", PUB_TABOLDSIGDETAYdto._FIRSTDATE))));
 parameters.Add(PUB_TABOLDSIGDETAYdto._EDITUSER);
-parameters.Add((!PUB_TABOLDSIGDETAYdto._EDITDATE.HasValue ? null : (string.Format("{0:d.M.yyyy}", PUB_TABOLDSIGDETAYdto._EDITDATE.ToString()))));
+parameters.Add((!PUB_TABOLDSIGDETAYdto._EDITDATE.HasValue ? null : (string.Format("{0:d.M.yyyy}", PUB_TABOLDSIGDETAYdto._EDITDATE))));
             string query = helper.QueryCommand("PUB_TABOLDSIGDETAY", CommandTypes.Insert, parameters);
             
             if (factory.CreateNonQuery(query, false) > 0)
@@ -182,6 +184,7 @@ PUB_TABOLDSIGDETAYdto._EDITUSER =  reader["edituser"].ToString();
 PUB_TABOLDSIGDETAYdto._EDITDATE = (DateTime)(reader["editdate"] == DBNull.Value ? DateTime.MinValue : reader["editdate"]);
                 }
             }
+            reader.Close();
 
             return PUB_TABOLDSIGDETAYdto;
         }
@@ -198,8 +201,8 @@ parameters.Add(PUB_TABOLDSIGDETAYdto._IMGIDX.ToString());
 parameters.Add(PUB_TABOLDSIGDETAYdto._ISEGIRISCIKIS_KAYITDAMGA);
 parameters.Add(PUB_TABOLDSIGDETAYdto._PROFIL_NO.ToString());
 parameters.Add(PUB_TABOLDSIGDETAYdto._TABSIGKODU);
-parameters.Add(string.Format("{0:d.M.yyyy}", PUB_TABOLDSIGDETAYdto._TARIH_BASLA.ToString()));
-parameters.Add(string.Format("{0:d.M.yyyy}", PUB_TABOLDSIGDETAYdto._TARIH_BITIS.ToString()));
+parameters.Add(string.Format("{0:d.M.yyyy}", PUB_TABOLDSIGDETAYdto._TARIH_BASLA));
+parameters.Add(string.Format("{0:d.M.yyyy}", PUB_TABOLDSIGDETAYdto._TARIH_BITIS));
 parameters.Add(PUB_TABOLDSIGDETAYdto._ORTPERSSAYISI.ToString());
 parameters.Add(PUB_TABOLDSIGDETAYdto._KAYITDAMGA);
 parameters.Add(PUB_TABOLDSIGDETAYdto._BAGLIDAMGA);
@@ -208,9 +211,9 @@ parameters.Add(PUB_TABOLDSIGDETAYdto._PRIORITY.ToString());
 parameters.Add(PUB_TABOLDSIGDETAYdto._FIRMNMBR.ToString());
 parameters.Add(PUB_TABOLDSIGDETAYdto._FIRMYEAR.ToString());
 parameters.Add(PUB_TABOLDSIGDETAYdto._FIRSTUSER);
-parameters.Add((!PUB_TABOLDSIGDETAYdto._FIRSTDATE.HasValue ? null : (string.Format("{0:d.M.yyyy}", PUB_TABOLDSIGDETAYdto._FIRSTDATE.ToString()))));
+parameters.Add((!PUB_TABOLDSIGDETAYdto._FIRSTDATE.HasValue ? null : (string.Format("{0:d.M.yyyy}", PUB_TABOLDSIGDETAYdto._FIRSTDATE))));
 parameters.Add(PUB_TABOLDSIGDETAYdto._EDITUSER);
-parameters.Add((!PUB_TABOLDSIGDETAYdto._EDITDATE.HasValue ? null : (string.Format("{0:d.M.yyyy}", PUB_TABOLDSIGDETAYdto._EDITDATE.ToString()))));
+parameters.Add((!PUB_TABOLDSIGDETAYdto._EDITDATE.HasValue ? null : (string.Format("{0:d.M.yyyy}", PUB_TABOLDSIGDETAYdto._EDITDATE))));
             string query = helper.QueryCommand("PUB_TABOLDSIGDETAY", CommandTypes.Insert, parameters);
 
             int insertedID = factory.CreateNonQuery(query, false);
@@ -249,8 +252,8 @@ parameters.Add(PUB_TABOLDSIGDETAYdto._IMGIDX.ToString());
 parameters.Add(PUB_TABOLDSIGDETAYdto._ISEGIRISCIKIS_KAYITDAMGA);
 parameters.Add(PUB_TABOLDSIGDETAYdto._PROFIL_NO.ToString());
 parameters.Add(PUB_TABOLDSIGDETAYdto._TABSIGKODU);
-parameters.Add(string.Format("{0:d.M.yyyy}", PUB_TABOLDSIGDETAYdto._TARIH_BASLA.ToString()));
-parameters.Add(string.Format("{0:d.M.yyyy}", PUB_TABOLDSIGDETAYdto._TARIH_BITIS.ToString()));
+parameters.Add(string.Format("{0:d.M.yyyy}", PUB_TABOLDSIGDETAYdto._TARIH_BASLA));
+parameters.Add(string.Format("{0:d.M.yyyy}", PUB_TABOLDSIGDETAYdto._TARIH_BITIS));
 parameters.Add(PUB_TABOLDSIGDETAYdto._ORTPERSSAYISI.ToString());
 parameters.Add(PUB_TABOLDSIGDETAYdto._KAYITDAMGA);
 parameters.Add(PUB_TABOLDSIGDETAYdto._BAGLIDAMGA);
@@ -259,9 +262,9 @@ parameters.Add(PUB_TABOLDSIGDETAYdto._PRIORITY.ToString());
 parameters.Add(PUB_TABOLDSIGDETAYdto._FIRMNMBR.ToString());
 parameters.Add(PUB_TABOLDSIGDETAYdto._FIRMYEAR.ToString());
 parameters.Add(PUB_TABOLDSIGDETAYdto._FIRSTUSER);
-parameters.Add((!PUB_TABOLDSIGDETAYdto._FIRSTDATE.HasValue ? null : (string.Format("{0:d.M.yyyy}", PUB_TABOLDSIGDETAYdto._FIRSTDATE.ToString()))));
+parameters.Add((!PUB_TABOLDSIGDETAYdto._FIRSTDATE.HasValue ? null : (string.Format("{0:d.M.yyyy}", PUB_TABOLDSIGDETAYdto._FIRSTDATE))));
 parameters.Add(PUB_TABOLDSIGDETAYdto._EDITUSER);
-parameters.Add((!PUB_TABOLDSIGDETAYdto._EDITDATE.HasValue ? null : (string.Format("{0:d.M.yyyy}", PUB_TABOLDSIGDETAYdto._EDITDATE.ToString()))));
+parameters.Add((!PUB_TABOLDSIGDETAYdto._EDITDATE.HasValue ? null : (string.Format("{0:d.M.yyyy}", PUB_TABOLDSIGDETAYdto._EDITDATE))));
             string query = helper.QueryCommand("PUB_TABOLDSIGDETAY", CommandTypes.Update, parameters);
             if (factory.CreateNonQuery(query, false) > 0)
             {

@@ -76,6 +76,7 @@ namespace JalviZo.Repository
 							PUB_TAZMINATDETAYList.Add(PUB_TAZMINATDETAYdto);
                 }
             }
+            dr.Close();
             return PUB_TAZMINATDETAYList;
         }
 
@@ -126,6 +127,7 @@ namespace JalviZo.Repository
 							PUB_TAZMINATDETAYList.Add(PUB_TAZMINATDETAYdto);
                 }
             }
+            dr.Close();
             return PUB_TAZMINATDETAYList;
         }
 
@@ -159,9 +161,9 @@ namespace JalviZo.Repository
 	paramList.Add(PUB_TAZMINATDETAYdto._FIRMNMBR.ToString());
 	paramList.Add(PUB_TAZMINATDETAYdto._FIRMYEAR.ToString());
 	paramList.Add(PUB_TAZMINATDETAYdto._FIRSTUSER);
-	paramList.Add((!PUB_TAZMINATDETAYdto._FIRSTDATE.HasValue) ? null : String.Format("{0:d.M.yyyy}",PUB_TAZMINATDETAYdto._FIRSTDATE.ToString() ));
+	paramList.Add((!PUB_TAZMINATDETAYdto._FIRSTDATE.HasValue) ? null : String.Format("{0:d.M.yyyy}",PUB_TAZMINATDETAYdto._FIRSTDATE ));
 	paramList.Add(PUB_TAZMINATDETAYdto._EDITUSER);
-	paramList.Add((!PUB_TAZMINATDETAYdto._EDITDATE.HasValue) ? null : String.Format("{0:d.M.yyyy}",PUB_TAZMINATDETAYdto._EDITDATE.ToString() ));
+	paramList.Add((!PUB_TAZMINATDETAYdto._EDITDATE.HasValue) ? null : String.Format("{0:d.M.yyyy}",PUB_TAZMINATDETAYdto._EDITDATE ));
 
             string sorgum = helper.QueryCommand("PUB_TAZMINATDETAY", CommandTypes.Insert, paramList);
             if (factory.CreateNonQuery(sorgum, false) > 0)
@@ -217,6 +219,7 @@ namespace JalviZo.Repository
 							PUB_TAZMINATDETAYdto._EDITDATE = (dr["editdate"] == DBNull.Value ? (DateTime?)DateTime.MinValue : (DateTime?)dr["editdate"]);
 							}
             }
+            dr.Close();
             return PUB_TAZMINATDETAYdto;
         }
 
@@ -250,9 +253,9 @@ namespace JalviZo.Repository
 	paramList.Add(PUB_TAZMINATDETAYdto._FIRMNMBR.ToString());
 	paramList.Add(PUB_TAZMINATDETAYdto._FIRMYEAR.ToString());
 	paramList.Add(PUB_TAZMINATDETAYdto._FIRSTUSER);
-	paramList.Add((!PUB_TAZMINATDETAYdto._FIRSTDATE.HasValue) ? null : String.Format("{0:d.M.yyyy}",PUB_TAZMINATDETAYdto._FIRSTDATE.ToString() ));
+	paramList.Add((!PUB_TAZMINATDETAYdto._FIRSTDATE.HasValue) ? null : String.Format("{0:d.M.yyyy}",PUB_TAZMINATDETAYdto._FIRSTDATE ));
 	paramList.Add(PUB_TAZMINATDETAYdto._EDITUSER);
-	paramList.Add((!PUB_TAZMINATDETAYdto._EDITDATE.HasValue) ? null : String.Format("{0:d.M.yyyy}",PUB_TAZMINATDETAYdto._EDITDATE.ToString() ));
+	paramList.Add((!PUB_TAZMINATDETAYdto._EDITDATE.HasValue) ? null : String.Format("{0:d.M.yyyy}",PUB_TAZMINATDETAYdto._EDITDATE ));
 
             string sorgum = helper.QueryCommand("PUB_TAZMINATDETAY", CommandTypes.Insert, paramList);
             int isSuccess = factory.CreateNonQuery(sorgum, false);
@@ -305,9 +308,9 @@ namespace JalviZo.Repository
 	paramList.Add(PUB_TAZMINATDETAYdto._FIRMNMBR.ToString());
 	paramList.Add(PUB_TAZMINATDETAYdto._FIRMYEAR.ToString());
 	paramList.Add(PUB_TAZMINATDETAYdto._FIRSTUSER);
-	paramList.Add((!PUB_TAZMINATDETAYdto._FIRSTDATE.HasValue) ? null : String.Format("{0:d.M.yyyy}",PUB_TAZMINATDETAYdto._FIRSTDATE.ToString() ));
+	paramList.Add((!PUB_TAZMINATDETAYdto._FIRSTDATE.HasValue) ? null : String.Format("{0:d.M.yyyy}",PUB_TAZMINATDETAYdto._FIRSTDATE ));
 	paramList.Add(PUB_TAZMINATDETAYdto._EDITUSER);
-	paramList.Add((!PUB_TAZMINATDETAYdto._EDITDATE.HasValue) ? null : String.Format("{0:d.M.yyyy}",PUB_TAZMINATDETAYdto._EDITDATE.ToString() ));
+	paramList.Add((!PUB_TAZMINATDETAYdto._EDITDATE.HasValue) ? null : String.Format("{0:d.M.yyyy}",PUB_TAZMINATDETAYdto._EDITDATE ));
 
             string sorgum = helper.QueryCommand("PUB_TAZMINATDETAY", CommandTypes.Update, paramList);
             if (factory.CreateNonQuery(sorgum, false) > 0)

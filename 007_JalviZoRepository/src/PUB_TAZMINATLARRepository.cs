@@ -105,6 +105,7 @@ namespace JalviZo.Repository
                         PUB_TAZMINATLARLists.Add(dtoObj);
                     }
                 }
+                reader.Close();
                 return PUB_TAZMINATLARLists;
                 
             }
@@ -179,6 +180,7 @@ namespace JalviZo.Repository
                         PUB_TAZMINATLARLists.Add(dtoObj);
                     }
                 }
+                reader.Close();
                 return PUB_TAZMINATLARLists;
                 
             }
@@ -196,9 +198,9 @@ param.Add((PUB_TAZMINATLARdto._IMGIDX).ToString());
 param.Add(PUB_TAZMINATLARdto._ISEGIRISCIKIS_KAYITDAMGA);
 param.Add((PUB_TAZMINATLARdto._TAZMINATKODU).ToString());
 param.Add((PUB_TAZMINATLARdto._KAYITTIPI).ToString());
-param.Add(PUB_TAZMINATLARdto._DONEM == null? null : String.Format("{0:d.M.yyyy}",PUB_TAZMINATLARdto._DONEM.ToString()));
-param.Add(PUB_TAZMINATLARdto._HESAPLAMATARIHI == null? null : String.Format("{0:d.M.yyyy}",PUB_TAZMINATLARdto._HESAPLAMATARIHI.ToString()));
-param.Add(PUB_TAZMINATLARdto._CALISILANSURE == null? null : String.Format("{0:d.M.yyyy}",PUB_TAZMINATLARdto._CALISILANSURE.ToString()));
+param.Add(PUB_TAZMINATLARdto._DONEM == null? null : String.Format("{0:d.M.yyyy}",PUB_TAZMINATLARdto._DONEM));
+param.Add(PUB_TAZMINATLARdto._HESAPLAMATARIHI == null? null : String.Format("{0:d.M.yyyy}",PUB_TAZMINATLARdto._HESAPLAMATARIHI));
+param.Add(PUB_TAZMINATLARdto._CALISILANSURE == null? null : String.Format("{0:d.M.yyyy}",PUB_TAZMINATLARdto._CALISILANSURE));
 param.Add((PUB_TAZMINATLARdto._TOPLAMGUN).ToString());
 param.Add((PUB_TAZMINATLARdto._ISTIRAHATGUN).ToString());
 param.Add((PUB_TAZMINATLARdto._NETGUN).ToString());
@@ -234,9 +236,9 @@ param.Add((PUB_TAZMINATLARdto._PRIORITY).ToString());
 param.Add((PUB_TAZMINATLARdto._FIRMNMBR).ToString());
 param.Add((PUB_TAZMINATLARdto._FIRMYEAR).ToString());
 param.Add(PUB_TAZMINATLARdto._FIRSTUSER);
-param.Add(PUB_TAZMINATLARdto._FIRSTDATE == null? null : String.Format("{0:d.M.yyyy}",PUB_TAZMINATLARdto._FIRSTDATE.ToString()));
+param.Add(PUB_TAZMINATLARdto._FIRSTDATE == null? null : String.Format("{0:d.M.yyyy}",PUB_TAZMINATLARdto._FIRSTDATE));
 param.Add(PUB_TAZMINATLARdto._EDITUSER);
-param.Add(PUB_TAZMINATLARdto._EDITDATE == null? null : String.Format("{0:d.M.yyyy}",PUB_TAZMINATLARdto._EDITDATE.ToString()));
+param.Add(PUB_TAZMINATLARdto._EDITDATE == null? null : String.Format("{0:d.M.yyyy}",PUB_TAZMINATLARdto._EDITDATE));
              string commandText = helper.QueryCommand("PUB_TAZMINATLAR", CommandTypes.Insert, param);
                 if (factory.CreateNonQuery(commandText,false) > 0)
                 {
@@ -312,6 +314,7 @@ string commandText = helper.QueryCommand("PUB_TAZMINATLAR", CommandTypes.SelectF
 						dtoObj._EDITDATE=Convert.ToDateTime(reader["editdate"] == DBNull.Value ? DateTime.MinValue : reader["editdate"]);
                     }
                 }
+                reader.Close();
                 return dtoObj;
 			
 			}
@@ -328,9 +331,9 @@ param.Add((PUB_TAZMINATLARdto._IMGIDX).ToString());
 param.Add(PUB_TAZMINATLARdto._ISEGIRISCIKIS_KAYITDAMGA);
 param.Add((PUB_TAZMINATLARdto._TAZMINATKODU).ToString());
 param.Add((PUB_TAZMINATLARdto._KAYITTIPI).ToString());
-param.Add(PUB_TAZMINATLARdto._DONEM == null? null : String.Format("{0:d.M.yyyy}",PUB_TAZMINATLARdto._DONEM.ToString()));
-param.Add(PUB_TAZMINATLARdto._HESAPLAMATARIHI == null? null : String.Format("{0:d.M.yyyy}",PUB_TAZMINATLARdto._HESAPLAMATARIHI.ToString()));
-param.Add(PUB_TAZMINATLARdto._CALISILANSURE == null? null : String.Format("{0:d.M.yyyy}",PUB_TAZMINATLARdto._CALISILANSURE.ToString()));
+param.Add(PUB_TAZMINATLARdto._DONEM == null? null : String.Format("{0:d.M.yyyy}",PUB_TAZMINATLARdto._DONEM));
+param.Add(PUB_TAZMINATLARdto._HESAPLAMATARIHI == null? null : String.Format("{0:d.M.yyyy}",PUB_TAZMINATLARdto._HESAPLAMATARIHI));
+param.Add(PUB_TAZMINATLARdto._CALISILANSURE == null? null : String.Format("{0:d.M.yyyy}",PUB_TAZMINATLARdto._CALISILANSURE));
 param.Add((PUB_TAZMINATLARdto._TOPLAMGUN).ToString());
 param.Add((PUB_TAZMINATLARdto._ISTIRAHATGUN).ToString());
 param.Add((PUB_TAZMINATLARdto._NETGUN).ToString());
@@ -366,9 +369,9 @@ param.Add((PUB_TAZMINATLARdto._PRIORITY).ToString());
 param.Add((PUB_TAZMINATLARdto._FIRMNMBR).ToString());
 param.Add((PUB_TAZMINATLARdto._FIRMYEAR).ToString());
 param.Add(PUB_TAZMINATLARdto._FIRSTUSER);
-param.Add(PUB_TAZMINATLARdto._FIRSTDATE == null? null : String.Format("{0:d.M.yyyy}",PUB_TAZMINATLARdto._FIRSTDATE.ToString()));
+param.Add(PUB_TAZMINATLARdto._FIRSTDATE == null? null : String.Format("{0:d.M.yyyy}",PUB_TAZMINATLARdto._FIRSTDATE));
 param.Add(PUB_TAZMINATLARdto._EDITUSER);
-param.Add(PUB_TAZMINATLARdto._EDITDATE == null? null : String.Format("{0:d.M.yyyy}",PUB_TAZMINATLARdto._EDITDATE.ToString()));
+param.Add(PUB_TAZMINATLARdto._EDITDATE == null? null : String.Format("{0:d.M.yyyy}",PUB_TAZMINATLARdto._EDITDATE));
 			string commandText = helper.QueryCommand("PUB_TAZMINATLAR", CommandTypes.Insert, param);
                 int rowID= factory.CreateNonQuery(commandText,false);
                 if (rowID > 0)
@@ -407,9 +410,9 @@ string commandText = helper.QueryCommand("PUB_TAZMINATLAR", CommandTypes.Delete,
 					param.Add(PUB_TAZMINATLARdto._ISEGIRISCIKIS_KAYITDAMGA);
 					param.Add((PUB_TAZMINATLARdto._TAZMINATKODU).ToString());
 					param.Add((PUB_TAZMINATLARdto._KAYITTIPI).ToString());
-					param.Add(PUB_TAZMINATLARdto._DONEM == null? null : String.Format("{0:d.M.yyyy}",PUB_TAZMINATLARdto._DONEM.ToString()));
-					param.Add(PUB_TAZMINATLARdto._HESAPLAMATARIHI == null? null : String.Format("{0:d.M.yyyy}",PUB_TAZMINATLARdto._HESAPLAMATARIHI.ToString()));
-					param.Add(PUB_TAZMINATLARdto._CALISILANSURE == null? null : String.Format("{0:d.M.yyyy}",PUB_TAZMINATLARdto._CALISILANSURE.ToString()));
+					param.Add(PUB_TAZMINATLARdto._DONEM == null? null : String.Format("{0:d.M.yyyy}",PUB_TAZMINATLARdto._DONEM));
+					param.Add(PUB_TAZMINATLARdto._HESAPLAMATARIHI == null? null : String.Format("{0:d.M.yyyy}",PUB_TAZMINATLARdto._HESAPLAMATARIHI));
+					param.Add(PUB_TAZMINATLARdto._CALISILANSURE == null? null : String.Format("{0:d.M.yyyy}",PUB_TAZMINATLARdto._CALISILANSURE));
 					param.Add((PUB_TAZMINATLARdto._TOPLAMGUN).ToString());
 					param.Add((PUB_TAZMINATLARdto._ISTIRAHATGUN).ToString());
 					param.Add((PUB_TAZMINATLARdto._NETGUN).ToString());
@@ -445,9 +448,9 @@ string commandText = helper.QueryCommand("PUB_TAZMINATLAR", CommandTypes.Delete,
 					param.Add((PUB_TAZMINATLARdto._FIRMNMBR).ToString());
 					param.Add((PUB_TAZMINATLARdto._FIRMYEAR).ToString());
 					param.Add(PUB_TAZMINATLARdto._FIRSTUSER);
-					param.Add(PUB_TAZMINATLARdto._FIRSTDATE == null? null : String.Format("{0:d.M.yyyy}",PUB_TAZMINATLARdto._FIRSTDATE.ToString()));
+					param.Add(PUB_TAZMINATLARdto._FIRSTDATE == null? null : String.Format("{0:d.M.yyyy}",PUB_TAZMINATLARdto._FIRSTDATE));
 					param.Add(PUB_TAZMINATLARdto._EDITUSER);
-					param.Add(PUB_TAZMINATLARdto._EDITDATE == null? null : String.Format("{0:d.M.yyyy}",PUB_TAZMINATLARdto._EDITDATE.ToString()));
+					param.Add(PUB_TAZMINATLARdto._EDITDATE == null? null : String.Format("{0:d.M.yyyy}",PUB_TAZMINATLARdto._EDITDATE));
 			string commandText = helper.QueryCommand("PUB_TAZMINATLAR", CommandTypes.Update,param);
                 if (factory.CreateNonQuery(commandText,false) > 0)
                 {

@@ -85,6 +85,7 @@ namespace JalviZo.Repository
                     list.Add(dto);
                 }
             }
+            dr.Close();
             return list;
         }
 
@@ -137,6 +138,7 @@ namespace JalviZo.Repository
                     list.Add(dto);
                 }
             }
+            dr.Close();
             return list;
         }
 
@@ -155,8 +157,8 @@ namespace JalviZo.Repository
             Parameters.Add(PUB_TESVIKTANIMdto._GRUBU.ToString());
             Parameters.Add(PUB_TESVIKTANIMdto._KOD.ToString());
             Parameters.Add(PUB_TESVIKTANIMdto._ADI);
-            Parameters.Add(!PUB_TESVIKTANIMdto._BASLA_TARIHI.HasValue ? (string)null : String.Format("{0:d.M.yyyy}", PUB_TESVIKTANIMdto._BASLA_TARIHI.ToString()));
-            Parameters.Add(!PUB_TESVIKTANIMdto._BITIS_TARIHI.HasValue ? (string)null : String.Format("{0:d.M.yyyy}", PUB_TESVIKTANIMdto._BITIS_TARIHI.ToString()));
+            Parameters.Add(!PUB_TESVIKTANIMdto._BASLA_TARIHI.HasValue ? (string)null : String.Format("{0:d.M.yyyy}", PUB_TESVIKTANIMdto._BASLA_TARIHI.Value));
+            Parameters.Add(!PUB_TESVIKTANIMdto._BITIS_TARIHI.HasValue ? (string)null : String.Format("{0:d.M.yyyy}", PUB_TESVIKTANIMdto._BITIS_TARIHI.Value));
             Parameters.Add(PUB_TESVIKTANIMdto._TESVIKNO);
             Parameters.Add(PUB_TESVIKTANIMdto._ILILCEKODU.ToString());
             Parameters.Add(PUB_TESVIKTANIMdto._ISCISAYISI.ToString());
@@ -167,9 +169,9 @@ namespace JalviZo.Repository
             Parameters.Add(PUB_TESVIKTANIMdto._FIRMNMBR.ToString());
             Parameters.Add(PUB_TESVIKTANIMdto._FIRMYEAR.ToString());
             Parameters.Add(PUB_TESVIKTANIMdto._FIRSTUSER);
-            Parameters.Add(!PUB_TESVIKTANIMdto._FIRSTDATE.HasValue ? (string)null : String.Format("{0:d.M.yyyy}", PUB_TESVIKTANIMdto._FIRSTDATE.ToString()));
+            Parameters.Add(!PUB_TESVIKTANIMdto._FIRSTDATE.HasValue ? (string)null : String.Format("{0:d.M.yyyy}", PUB_TESVIKTANIMdto._FIRSTDATE.Value));
             Parameters.Add(PUB_TESVIKTANIMdto._EDITUSER);
-            Parameters.Add(!PUB_TESVIKTANIMdto._EDITDATE.HasValue ? (string)null : String.Format("{0:d.M.yyyy}", PUB_TESVIKTANIMdto._EDITDATE.ToString()));
+            Parameters.Add(!PUB_TESVIKTANIMdto._EDITDATE.HasValue ? (string)null : String.Format("{0:d.M.yyyy}", PUB_TESVIKTANIMdto._EDITDATE.Value));
 
 
             string query = helper.QueryCommand("PUB_TESVIKTANIM", CommandTypes.Insert, Parameters);
@@ -230,6 +232,7 @@ namespace JalviZo.Repository
                     PUB_TESVIKTANIMdto._EDITDATE = (DateTime)(dr["editdate"] == DBNull.Value ? DateTime.MinValue : dr["editdate"]);
                 }
             }
+            dr.Close();
             return PUB_TESVIKTANIMdto;
         }
 
@@ -249,8 +252,8 @@ namespace JalviZo.Repository
             Parameters.Add(PUB_TESVIKTANIMdto._GRUBU.ToString());
             Parameters.Add(PUB_TESVIKTANIMdto._KOD.ToString());
             Parameters.Add(PUB_TESVIKTANIMdto._ADI);
-            Parameters.Add(!PUB_TESVIKTANIMdto._BASLA_TARIHI.HasValue ? (string)null : String.Format("{0:d.M.yyyy}", PUB_TESVIKTANIMdto._BASLA_TARIHI.ToString()));
-            Parameters.Add(!PUB_TESVIKTANIMdto._BITIS_TARIHI.HasValue ? (string)null : String.Format("{0:d.M.yyyy}", PUB_TESVIKTANIMdto._BITIS_TARIHI.ToString()));
+            Parameters.Add(!PUB_TESVIKTANIMdto._BASLA_TARIHI.HasValue ? (string)null : String.Format("{0:d.M.yyyy}", PUB_TESVIKTANIMdto._BASLA_TARIHI.Value));
+            Parameters.Add(!PUB_TESVIKTANIMdto._BITIS_TARIHI.HasValue ? (string)null : String.Format("{0:d.M.yyyy}", PUB_TESVIKTANIMdto._BITIS_TARIHI.Value));
             Parameters.Add(PUB_TESVIKTANIMdto._TESVIKNO);
             Parameters.Add(PUB_TESVIKTANIMdto._ILILCEKODU.ToString());
             Parameters.Add(PUB_TESVIKTANIMdto._ISCISAYISI.ToString());
@@ -261,9 +264,9 @@ namespace JalviZo.Repository
             Parameters.Add(PUB_TESVIKTANIMdto._FIRMNMBR.ToString());
             Parameters.Add(PUB_TESVIKTANIMdto._FIRMYEAR.ToString());
             Parameters.Add(PUB_TESVIKTANIMdto._FIRSTUSER);
-            Parameters.Add(!PUB_TESVIKTANIMdto._FIRSTDATE.HasValue ? (string)null : String.Format("{0:d.M.yyyy}", PUB_TESVIKTANIMdto._FIRSTDATE.ToString()));
+            Parameters.Add(!PUB_TESVIKTANIMdto._FIRSTDATE.HasValue ? (string)null : String.Format("{0:d.M.yyyy}", PUB_TESVIKTANIMdto._FIRSTDATE.Value));
             Parameters.Add(PUB_TESVIKTANIMdto._EDITUSER);
-            Parameters.Add(!PUB_TESVIKTANIMdto._EDITDATE.HasValue ? (string)null : String.Format("{0:d.M.yyyy}", PUB_TESVIKTANIMdto._EDITDATE.ToString()));
+            Parameters.Add(!PUB_TESVIKTANIMdto._EDITDATE.HasValue ? (string)null : String.Format("{0:d.M.yyyy}", PUB_TESVIKTANIMdto._EDITDATE.Value));
 
 
             string query = helper.QueryCommand("PUB_TESVIKTANIM", CommandTypes.Insert, Parameters);

@@ -49,7 +49,7 @@ namespace JalviZo.Repository
             factory.Open();
 
             PUB_VARDIYADETAYDTO dd = null;
-            DbDataReader dr = factory.CreateReader(sqlKomut, false);
+            using (DbDataReader dr = factory.CreateReader(sqlKomut, false))
             if (dr.HasRows)
             {
                 while (dr.Read())
@@ -96,7 +96,7 @@ namespace JalviZo.Repository
             factory.Open();
 
             PUB_VARDIYADETAYDTO dd = null;
-            DbDataReader dr = factory.CreateReader(sqlKomut, false);
+            using (DbDataReader dr = factory.CreateReader(sqlKomut, false))
             if (dr.HasRows)
             {
                 while (dr.Read())
@@ -146,7 +146,7 @@ namespace JalviZo.Repository
             factory.Open();
 
             PUB_VARDIYADETAYDTO dd = null;
-            DbDataReader dr = factory.CreateReader(sqlKomut, false);
+            using (DbDataReader dr = factory.CreateReader(sqlKomut, false))
             if (dr.HasRows)
             {
                 while (dr.Read())
@@ -233,7 +233,7 @@ namespace JalviZo.Repository
             string sqlKomut = helper.QueryCommand("PUB_VARDIYADETAY", CommandTypes.SelectForParam, liste);
 
             factory.Open();
-            DbDataReader dr = factory.CreateReader(sqlKomut, false);
+            using (DbDataReader dr = factory.CreateReader(sqlKomut, false))
             if (dr.HasRows)
             {
                 while (dr.Read())

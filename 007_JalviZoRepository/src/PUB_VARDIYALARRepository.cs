@@ -90,7 +90,9 @@ namespace JalviZo.Repository
             List<PUB_VARDIYALARDTO> list = new List<PUB_VARDIYALARDTO>();
             factory.Open();
             PUB_VARDIYALARDTO PUB_VARDIYALARdto = null;
-            var drdr = factory.CreateReader(sxlQuery, false);
+            try
+            {
+            using (var drdr = factory.CreateReader(sxlQuery, false))
             if (drdr.HasRows)
             {
                 while (drdr.Read())
@@ -124,6 +126,11 @@ namespace JalviZo.Repository
                     list.Add(PUB_VARDIYALARdto);
                 }
             }
+            }
+            finally
+            {
+                factory.Close();
+            }
 
             return list;
         }
@@ -138,7 +145,9 @@ namespace JalviZo.Repository
             List<PUB_VARDIYALARDTO> list = new List<PUB_VARDIYALARDTO>();
             factory.Open();
             PUB_VARDIYALARDTO PUB_VARDIYALARdto = null;
-            var drdr = factory.CreateReader(sxlQuery, false);
+            try
+            {
+            using (var drdr = factory.CreateReader(sxlQuery, false))
             if (drdr.HasRows)
             {
                 while (drdr.Read())
@@ -171,6 +180,11 @@ namespace JalviZo.Repository
 
                     list.Add(PUB_VARDIYALARdto);
                 }
+            }
+            }
+            finally
+            {
+                factory.Close();
             }
 
             return list;
@@ -222,7 +236,9 @@ namespace JalviZo.Repository
             parametreler.Add(ID.ToString());
             string sxlQuery = helper.QueryCommand("PUB_VARDIYALAR", CommandTypes.SelectForParam, parametreler);
             factory.Open();
-            var drdr = factory.CreateReader(sxlQuery, false);
+            try
+            {
+            using (var drdr = factory.CreateReader(sxlQuery, false))
             if (drdr.HasRows)
             {
                 while (drdr.Read())
@@ -253,6 +269,11 @@ namespace JalviZo.Repository
                     dto._EDITUSER = drdr["edituser"].ToString();
                     dto._EDITDATE = (DateTime)(drdr["editdate"] == DBNull.Value ? DateTime.MinValue : drdr["editdate"]);
                 }
+            }
+            }
+            finally
+            {
+                factory.Close();
             }
 
             return dto;

@@ -71,6 +71,7 @@ namespace JalviZo.Repository
                 }
             }
 
+            s.Close();
             return liste;
         }
         public List<PUB_VARDIYAPLANLARIDTO> GetPUB_VARDIYAPLANLARI_kayitdamga_Search_GenericList(string kayitdamga)
@@ -119,6 +120,7 @@ namespace JalviZo.Repository
                 }
             }
 
+            s.Close();
             return liste;
         }
 
@@ -204,6 +206,7 @@ namespace JalviZo.Repository
                 }
             }
 
+            s.Close();
             return dto;
         }
 

@@ -71,6 +71,7 @@ namespace JalviZo.Repository
             }
         }
 
+        dr.Close();
         return PUB_YAKINLARIDTOList;
     }
 
@@ -115,6 +116,7 @@ namespace JalviZo.Repository
             }
         }
 
+        dr.Close();
         return PUB_YAKINLARIDTOList;
     }
     public DataTable PUB_YAKINLARI_personel_kayitdamga_Search(string personelDamga)
@@ -196,6 +198,7 @@ namespace JalviZo.Repository
         }
       }
 
+      dr.Close();
       return pub_yakinlaridto;
     }
 

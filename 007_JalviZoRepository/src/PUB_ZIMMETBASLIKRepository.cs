@@ -72,6 +72,7 @@ namespace JalviZo.Repository
 
                 }
             }
+            dr2.Close();
             return ReturnObject;
         }
         #endregion
@@ -121,6 +122,7 @@ namespace JalviZo.Repository
 
                 }
             }
+            dr2.Close();
             return ReturnObject;
         }
         #endregion
@@ -139,7 +141,7 @@ namespace JalviZo.Repository
             sqlparams.Add(PUB_ZIMMETBASLIKdto._BELGETIPI.ToString());
             sqlparams.Add(PUB_ZIMMETBASLIKdto._ISEGIRISCIKIS_KAYITDAMGA);
             sqlparams.Add(PUB_ZIMMETBASLIKdto._TSMEDISEGIRISCIKIS_KAYITDAMGA);
-            sqlparams.Add(string.Format("{0:d.M.yyyy}",PUB_ZIMMETBASLIKdto._TARIHI.ToString()));
+            sqlparams.Add(string.Format("{0:d.M.yyyy}",PUB_ZIMMETBASLIKdto._TARIHI));
             sqlparams.Add(PUB_ZIMMETBASLIKdto._BELGENO.ToString());
             sqlparams.Add(PUB_ZIMMETBASLIKdto._BELGEACIKLAMA);
             sqlparams.Add(PUB_ZIMMETBASLIKdto._KAYITDAMGA);
@@ -149,9 +151,9 @@ namespace JalviZo.Repository
             sqlparams.Add(PUB_ZIMMETBASLIKdto._FIRMNMBR.ToString());
             sqlparams.Add(PUB_ZIMMETBASLIKdto._FIRMYEAR.ToString());
             sqlparams.Add(PUB_ZIMMETBASLIKdto._FIRSTUSER);
-            sqlparams.Add((PUB_ZIMMETBASLIKdto._FIRSTDATE == null ? null : string.Format("{0:d.M.yyyy}",PUB_ZIMMETBASLIKdto._FIRSTDATE.ToString())));
+            sqlparams.Add((PUB_ZIMMETBASLIKdto._FIRSTDATE == null ? null : string.Format("{0:d.M.yyyy}",PUB_ZIMMETBASLIKdto._FIRSTDATE)));
             sqlparams.Add(PUB_ZIMMETBASLIKdto._EDITUSER);
-            sqlparams.Add((PUB_ZIMMETBASLIKdto._EDITDATE == null ? null : string.Format("{0:d.M.yyyy}",PUB_ZIMMETBASLIKdto._EDITDATE.ToString())));
+            sqlparams.Add((PUB_ZIMMETBASLIKdto._EDITDATE == null ? null : string.Format("{0:d.M.yyyy}",PUB_ZIMMETBASLIKdto._EDITDATE)));
 
             string sqlCommand = helper.QueryCommand("PUB_ZIMMETBASLIK", Fix.CommandTypes.Insert, sqlparams);
 
@@ -209,6 +211,7 @@ namespace JalviZo.Repository
                     
                 }
             }
+            dr2.Close();
             return ReturnObject;
         }
         #endregion
@@ -228,7 +231,7 @@ namespace JalviZo.Repository
             sqlparams.Add(PUB_ZIMMETBASLIKdto._BELGETIPI.ToString());
             sqlparams.Add(PUB_ZIMMETBASLIKdto._ISEGIRISCIKIS_KAYITDAMGA);
             sqlparams.Add(PUB_ZIMMETBASLIKdto._TSMEDISEGIRISCIKIS_KAYITDAMGA);
-            sqlparams.Add(string.Format("{0:d.M.yyyy}",PUB_ZIMMETBASLIKdto._TARIHI.ToString()));
+            sqlparams.Add(string.Format("{0:d.M.yyyy}",PUB_ZIMMETBASLIKdto._TARIHI));
             sqlparams.Add(PUB_ZIMMETBASLIKdto._BELGENO.ToString());
             sqlparams.Add(PUB_ZIMMETBASLIKdto._BELGEACIKLAMA);
             sqlparams.Add(PUB_ZIMMETBASLIKdto._KAYITDAMGA);
@@ -238,9 +241,9 @@ namespace JalviZo.Repository
             sqlparams.Add(PUB_ZIMMETBASLIKdto._FIRMNMBR.ToString());
             sqlparams.Add(PUB_ZIMMETBASLIKdto._FIRMYEAR.ToString());
             sqlparams.Add(PUB_ZIMMETBASLIKdto._FIRSTUSER);
-            sqlparams.Add((PUB_ZIMMETBASLIKdto._FIRSTDATE == null ? null : string.Format("{0:d.M.yyyy}",PUB_ZIMMETBASLIKdto._FIRSTDATE.ToString())));
+            sqlparams.Add((PUB_ZIMMETBASLIKdto._FIRSTDATE == null ? null : string.Format("{0:d.M.yyyy}",PUB_ZIMMETBASLIKdto._FIRSTDATE)));
             sqlparams.Add(PUB_ZIMMETBASLIKdto._EDITUSER);
-            sqlparams.Add((PUB_ZIMMETBASLIKdto._EDITDATE == null ? null : string.Format("{0:d.M.yyyy}",PUB_ZIMMETBASLIKdto._EDITDATE.ToString())));
+            sqlparams.Add((PUB_ZIMMETBASLIKdto._EDITDATE == null ? null : string.Format("{0:d.M.yyyy}",PUB_ZIMMETBASLIKdto._EDITDATE)));
 
             string sqlCommand = helper.QueryCommand("PUB_ZIMMETBASLIK", Fix.CommandTypes.Insert, sqlparams);
             int ID = factory.CreateNonQuery(sqlCommand, false);
@@ -288,7 +291,7 @@ namespace JalviZo.Repository
             sqlparams.Add(PUB_ZIMMETBASLIKdto._BELGETIPI.ToString());
             sqlparams.Add(PUB_ZIMMETBASLIKdto._ISEGIRISCIKIS_KAYITDAMGA);
             sqlparams.Add(PUB_ZIMMETBASLIKdto._TSMEDISEGIRISCIKIS_KAYITDAMGA);
-            sqlparams.Add(string.Format("{0:d.M.yyyy}",PUB_ZIMMETBASLIKdto._TARIHI.ToString()));
+            sqlparams.Add(string.Format("{0:d.M.yyyy}",PUB_ZIMMETBASLIKdto._TARIHI));
             sqlparams.Add(PUB_ZIMMETBASLIKdto._BELGENO.ToString());
             sqlparams.Add(PUB_ZIMMETBASLIKdto._BELGEACIKLAMA);
             sqlparams.Add(PUB_ZIMMETBASLIKdto._KAYITDAMGA);
@@ -298,9 +301,9 @@ namespace JalviZo.Repository
             sqlparams.Add(PUB_ZIMMETBASLIKdto._FIRMNMBR.ToString());
             sqlparams.Add(PUB_ZIMMETBASLIKdto._FIRMYEAR.ToString());
             sqlparams.Add(PUB_ZIMMETBASLIKdto._FIRSTUSER);
-            sqlparams.Add((PUB_ZIMMETBASLIKdto._FIRSTDATE == null ? null : string.Format("{0:d.M.yyyy}",PUB_ZIMMETBASLIKdto._FIRSTDATE.ToString())));
+            sqlparams.Add((PUB_ZIMMETBASLIKdto._FIRSTDATE == null ? null : string.Format("{0:d.M.yyyy}",PUB_ZIMMETBASLIKdto._FIRSTDATE)));
             sqlparams.Add(PUB_ZIMMETBASLIKdto._EDITUSER);
-            sqlparams.Add((PUB_ZIMMETBASLIKdto._EDITDATE == null ? null : string.Format("{0:d.M.yyyy}",PUB_ZIMMETBASLIKdto._EDITDATE.ToString())));
+            sqlparams.Add((PUB_ZIMMETBASLIKdto._EDITDATE == null ? null : string.Format("{0:d.M.yyyy}",PUB_ZIMMETBASLIKdto._EDITDATE)));
 
             string sqlCommand = helper.QueryCommand("PUB_ZIMMETBASLIK", Fix.CommandTypes.Update, sqlparams);
 

@@ -86,6 +86,7 @@ namespace JalviZo.Repository
                     PUB_ZIMMETKARTList.Add(PUB_ZIMMETKARTdto);
                 }
             }
+            dr.Close();
             return PUB_ZIMMETKARTList;
         }
 
@@ -143,6 +144,7 @@ namespace JalviZo.Repository
                     PUB_ZIMMETKARTList.Add(PUB_ZIMMETKARTdto);
                 }
             }
+            dr.Close();
             return PUB_ZIMMETKARTList;
         }
 
@@ -168,10 +170,10 @@ namespace JalviZo.Repository
                 param.Add(PUB_ZIMMETKARTdto._STOKADI);
                 param.Add(PUB_ZIMMETKARTdto._GRUPKOD.ToString());
                 param.Add(PUB_ZIMMETKARTdto._STOKBIRIM.ToString());
-                param.Add((PUB_ZIMMETKARTdto._GARANTIBITTARIH) == null ? null : String.Format("{0:d.M.yyyy}", PUB_ZIMMETKARTdto._GARANTIBITTARIH.ToString()));
-                param.Add((PUB_ZIMMETKARTdto._MUAYENEBITTARIH) == null ? null : String.Format("{0:d.M.yyyy}", PUB_ZIMMETKARTdto._MUAYENEBITTARIH.ToString()));
-                param.Add((PUB_ZIMMETKARTdto._SIGORTABITTARIH) == null ? null : String.Format("{0:d.M.yyyy}", PUB_ZIMMETKARTdto._SIGORTABITTARIH.ToString()));
-                param.Add((PUB_ZIMMETKARTdto._KASKOBITTARIH) == null ? null : String.Format("{0:d.M.yyyy}", PUB_ZIMMETKARTdto._KASKOBITTARIH.ToString()));
+                param.Add((PUB_ZIMMETKARTdto._GARANTIBITTARIH) == null ? null : String.Format("{0:d.M.yyyy}", PUB_ZIMMETKARTdto._GARANTIBITTARIH));
+                param.Add((PUB_ZIMMETKARTdto._MUAYENEBITTARIH) == null ? null : String.Format("{0:d.M.yyyy}", PUB_ZIMMETKARTdto._MUAYENEBITTARIH));
+                param.Add((PUB_ZIMMETKARTdto._SIGORTABITTARIH) == null ? null : String.Format("{0:d.M.yyyy}", PUB_ZIMMETKARTdto._SIGORTABITTARIH));
+                param.Add((PUB_ZIMMETKARTdto._KASKOBITTARIH) == null ? null : String.Format("{0:d.M.yyyy}", PUB_ZIMMETKARTdto._KASKOBITTARIH));
                 param.Add(PUB_ZIMMETKARTdto._SONZIMLENENISEGIRISCIKIS_KAYITDAMGA);
                 param.Add(PUB_ZIMMETKARTdto._KAYITDAMGA);
                 param.Add(PUB_ZIMMETKARTdto._BAGLIDAMGA);
@@ -180,9 +182,9 @@ namespace JalviZo.Repository
                 param.Add(PUB_ZIMMETKARTdto._FIRMNMBR.ToString());
                 param.Add(PUB_ZIMMETKARTdto._FIRMYEAR.ToString());
                 param.Add(PUB_ZIMMETKARTdto._FIRSTUSER);
-                param.Add((PUB_ZIMMETKARTdto._FIRSTDATE) == null ? null : String.Format("{0:d.M.yyyy}", PUB_ZIMMETKARTdto._FIRSTDATE.ToString()));
+                param.Add((PUB_ZIMMETKARTdto._FIRSTDATE) == null ? null : String.Format("{0:d.M.yyyy}", PUB_ZIMMETKARTdto._FIRSTDATE));
                 param.Add(PUB_ZIMMETKARTdto._EDITUSER);
-                param.Add((PUB_ZIMMETKARTdto._EDITDATE) == null ? null : String.Format("{0:d.M.yyyy}", PUB_ZIMMETKARTdto._EDITDATE.ToString()));
+                param.Add((PUB_ZIMMETKARTdto._EDITDATE) == null ? null : String.Format("{0:d.M.yyyy}", PUB_ZIMMETKARTdto._EDITDATE));
             string sc = helper.QueryCommand("PUB_ZIMMETKART", CommandTypes.Insert, param);
             if (factory.CreateNonQuery(sc,false) > 0)
             {
@@ -241,6 +243,7 @@ namespace JalviZo.Repository
                     PUB_ZIMMETKARTdto._EDITDATE = ((DateTime)(dr["editdate"] == DBNull.Value ? DateTime.MinValue : dr["editdate"]));
                 }
             }
+            dr.Close();
             return PUB_ZIMMETKARTdto;
         }
 
@@ -265,10 +268,10 @@ namespace JalviZo.Repository
                 param.Add(PUB_ZIMMETKARTdto._STOKADI);
                 param.Add(PUB_ZIMMETKARTdto._GRUPKOD.ToString());
                 param.Add(PUB_ZIMMETKARTdto._STOKBIRIM.ToString());
-                param.Add((PUB_ZIMMETKARTdto._GARANTIBITTARIH) == null ? null : String.Format("{0:d.M.yyyy}", PUB_ZIMMETKARTdto._GARANTIBITTARIH.ToString()));
-                param.Add((PUB_ZIMMETKARTdto._MUAYENEBITTARIH) == null ? null : String.Format("{0:d.M.yyyy}", PUB_ZIMMETKARTdto._MUAYENEBITTARIH.ToString()));
-                param.Add((PUB_ZIMMETKARTdto._SIGORTABITTARIH) == null ? null : String.Format("{0:d.M.yyyy}", PUB_ZIMMETKARTdto._SIGORTABITTARIH.ToString()));
-                param.Add((PUB_ZIMMETKARTdto._KASKOBITTARIH) == null ? null : String.Format("{0:d.M.yyyy}", PUB_ZIMMETKARTdto._KASKOBITTARIH.ToString()));
+                param.Add((PUB_ZIMMETKARTdto._GARANTIBITTARIH) == null ? null : String.Format("{0:d.M.yyyy}", PUB_ZIMMETKARTdto._GARANTIBITTARIH));
+                param.Add((PUB_ZIMMETKARTdto._MUAYENEBITTARIH) == null ? null : String.Format("{0:d.M.yyyy}", PUB_ZIMMETKARTdto._MUAYENEBITTARIH));
+                param.Add((PUB_ZIMMETKARTdto._SIGORTABITTARIH) == null ? null : String.Format("{0:d.M.yyyy}", PUB_ZIMMETKARTdto._SIGORTABITTARIH));
+                param.Add((PUB_ZIMMETKARTdto._KASKOBITTARIH) == null ? null : String.Format("{0:d.M.yyyy}", PUB_ZIMMETKARTdto._KASKOBITTARIH));
                 param.Add(PUB_ZIMMETKARTdto._SONZIMLENENISEGIRISCIKIS_KAYITDAMGA);
                 param.Add(PUB_ZIMMETKARTdto._KAYITDAMGA);
                 param.Add(PUB_ZIMMETKARTdto._BAGLIDAMGA);
@@ -277,9 +280,9 @@ namespace JalviZo.Repository
                 param.Add(PUB_ZIMMETKARTdto._FIRMNMBR.ToString());
                 param.Add(PUB_ZIMMETKARTdto._FIRMYEAR.ToString());
                 param.Add(PUB_ZIMMETKARTdto._FIRSTUSER);
-                param.Add((PUB_ZIMMETKARTdto._FIRSTDATE) == null ? null : String.Format("{0:d.M.yyyy}", PUB_ZIMMETKARTdto._FIRSTDATE.ToString()));
+                param.Add((PUB_ZIMMETKARTdto._FIRSTDATE) == null ? null : String.Format("{0:d.M.yyyy}", PUB_ZIMMETKARTdto._FIRSTDATE));
                 param.Add(PUB_ZIMMETKARTdto._EDITUSER);
-                param.Add((PUB_ZIMMETKARTdto._EDITDATE) == null ? null : String.Format("{0:d.M.yyyy}", PUB_ZIMMETKARTdto._EDITDATE.ToString()));
+                param.Add((PUB_ZIMMETKARTdto._EDITDATE) == null ? null : String.Format("{0:d.M.yyyy}", PUB_ZIMMETKARTdto._EDITDATE));
             string sc = helper.QueryCommand("PUB_ZIMMETKART", CommandTypes.Insert, param);
             int lastid = factory.CreateNonQuery(sc, false);
             if (lastid > 0)
@@ -330,10 +333,10 @@ namespace JalviZo.Repository
                 param.Add(PUB_ZIMMETKARTdto._STOKADI);
                 param.Add(PUB_ZIMMETKARTdto._GRUPKOD.ToString());
                 param.Add(PUB_ZIMMETKARTdto._STOKBIRIM.ToString());
-                param.Add((PUB_ZIMMETKARTdto._GARANTIBITTARIH) == null ? null : String.Format("{0:d.M.yyyy}", PUB_ZIMMETKARTdto._GARANTIBITTARIH.ToString()));
-                param.Add((PUB_ZIMMETKARTdto._MUAYENEBITTARIH) == null ? null : String.Format("{0:d.M.yyyy}", PUB_ZIMMETKARTdto._MUAYENEBITTARIH.ToString()));
-                param.Add((PUB_ZIMMETKARTdto._SIGORTABITTARIH) == null ? null : String.Format("{0:d.M.yyyy}", PUB_ZIMMETKARTdto._SIGORTABITTARIH.ToString()));
-                param.Add((PUB_ZIMMETKARTdto._KASKOBITTARIH) == null ? null : String.Format("{0:d.M.yyyy}", PUB_ZIMMETKARTdto._KASKOBITTARIH.ToString()));
+                param.Add((PUB_ZIMMETKARTdto._GARANTIBITTARIH) == null ? null : String.Format("{0:d.M.yyyy}", PUB_ZIMMETKARTdto._GARANTIBITTARIH));
+                param.Add((PUB_ZIMMETKARTdto._MUAYENEBITTARIH) == null ? null : String.Format("{0:d.M.yyyy}", PUB_ZIMMETKARTdto._MUAYENEBITTARIH));
+                param.Add((PUB_ZIMMETKARTdto._SIGORTABITTARIH) == null ? null : String.Format("{0:d.M.yyyy}", PUB_ZIMMETKARTdto._SIGORTABITTARIH));
+                param.Add((PUB_ZIMMETKARTdto._KASKOBITTARIH) == null ? null : String.Format("{0:d.M.yyyy}", PUB_ZIMMETKARTdto._KASKOBITTARIH));
                 param.Add(PUB_ZIMMETKARTdto._SONZIMLENENISEGIRISCIKIS_KAYITDAMGA);
                 param.Add(PUB_ZIMMETKARTdto._KAYITDAMGA);
                 param.Add(PUB_ZIMMETKARTdto._BAGLIDAMGA);
@@ -342,9 +345,9 @@ namespace JalviZo.Repository
                 param.Add(PUB_ZIMMETKARTdto._FIRMNMBR.ToString());
                 param.Add(PUB_ZIMMETKARTdto._FIRMYEAR.ToString());
                 param.Add(PUB_ZIMMETKARTdto._FIRSTUSER);
-                param.Add((PUB_ZIMMETKARTdto._FIRSTDATE) == null ? null : String.Format("{0:d.M.yyyy}", PUB_ZIMMETKARTdto._FIRSTDATE.ToString()));
+                param.Add((PUB_ZIMMETKARTdto._FIRSTDATE) == null ? null : String.Format("{0:d.M.yyyy}", PUB_ZIMMETKARTdto._FIRSTDATE));
                 param.Add(PUB_ZIMMETKARTdto._EDITUSER);
-                param.Add((PUB_ZIMMETKARTdto._EDITDATE) == null ? null : String.Format("{0:d.M.yyyy}", PUB_ZIMMETKARTdto._EDITDATE.ToString()));
+                param.Add((PUB_ZIMMETKARTdto._EDITDATE) == null ? null : String.Format("{0:d.M.yyyy}", PUB_ZIMMETKARTdto._EDITDATE));
             string sc = helper.QueryCommand("PUB_ZIMMETKART", CommandTypes.Update, param);
             if (factory.CreateNonQuery(sc,false) > 0)
             {

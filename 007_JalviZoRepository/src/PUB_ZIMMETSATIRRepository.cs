@@ -167,9 +167,9 @@ namespace JalviZo.Repository
             list.Add(PUB_ZIMMETSATIRdto._FIRMNMBR.ToString());
             list.Add(PUB_ZIMMETSATIRdto._FIRMYEAR.ToString());
             list.Add(PUB_ZIMMETSATIRdto._FIRSTUSER);
-            list.Add((PUB_ZIMMETSATIRdto._FIRSTDATE == null) ? null : String.Format("{0:d.M.yyyy}", PUB_ZIMMETSATIRdto._FIRSTDATE.ToString()));
+            list.Add((PUB_ZIMMETSATIRdto._FIRSTDATE == null) ? null : String.Format("{0:d.M.yyyy}", PUB_ZIMMETSATIRdto._FIRSTDATE));
             list.Add(PUB_ZIMMETSATIRdto._EDITUSER);
-            list.Add((PUB_ZIMMETSATIRdto._EDITDATE == null) ? null : String.Format("{0:d.M.yyyy}", PUB_ZIMMETSATIRdto._EDITDATE.ToString()));
+            list.Add((PUB_ZIMMETSATIRdto._EDITDATE == null) ? null : String.Format("{0:d.M.yyyy}", PUB_ZIMMETSATIRdto._EDITDATE));
             string sqlCommand = helper.QueryCommand("PUB_ZIMMETSATIR", CommandTypes.Insert, list);
 
             if (factory.CreateNonQuery(sqlCommand, false) > 0)
@@ -257,9 +257,9 @@ namespace JalviZo.Repository
             list.Add(PUB_ZIMMETSATIRdto._FIRMNMBR.ToString());
             list.Add(PUB_ZIMMETSATIRdto._FIRMYEAR.ToString());
             list.Add(PUB_ZIMMETSATIRdto._FIRSTUSER);
-            list.Add((PUB_ZIMMETSATIRdto._FIRSTDATE == null) ? null : String.Format("{0:d.M.yyyy}", PUB_ZIMMETSATIRdto._FIRSTDATE.ToString()));
+            list.Add((PUB_ZIMMETSATIRdto._FIRSTDATE == null) ? null : String.Format("{0:d.M.yyyy}", PUB_ZIMMETSATIRdto._FIRSTDATE));
             list.Add(PUB_ZIMMETSATIRdto._EDITUSER);
-            list.Add((PUB_ZIMMETSATIRdto._EDITDATE == null) ? null : String.Format("{0:d.M.yyyy}", PUB_ZIMMETSATIRdto._EDITDATE.ToString()));
+            list.Add((PUB_ZIMMETSATIRdto._EDITDATE == null) ? null : String.Format("{0:d.M.yyyy}", PUB_ZIMMETSATIRdto._EDITDATE));
             string sqlCommand = helper.QueryCommand("PUB_ZIMMETSATIR", CommandTypes.Insert, list);
 
             int cevap = factory.CreateNonQuery(sqlCommand, false);
@@ -315,9 +315,9 @@ namespace JalviZo.Repository
             list.Add(PUB_ZIMMETSATIRdto._FIRMNMBR.ToString());
             list.Add(PUB_ZIMMETSATIRdto._FIRMYEAR.ToString());
             list.Add(PUB_ZIMMETSATIRdto._FIRSTUSER);
-            list.Add((PUB_ZIMMETSATIRdto._FIRSTDATE == null) ? null : String.Format("{0:d.M.yyyy}", PUB_ZIMMETSATIRdto._FIRSTDATE.ToString()));
+            list.Add((PUB_ZIMMETSATIRdto._FIRSTDATE == null) ? null : String.Format("{0:d.M.yyyy}", PUB_ZIMMETSATIRdto._FIRSTDATE));
             list.Add(PUB_ZIMMETSATIRdto._EDITUSER);
-            list.Add((PUB_ZIMMETSATIRdto._EDITDATE == null) ? null : String.Format("{0:d.M.yyyy}", PUB_ZIMMETSATIRdto._EDITDATE.ToString()));
+            list.Add((PUB_ZIMMETSATIRdto._EDITDATE == null) ? null : String.Format("{0:d.M.yyyy}", PUB_ZIMMETSATIRdto._EDITDATE));
 
             string sqlCommand = helper.QueryCommand("PUB_ZIMMETSATIR", CommandTypes.Update, list);
 

@@ -79,6 +79,8 @@ namespace JalviZo.Repository
                 }
             }
 
+            reader.Close();
+
             return list;
         }
 
@@ -123,6 +125,8 @@ namespace JalviZo.Repository
                 }
             }
 
+            reader.Close();
+
             return list;
         }
    
@@ -139,11 +143,11 @@ namespace JalviZo.Repository
             parameters.Add(RESIMLERdto._ACIKLAMA);  
             parameters.Add(RESIMLERdto._KAYITDAMGA);  
             parameters.Add(RESIMLERdto._FIRSTUSER);  
-            parameters.Add((RESIMLERdto._FIRSTDATE == null ? null : string.Format("{0:d.M.yyyy}", RESIMLERdto._FIRSTDATE.ToString())));  
+            parameters.Add((RESIMLERdto._FIRSTDATE == null ? null : string.Format("{0:d.M.yyyy}", RESIMLERdto._FIRSTDATE)));  
             parameters.Add(RESIMLERdto._RESIMTIP.ToString());  
-            parameters.Add(RESIMLERdto._RESIM.ToString());  
+            parameters.Add(RESIMLERdto._RESIM == null ? null : Convert.ToBase64String(RESIMLERdto._RESIM));  
             parameters.Add(RESIMLERdto._EDITUSER);  
-            parameters.Add((RESIMLERdto._EDITDATE == null ? null : string.Format("{0:d.M.yyyy}", RESIMLERdto._EDITDATE.ToString())));  
+            parameters.Add((RESIMLERdto._EDITDATE == null ? null : string.Format("{0:d.M.yyyy}", RESIMLERdto._EDITDATE)));  
             parameters.Add(RESIMLERdto._IMGIDX.ToString());  
             
             var commandText = helper.QueryCommand("RESIMLER", CommandTypes.Insert, parameters);
@@ -195,6 +199,8 @@ namespace JalviZo.Repository
                 }
             }
 
+            reader.Close();
+
             return dto;
         }
  
@@ -211,11 +217,11 @@ namespace JalviZo.Repository
             parameters.Add(RESIMLERdto._ACIKLAMA);  
             parameters.Add(RESIMLERdto._KAYITDAMGA);  
             parameters.Add(RESIMLERdto._FIRSTUSER);  
-            parameters.Add((RESIMLERdto._FIRSTDATE == null ? null : string.Format("{0:d.M.yyyy}", RESIMLERdto._FIRSTDATE.ToString())));  
+            parameters.Add((RESIMLERdto._FIRSTDATE == null ? null : string.Format("{0:d.M.yyyy}", RESIMLERdto._FIRSTDATE)));  
             parameters.Add(RESIMLERdto._RESIMTIP.ToString());  
-            parameters.Add(RESIMLERdto._RESIM.ToString());  
+            parameters.Add(RESIMLERdto._RESIM == null ? null : Convert.ToBase64String(RESIMLERdto._RESIM));  
             parameters.Add(RESIMLERdto._EDITUSER);  
-            parameters.Add((RESIMLERdto._EDITDATE == null ? null : string.Format("{0:d.M.yyyy}", RESIMLERdto._EDITDATE.ToString())));  
+            parameters.Add((RESIMLERdto._EDITDATE == null ? null : string.Format("{0:d.M.yyyy}", RESIMLERdto._EDITDATE)));  
             parameters.Add(RESIMLERdto._IMGIDX.ToString());  
             
             var commandText = helper.QueryCommand("RESIMLER", CommandTypes.Insert, parameters);
@@ -264,11 +270,11 @@ namespace JalviZo.Repository
             parameters.Add(RESIMLERdto._ACIKLAMA);  
             parameters.Add(RESIMLERdto._KAYITDAMGA);  
             parameters.Add(RESIMLERdto._FIRSTUSER);  
-            parameters.Add((RESIMLERdto._FIRSTDATE == null ? null : string.Format("{0:d.M.yyyy}", RESIMLERdto._FIRSTDATE.ToString())));  
+            parameters.Add((RESIMLERdto._FIRSTDATE == null ? null : string.Format("{0:d.M.yyyy}", RESIMLERdto._FIRSTDATE)));  
             parameters.Add(RESIMLERdto._RESIMTIP.ToString());  
             parameters.Add(RESIMLERdto._RESIM.ToString());  
             parameters.Add(RESIMLERdto._EDITUSER);  
-            parameters.Add((RESIMLERdto._EDITDATE == null ? null : string.Format("{0:d.M.yyyy}", RESIMLERdto._EDITDATE.ToString())));  
+            parameters.Add((RESIMLERdto._EDITDATE == null ? null : string.Format("{0:d.M.yyyy}", RESIMLERdto._EDITDATE)));  
             parameters.Add(RESIMLERdto._IMGIDX.ToString());  
             
             var commandText = helper.QueryCommand("RESIMLER", CommandTypes.Update, parameters);

@@ -38,6 +38,7 @@ namespace JalviZo.Repository.Xml
 
                 var modulpath = xmlnameSpace + Modul_Yolunu_Getir(XML_Dosya_Adi);
                 var myXmlName = modulpath + XML_Dosya_Adi + ".xml";
+                result.Name = XML_Dosya_Adi;
                 #region 
                 if (!string.IsNullOrEmpty(myXmlName))
                 {
@@ -112,6 +113,7 @@ namespace JalviZo.Repository.Xml
             var myAssembly = Assembly.GetExecutingAssembly();
             var xmlnameSpace = "JalviZo.Repository.XMLSQL.";
             var myXmlshemaName = "";
+            result.Name = myXmlName;
 
             if (CommandType == CommandTypes.Custom)
             {

@@ -20,7 +20,7 @@ namespace JalviZo.Tests
     {
         static readonly string Kok = Path.GetFullPath(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "../../../../.."));
         static readonly string Sunulan = Path.Combine(Environment.GetEnvironmentVariable("RUN_DIR") ?? Path.Combine(Kok, ".run"), "updates", "Version.json");
-        static readonly string SiteKlasoru = Path.Combine(Kok, "006_JalviZoMetronicUI", "src");
+        static readonly string SiteKlasoru = Path.Combine(Kok, "JalviZo.MetronicUI", "src");
         const string PaketDosyasi = "RalvaroIK.Guncelleme.txt";
 
         /// <summary>

@@ -99,10 +99,10 @@ namespace JalviZo.DTO
         /// Required never fails on a non-nullable Int32. Both 0 and an unset Id pass, so this does
         /// not prove the record has been stored.
         /// </summary>
-        [Required(ErrorMessageResourceType = typeof(Resources.IxsaVel), ErrorMessageResourceName = "ReqMsg")]
+        [Required(ErrorMessageResourceType = typeof(Resources.DogrulamaMesajlari), ErrorMessageResourceName = "ReqMsg")]
         public Int32 _ID { get { return __ID; } set { __ID = value; } }
         public Int32? _PIN { get { return __PIN; } set { __PIN = value; } }
-        [Required(ErrorMessageResourceType = typeof(Resources.IxsaVel), ErrorMessageResourceName = "ReqMsg")]
+        [Required(ErrorMessageResourceType = typeof(Resources.DogrulamaMesajlari), ErrorMessageResourceName = "ReqMsg")]
         public Int32 _KONUM { get { return __KONUM; } set { __KONUM = value; } }
         public Int32? _ISARET { get { return __ISARET; } set { __ISARET = value; } }
         public Int32? _IMGIDX { get { return __IMGIDX; } set { __IMGIDX = value; } }
@@ -111,22 +111,22 @@ namespace JalviZo.DTO
         /// This must be set to a non-empty value before validation passes, because the constructor
         /// leaves it as "".
         /// </summary>
-        [Required(ErrorMessageResourceType = typeof(Resources.IxsaVel), ErrorMessageResourceName = "ReqMsg")]
+        [Required(ErrorMessageResourceType = typeof(Resources.DogrulamaMesajlari), ErrorMessageResourceName = "ReqMsg")]
         public string _ISEGIRISCIKIS_KAYITDAMGA { get { return __ISEGIRISCIKIS_KAYITDAMGA; } set { __ISEGIRISCIKIS_KAYITDAMGA = value; } }
         public Int32? _ICRADAIREKODU { get { return __ICRADAIREKODU; } set { __ICRADAIREKODU = value; } }
         public DateTime? _BELGETARIHI { get { return __BELGETARIHI; } set { __BELGETARIHI = value; } }
         /// <summary>
         /// MaxLength counts characters. Null passes, and only a value over 50 fails.
         /// </summary>
-        [MaxLength(50, ErrorMessageResourceType = typeof(Resources.IxsaVel), ErrorMessageResourceName = "MaxMsg50")]
+        [MaxLength(50, ErrorMessageResourceType = typeof(Resources.DogrulamaMesajlari), ErrorMessageResourceName = "MaxMsg50")]
         public string _DOSYANO { get { return __DOSYANO; } set { __DOSYANO = value; } }
-        [MaxLength(50, ErrorMessageResourceType = typeof(Resources.IxsaVel), ErrorMessageResourceName = "MaxMsg50")]
+        [MaxLength(50, ErrorMessageResourceType = typeof(Resources.DogrulamaMesajlari), ErrorMessageResourceName = "MaxMsg50")]
         public string _ALACAKLIUNVAN { get { return __ALACAKLIUNVAN; } set { __ALACAKLIUNVAN = value; } }
-        [MaxLength(20, ErrorMessageResourceType = typeof(Resources.IxsaVel), ErrorMessageResourceName = "MaxMsg20")]
+        [MaxLength(20, ErrorMessageResourceType = typeof(Resources.DogrulamaMesajlari), ErrorMessageResourceName = "MaxMsg20")]
         public string _ALACAKLITELNO { get { return __ALACAKLITELNO; } set { __ALACAKLITELNO = value; } }
-        [MaxLength(50, ErrorMessageResourceType = typeof(Resources.IxsaVel), ErrorMessageResourceName = "MaxMsg50")]
+        [MaxLength(50, ErrorMessageResourceType = typeof(Resources.DogrulamaMesajlari), ErrorMessageResourceName = "MaxMsg50")]
         public string _ALACAKLIVEKILUNVAN { get { return __ALACAKLIVEKILUNVAN; } set { __ALACAKLIVEKILUNVAN = value; } }
-        [MaxLength(20, ErrorMessageResourceType = typeof(Resources.IxsaVel), ErrorMessageResourceName = "MaxMsg20")]
+        [MaxLength(20, ErrorMessageResourceType = typeof(Resources.DogrulamaMesajlari), ErrorMessageResourceName = "MaxMsg20")]
         public string _ALACAKLIVEKILTELNO { get { return __ALACAKLIVEKILTELNO; } set { __ALACAKLIVEKILTELNO = value; } }
         public Decimal? _ICRATUTARI { get { return __ICRATUTARI; } set { __ICRATUTARI = value; } }
         public DateTime? _KESINTIBASLANGICDONEMI { get { return __KESINTIBASLANGICDONEMI; } set { __KESINTIBASLANGICDONEMI = value; } }
@@ -135,9 +135,9 @@ namespace JalviZo.DTO
         public Decimal? _EKSITUTAR { get { return __EKSITUTAR; } set { __EKSITUTAR = value; } }
         public Decimal? _AYLIKICRAORANI { get { return __AYLIKICRAORANI; } set { __AYLIKICRAORANI = value; } }
         public Decimal? _AYLIKICRATUTARI { get { return __AYLIKICRATUTARI; } set { __AYLIKICRATUTARI = value; } }
-        [MaxLength(500, ErrorMessageResourceType = typeof(Resources.IxsaVel), ErrorMessageResourceName = "MaxMsg500")]
+        [MaxLength(500, ErrorMessageResourceType = typeof(Resources.DogrulamaMesajlari), ErrorMessageResourceName = "MaxMsg500")]
         public string _NOT1 { get { return __NOT1; } set { __NOT1 = value; } }
-        [MaxLength(500, ErrorMessageResourceType = typeof(Resources.IxsaVel), ErrorMessageResourceName = "MaxMsg500")]
+        [MaxLength(500, ErrorMessageResourceType = typeof(Resources.DogrulamaMesajlari), ErrorMessageResourceName = "MaxMsg500")]
         public string _NOT2 { get { return __NOT2; } set { __NOT2 = value; } }
         /// <summary>
         /// These notice and closure texts carry no MaxLength, so validation does not check their
@@ -160,7 +160,7 @@ namespace JalviZo.DTO
         /// This passes by default because the constructor fills it. Setting it to null or "" makes
         /// validation fail.
         /// </summary>
-        [Required(ErrorMessageResourceType = typeof(Resources.IxsaVel), ErrorMessageResourceName = "ReqMsg")]
+        [Required(ErrorMessageResourceType = typeof(Resources.DogrulamaMesajlari), ErrorMessageResourceName = "ReqMsg")]
         public string _KAYITDAMGA { get { return __KAYITDAMGA; } set { __KAYITDAMGA = value; } }
         public string _BAGLIDAMGA { get { return __BAGLIDAMGA; } set { __BAGLIDAMGA = value; } }
         public Int32? _IDTRANSKAYIT { get { return __IDTRANSKAYIT; } set { __IDTRANSKAYIT = value; } }
@@ -171,10 +171,10 @@ namespace JalviZo.DTO
         /// The audit user names allow at most 20 characters. No default is set, so a new record
         /// leaves them null.
         /// </summary>
-        [MaxLength(20, ErrorMessageResourceType = typeof(Resources.IxsaVel), ErrorMessageResourceName = "MaxMsg20")]
+        [MaxLength(20, ErrorMessageResourceType = typeof(Resources.DogrulamaMesajlari), ErrorMessageResourceName = "MaxMsg20")]
         public string _FIRSTUSER { get { return __FIRSTUSER; } set { __FIRSTUSER = value; } }
         public DateTime? _FIRSTDATE { get { return __FIRSTDATE; } set { __FIRSTDATE = value; } }
-        [MaxLength(20, ErrorMessageResourceType = typeof(Resources.IxsaVel), ErrorMessageResourceName = "MaxMsg20")]
+        [MaxLength(20, ErrorMessageResourceType = typeof(Resources.DogrulamaMesajlari), ErrorMessageResourceName = "MaxMsg20")]
         public string _EDITUSER { get { return __EDITUSER; } set { __EDITUSER = value; } }
         public DateTime? _EDITDATE { get { return __EDITDATE; } set { __EDITDATE = value; } }
 

@@ -68,19 +68,19 @@ namespace JalviZo.DTO
         /// <summary>
         /// Required never fails on a non-nullable Int32, so _ID = 0 still validates.
         /// </summary>
-        [Required(ErrorMessageResourceType = typeof(Resources.IxsaVel), ErrorMessageResourceName = "ReqMsg")]
+        [Required(ErrorMessageResourceType = typeof(Resources.DogrulamaMesajlari), ErrorMessageResourceName = "ReqMsg")]
         public Int32 _ID { get { return __ID; } set { __ID = value; } }
         public Int32? _PIN { get { return __PIN; } set { __PIN = value; } }
-        [Required(ErrorMessageResourceType = typeof(Resources.IxsaVel), ErrorMessageResourceName = "ReqMsg")]
+        [Required(ErrorMessageResourceType = typeof(Resources.DogrulamaMesajlari), ErrorMessageResourceName = "ReqMsg")]
         public Int32 _KONUM { get { return __KONUM; } set { __KONUM = value; } }
         public Int32? _ISARET { get { return __ISARET; } set { __ISARET = value; } }
         public Int32? _IMGIDX { get { return __IMGIDX; } set { __IMGIDX = value; } }
-        [Required(ErrorMessageResourceType = typeof(Resources.IxsaVel), ErrorMessageResourceName = "ReqMsg")]
+        [Required(ErrorMessageResourceType = typeof(Resources.DogrulamaMesajlari), ErrorMessageResourceName = "ReqMsg")]
         public string _ISEGIRISCIKIS_KAYITDAMGA { get { return __ISEGIRISCIKIS_KAYITDAMGA; } set { __ISEGIRISCIKIS_KAYITDAMGA = value; } }
         /// <summary>
         /// This must hold a non-empty value to validate, because it starts as "".
         /// </summary>
-        [Required(ErrorMessageResourceType = typeof(Resources.IxsaVel), ErrorMessageResourceName = "ReqMsg")]
+        [Required(ErrorMessageResourceType = typeof(Resources.DogrulamaMesajlari), ErrorMessageResourceName = "ReqMsg")]
         public string _ICRABASLIK_KAYITDAMGA { get { return __ICRABASLIK_KAYITDAMGA; } set { __ICRABASLIK_KAYITDAMGA = value; } }
         public Int32? _IODURUM { get { return __IODURUM; } set { __IODURUM = value; } }
         public Int32? _ODEMETIPI { get { return __ODEMETIPI; } set { __ODEMETIPI = value; } }
@@ -89,24 +89,24 @@ namespace JalviZo.DTO
         /// <summary>
         /// Null passes. A text longer than 50 characters fails validation.
         /// </summary>
-        [MaxLength(50, ErrorMessageResourceType = typeof(Resources.IxsaVel), ErrorMessageResourceName = "MaxMsg50")]
+        [MaxLength(50, ErrorMessageResourceType = typeof(Resources.DogrulamaMesajlari), ErrorMessageResourceName = "MaxMsg50")]
         public string _ACIKLAMA { get { return __ACIKLAMA; } set { __ACIKLAMA = value; } }
         public Decimal? _MATRAH { get { return __MATRAH; } set { __MATRAH = value; } }
         public Decimal? _BORDROTUTARI { get { return __BORDROTUTARI; } set { __BORDROTUTARI = value; } }
         public Decimal? _SERBESTTUTAR { get { return __SERBESTTUTAR; } set { __SERBESTTUTAR = value; } }
         public Decimal? _TUTAR { get { return __TUTAR; } set { __TUTAR = value; } }
         public DateTime? _KESINTIBASLANGICDONEMI { get { return __KESINTIBASLANGICDONEMI; } set { __KESINTIBASLANGICDONEMI = value; } }
-        [Required(ErrorMessageResourceType = typeof(Resources.IxsaVel), ErrorMessageResourceName = "ReqMsg")]
+        [Required(ErrorMessageResourceType = typeof(Resources.DogrulamaMesajlari), ErrorMessageResourceName = "ReqMsg")]
         public string _KAYITDAMGA { get { return __KAYITDAMGA; } set { __KAYITDAMGA = value; } }
         public string _BAGLIDAMGA { get { return __BAGLIDAMGA; } set { __BAGLIDAMGA = value; } }
         public Int32? _IDTRANSKAYIT { get { return __IDTRANSKAYIT; } set { __IDTRANSKAYIT = value; } }
         public Int32? _PRIORITY { get { return __PRIORITY; } set { __PRIORITY = value; } }
         public Int32? _FIRMNMBR { get { return __FIRMNMBR; } set { __FIRMNMBR = value; } }
         public Int32? _FIRMYEAR { get { return __FIRMYEAR; } set { __FIRMYEAR = value; } }
-        [MaxLength(20, ErrorMessageResourceType = typeof(Resources.IxsaVel), ErrorMessageResourceName = "MaxMsg20")]
+        [MaxLength(20, ErrorMessageResourceType = typeof(Resources.DogrulamaMesajlari), ErrorMessageResourceName = "MaxMsg20")]
         public string _FIRSTUSER { get { return __FIRSTUSER; } set { __FIRSTUSER = value; } }
         public DateTime? _FIRSTDATE { get { return __FIRSTDATE; } set { __FIRSTDATE = value; } }
-        [MaxLength(20, ErrorMessageResourceType = typeof(Resources.IxsaVel), ErrorMessageResourceName = "MaxMsg20")]
+        [MaxLength(20, ErrorMessageResourceType = typeof(Resources.DogrulamaMesajlari), ErrorMessageResourceName = "MaxMsg20")]
         public string _EDITUSER { get { return __EDITUSER; } set { __EDITUSER = value; } }
         public DateTime? _EDITDATE { get { return __EDITDATE; } set { __EDITDATE = value; } }
     }

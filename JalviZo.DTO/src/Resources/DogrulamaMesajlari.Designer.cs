@@ -1,17 +1,17 @@
 //------------------------------------------------------------------------------
-// Strongly typed access to IxsaVel.resx: the validation messages of the DTOs.
+// Strongly typed access to DogrulamaMesajlari.resx: the validation messages of the DTOs.
 //------------------------------------------------------------------------------
 using System.Globalization;
 using System.Resources;
 
 namespace JalviZo.Resources
 {
-    public class IxsaVel
+    public class DogrulamaMesajlari
     {
         static ResourceManager resourceMan;
 
         public static ResourceManager ResourceManager =>
-            resourceMan ?? (resourceMan = new ResourceManager("JalviZo.Resources.IxsaVel", typeof(IxsaVel).Assembly));
+            resourceMan ?? (resourceMan = new ResourceManager("JalviZo.Resources.DogrulamaMesajlari", typeof(DogrulamaMesajlari).Assembly));
 
         public static CultureInfo Culture { get; set; }
 

@@ -101,13 +101,12 @@ namespace JalviZo.MetronicUI
                     ExtractZip(zipPath, extractFolder);
 
                     step = "resolve_content";
-                    string sourceRoot = extractFolder;
 
                     step = "apply_update";
                     try
                     {
                         SetAppOffline(baseDirectory, true);
-                        CopyToTarget(sourceRoot, baseDirectory, tempFolder);
+                        CopyToTarget(extractFolder, baseDirectory, tempFolder);
                     }
                     finally
                     {
@@ -138,8 +137,8 @@ namespace JalviZo.MetronicUI
             var messages = new List<string>();
             string baseDirectory = AppDomain.CurrentDomain.BaseDirectory.TrimEnd(Path.DirectorySeparatorChar, Path.AltDirectorySeparatorChar);
             string tempPath = GetUpdateTempBasePath(baseDirectory);
-            bool appPath = CanWriteToDirectory(baseDirectory);
-            if (!appPath)
+            bool appPathWritable = CanWriteToDirectory(baseDirectory);
+            if (!appPathWritable)
                 messages.Add($"Uygulama dizinine yazılamıyor: {baseDirectory}. Güncelleme (DLL, içerik kopyalama) için IIS app pool kullanıcısına bu dizin için Yazma/Değiştir izni verin.");
             if (!Directory.Exists(tempPath))
             {
@@ -155,7 +154,7 @@ namespace JalviZo.MetronicUI
             bool tempWritable = CanWriteToDirectory(tempPath);
             if (!tempWritable)
                 messages.Add($"Geçici dizine yazılamıyor: {tempPath}. Web.config RalvaroUpdateTempPath ile uygulama içi klasör (örn. TEMP_Folder) belirtirseniz uygulama dizini yetkisi yeterli olur.");
-            var result = new UpdateJobWriteCheckResult(tempWritable, appPath, tempPath, baseDirectory, messages.AsReadOnly());
+            var result = new UpdateJobWriteCheckResult(tempWritable, appPathWritable, tempPath, baseDirectory, messages.AsReadOnly());
             LastWriteCheckResult = result;
             if (!result.UpdatePossible)
             {

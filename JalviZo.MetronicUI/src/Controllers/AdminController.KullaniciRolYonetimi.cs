@@ -209,14 +209,14 @@ namespace JalviZo.MetronicUI.Controllers
                             throw new Exception("EPosta boş olamaz");
                         }
 
-                        var Array = db.WEB_KULLANICI.Where(z => z.KullaniciId == kullanici.KullaniciId).FirstOrDefault();
-                        Array.GirisAdi = kullanici.GirisAdi;
+                        var mevcutKullanici = db.WEB_KULLANICI.Where(z => z.KullaniciId == kullanici.KullaniciId).FirstOrDefault();
+                        mevcutKullanici.GirisAdi = kullanici.GirisAdi;
                         // Maskeli TCKN gelirse mevcut değeri koru (Sır bilgi ifşa etmeme)
                         if (!IsMaskedTckn(kullanici.tckimliknr))
-                            Array.tckimliknr = kullanici.tckimliknr;
-                        Array.Eposta = kullanici.Eposta;
+                            mevcutKullanici.tckimliknr = kullanici.tckimliknr;
+                        mevcutKullanici.Eposta = kullanici.Eposta;
 
-                        db.WEB_KULLANICI.AddOrUpdate(Array);
+                        db.WEB_KULLANICI.AddOrUpdate(mevcutKullanici);
                         db.SaveChanges();
 
                         message = kullanici.GirisAdi + " Kullanıcı değiştirildi.";
@@ -299,10 +299,7 @@ namespace JalviZo.MetronicUI.Controllers
         {
             try
             {
-                object result = new { };
-
-                result = db.WEB_KULLANICIPROJE.Where(x => x.KullaniciID == ID && x.FirmaKodu == c.User.AktifFirma._VERITABANIADI).Select(x => new { x.ProjeID });
-                return RalvaroResult(result, true);
+                return RalvaroResult(db.WEB_KULLANICIPROJE.Where(x => x.KullaniciID == ID && x.FirmaKodu == c.User.AktifFirma._VERITABANIADI).Select(x => new { x.ProjeID }), true);
 
             }
             catch (Exception exc)

@@ -198,8 +198,8 @@ namespace JalviZo.MetronicUI.Controllers
                 // The date range is kept in session as a raw SQL fragment beginning with OR. The
                 // repository appends it to its own condition. The dates are written dd/MM/yyyy to
                 // match SQL Server style 103.
-                string BuguneAitPDKS_Sorgu = "OR (tarih >= CONVERT(DATETIME,'" + minTarih + "',103) AND tarih <=  CONVERT(DATETIME,'" + maxTarih + "',103))";
-                Session["Degerler"] = BuguneAitPDKS_Sorgu;
+                string tarihAraligiSorgusu = "OR (tarih >= CONVERT(DATETIME,'" + minTarih + "',103) AND tarih <=  CONVERT(DATETIME,'" + maxTarih + "',103))";
+                Session["Degerler"] = tarihAraligiSorgusu;
                 #endregion 
             }
             // The action returns no content. The client reads the result through PDKSYuklenenliste
@@ -229,7 +229,7 @@ namespace JalviZo.MetronicUI.Controllers
         [HttpPost]
         public ActionResult PDKSCihazBilgisi(int CihazID)
         {
-            var DeviceData = PDKSCihaz_BaslikRepository.GetGNL_CIHAZBASLIK(Convert.ToInt32(CihazID));
+            var DeviceData = PDKSCihaz_BaslikRepository.GetGNL_CIHAZBASLIK(CihazID);
             return RalvaroResult(DeviceData);
         }
         [HttpPost]
@@ -246,8 +246,8 @@ namespace JalviZo.MetronicUI.Controllers
            
             // User-supplied dates are normalised into the same OR-prefixed fragment format that
             // the upload stores.
-            string BuguneAitPDKS_Sorgu = "OR (tarih >= CONVERT(DATETIME,'" + PDKSTarihFormatla(BaslangicTarihi) + "',103) AND tarih <=  CONVERT(DATETIME,'" + PDKSTarihFormatla(BitisTarihi) + "',103)) ";
-            var degerler = PDKS_OnpuantajRepository.Get_AfterUploadFile_withBaslikDamga(Guid.NewGuid().ToString(), BuguneAitPDKS_Sorgu,SubeKodu,ProjeKodu);
+            string tarihAraligiSorgusu = "OR (tarih >= CONVERT(DATETIME,'" + PDKSTarihFormatla(BaslangicTarihi) + "',103) AND tarih <=  CONVERT(DATETIME,'" + PDKSTarihFormatla(BitisTarihi) + "',103)) ";
+            var degerler = PDKS_OnpuantajRepository.Get_AfterUploadFile_withBaslikDamga(Guid.NewGuid().ToString(), tarihAraligiSorgusu,SubeKodu,ProjeKodu);
           
             return RalvaroResult(degerler);
         }
@@ -336,7 +336,7 @@ namespace JalviZo.MetronicUI.Controllers
                 // "HH:mm" requires the culture's short time to be 24-hour, and seconds are
                 // dropped.
                 DateTime tarih = DateTime.ParseExact("30/12/1899 " + _TARIH_GIRISCIKIS.ToShortTimeString(), "dd/MM/yyyy HH:mm", CultureInfo.InvariantCulture);
-                var list = new PUB_ONPUANTAJSAATDTO
+                var pdksKaydi = new PUB_ONPUANTAJSAATDTO
                 {
                     _PERSONELKARTNO = _PERSONELKARTNO,
                     _KAYIT_TARIHI = _TARIH,
@@ -352,7 +352,7 @@ namespace JalviZo.MetronicUI.Controllers
                     _TARIH = _TARIH,
                     _HAREKETSIRANO = _HAREKETSIRANO
                 };
-                PDKS_OnpuantajRepository.PUB_ONPUANTAJSAATInsert(list);
+                PDKS_OnpuantajRepository.PUB_ONPUANTAJSAATInsert(pdksKaydi);
                 return RalvaroResult("Başarılı");
             }
             catch (Exception e)
@@ -365,8 +365,7 @@ namespace JalviZo.MetronicUI.Controllers
         public ActionResult PDKSYuklendi()
         {
             // Returns null when nothing has been uploaded in this session.
-            var PDKSYuklendi = Session["Degerler"];
-            return RalvaroResult(PDKSYuklendi);
+            return RalvaroResult(Session["Degerler"]);
         }
 
 

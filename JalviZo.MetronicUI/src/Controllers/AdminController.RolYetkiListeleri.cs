@@ -28,13 +28,13 @@ namespace JalviZo.MetronicUI.Controllers
         [JalviZo.MetronicUI.Common.Facility.Compress]
         public ActionResult YetkiSistemiListesi()
         {
-            var ust = db.WEB_YETKI_SISTEMI;
+            var tumYetkiler = db.WEB_YETKI_SISTEMI;
             // Group headings are the rows whose Index equals their own YetkiYeri. The join pairs
             // every row with its group's heading, so rows whose group has no heading are left out.
-            var alt = db.WEB_YETKI_SISTEMI.Where(s => s.WEB_YETKI_SISTEMI_Index == s.WEB_YETKI_SISTEMI_YetkiYeri);
+            var basliklar = db.WEB_YETKI_SISTEMI.Where(s => s.WEB_YETKI_SISTEMI_Index == s.WEB_YETKI_SISTEMI_YetkiYeri);
 
-            object result = ust
-                .Join(alt, x => x.WEB_YETKI_SISTEMI_YetkiYeri, baslik => baslik.WEB_YETKI_SISTEMI_YetkiYeri, (x, baslik) => new { x, baslik })
+            object result = tumYetkiler
+                .Join(basliklar, x => x.WEB_YETKI_SISTEMI_YetkiYeri, baslik => baslik.WEB_YETKI_SISTEMI_YetkiYeri, (x, baslik) => new { x, baslik })
                 .Where(h => h.x.WEB_YETKI_SISTEMI_Aktif == true)
                 .OrderBy(h => h.x.WEB_YETKI_SISTEMI_AltSaayfa)
                 .Select(s => new

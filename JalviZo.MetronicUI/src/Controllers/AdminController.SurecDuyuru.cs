@@ -59,7 +59,7 @@ namespace JalviZo.MetronicUI.Controllers
                             {
                                 var _surecproje = new WEB_SURECPROJE()
                                 {
-                                    ProjeId = Convert.ToInt32(item),
+                                    ProjeId = item,
                                     SurecId = Eklenecek_Surec.SurecId
                                 };
                                 db.WEB_SURECPROJE.AddOrUpdate(_surecproje);
@@ -74,7 +74,7 @@ namespace JalviZo.MetronicUI.Controllers
                                 var rol = new WEB_SURECROL()
                                 {
                                     SurecID = Eklenecek_Surec.SurecId,
-                                    RolId = Convert.ToInt32(item.Key),
+                                    RolId = item.Key,
                                     OnayDurumu = false,
                                     SurecTamam = false,
                                     SurecAktif = true,

@@ -44,23 +44,23 @@ namespace JalviZo.MetronicUI.Controllers
 
             // The query is deferred, so each Count, FirstOrDefault and projection below runs a
             // separate database query.
-            var _suredurumu = db.WEB_KULLANICISUREC.Where(s => s.Damga == new Guid(damga));
+            var surecAdimlari = db.WEB_KULLANICISUREC.Where(s => s.Damga == new Guid(damga));
 
-            if (_suredurumu != null && _suredurumu.Count() > 0)
+            if (surecAdimlari != null && surecAdimlari.Count() > 0)
             {
                 // Completion and request type are read from the first step row. A null
                 // SurecComplate counts as not completed.
-                onaylanmisMi = _suredurumu.FirstOrDefault().SurecComplate ?? false;
+                onaylanmisMi = surecAdimlari.FirstOrDefault().SurecComplate ?? false;
                 // This assumes SurecTip is set on the workflow definition; a null value throws
                 // here.
-                talepTurleri = (TalepTurleri)_suredurumu.FirstOrDefault().WEB_SURECTANIM.SurecTip.Value;
+                talepTurleri = (TalepTurleri)surecAdimlari.FirstOrDefault().WEB_SURECTANIM.SurecTip.Value;
             }
 
 
             // In a completed workflow, only the steps actually recorded for this stamp are listed.
             if (onaylanmisMi)
             {
-                displayedData = _suredurumu.Select(x => new
+                displayedData = surecAdimlari.Select(x => new
                 {
                     x.WEB_SURECTANIM.SurecAdi,
                     x.WEB_SURECTANIM.SurecTip,
@@ -82,10 +82,10 @@ namespace JalviZo.MetronicUI.Controllers
                 // In an open workflow, every role defined for the workflow is listed, ordered by
                 // SurecRolID. Roles are matched to recorded steps by stamp and role. A role with
                 // no recorded step yet gets null approval fields.
-                displayedData = _suredurumu.Select(s => new { s.SurecId, s.Damga }).Distinct()
+                displayedData = surecAdimlari.Select(s => new { s.SurecId, s.Damga }).Distinct()
                                                             .Join(db.WEB_SURECROL.DefaultIfEmpty().OrderBy(s => s.SurecRolID), SURECDAMGALAR => SURECDAMGALAR.SurecId, SURECROLLER => SURECROLLER.SurecID,
                                                                    (SURECDAMGALAR, SURECROLLER) => new { SURECDAMGALAR, SURECROLLER })
-                                                             .GroupJoin(_suredurumu.DefaultIfEmpty(), surecTanim => new { surecTanim.SURECDAMGALAR.Damga, RolId = surecTanim.SURECROLLER.RolId }, SUREC_LIST => new { SUREC_LIST.Damga, SUREC_LIST.RolId }, (x, SUREC_LIST) => new { surecTanim = x, SUREC_LIST = SUREC_LIST })
+                                                             .GroupJoin(surecAdimlari.DefaultIfEmpty(), surecTanim => new { surecTanim.SURECDAMGALAR.Damga, RolId = surecTanim.SURECROLLER.RolId }, SUREC_LIST => new { SUREC_LIST.Damga, SUREC_LIST.RolId }, (x, SUREC_LIST) => new { surecTanim = x, SUREC_LIST = SUREC_LIST })
                                                              .Select(x => new
                                                              {
                                                                  SurecAdi = x.surecTanim.SURECROLLER.WEB_SURECTANIM.SurecAdi,
@@ -123,17 +123,17 @@ namespace JalviZo.MetronicUI.Controllers
             else if (talepTurleri == TalepTurleri.Avans)
             {
                 // Gets all payment headers under the stamp, used for the monthly total below.
-                var izinBilgi = OdemeBaslikServis.GetPUB_ODEMEBASLIK_kayitdamga_Search_GenericList(damga);// 2->Ödeme Talebi
+                var odemeBasliklari = OdemeBaslikServis.GetPUB_ODEMEBASLIK_kayitdamga_Search_GenericList(damga);// 2->Ödeme Talebi
                 // The last payment header is the one shown as the request's payment.
                 var odeme = OdemeBaslikServis.GetPUB_ODEMEBASLIK_kayitdamga_Search_GenericList(damga).LastOrDefault();
                 // Sums the other payments dated in the same calendar month number as the last
                 // payment, excluding the last payment itself. Only the month is compared, not the
                 // year. Example: if the last payment is id 7 in March, and the others are id 5 in
                 // March for 100 and id 6 in February for 50, the sum is 100.
-                var sum = izinBilgi.Where(s => s._ODEMETARIHI.HasValue
-                                                     && s._ODEMETARIHI.Value.Month == izinBilgi.LastOrDefault()._ODEMETARIHI.Value.Month
-                                                     && s._ID != izinBilgi.LastOrDefault()._ID).Sum(s => s._ODEMETUTARI);
-                var iseGirisCikis = IseGirisCikisService.GetPUB_ISEGIRISCIKIS_kayitdamga_Search_GenericList(izinBilgi.LastOrDefault()._ISEGIRISCIKIS_KAYITDAMGA).First();
+                var sum = odemeBasliklari.Where(s => s._ODEMETARIHI.HasValue
+                                                     && s._ODEMETARIHI.Value.Month == odemeBasliklari.LastOrDefault()._ODEMETARIHI.Value.Month
+                                                     && s._ID != odemeBasliklari.LastOrDefault()._ID).Sum(s => s._ODEMETUTARI);
+                var iseGirisCikis = IseGirisCikisService.GetPUB_ISEGIRISCIKIS_kayitdamga_Search_GenericList(odemeBasliklari.LastOrDefault()._ISEGIRISCIKIS_KAYITDAMGA).First();
                 var kimlik = KimlikService.GetPUB_KIMLIKLER_kayitdamga_Search_GenericList(iseGirisCikis._PERSONEL_KAYITDAMGA).First();
                 data = new
                 {
@@ -148,9 +148,9 @@ namespace JalviZo.MetronicUI.Controllers
             {
                 // For personnel-file requests, the first file record gives the employment link,
                 // and the last attached file is shown.
-                var izinBilgi = OzlukService.GetPUB_OZLUKDOSYASI_kayitdamga_Search_GenericList(damga).FirstOrDefault();
+                var ozlukDosyasi = OzlukService.GetPUB_OZLUKDOSYASI_kayitdamga_Search_GenericList(damga).FirstOrDefault();
                 var ortDosyalar = ORTDosyalarServis.GetORT_DOSYALAR_kayitdamga_Search_GenericList(damga).LastOrDefault();
-                var iseGirisCikis = IseGirisCikisService.GetPUB_ISEGIRISCIKIS_kayitdamga_Search_GenericList(izinBilgi._ISEGIRISCIKIS_KAYITDAMGA).First();
+                var iseGirisCikis = IseGirisCikisService.GetPUB_ISEGIRISCIKIS_kayitdamga_Search_GenericList(ozlukDosyasi._ISEGIRISCIKIS_KAYITDAMGA).First();
                 var kimlik = KimlikService.GetPUB_KIMLIKLER_kayitdamga_Search_GenericList(iseGirisCikis._PERSONEL_KAYITDAMGA).First();
                 data = new
                 {

@@ -165,15 +165,15 @@ namespace JalviZo.MetronicUI.Controllers
                 {
                     return RalvaroResult(default, false, "003 - Oturum bilginiz sağlanamadı, Tekrar giriş yapınız");
                 }
-                var secilikayitDamga = IseGirisCikisService.GetPUB_ISEGIRISCIKIS_personel_kayitdamga_Object(selectKayitDamga);
-                if (secilikayitDamga != null){
-                    var KayitDamgaA = secilikayitDamga._KAYITDAMGA;
+                var iseGirisCikis = IseGirisCikisService.GetPUB_ISEGIRISCIKIS_personel_kayitdamga_Object(selectKayitDamga);
+                if (iseGirisCikis != null){
+                    var iseGirisCikisDamga = iseGirisCikis._KAYITDAMGA;
                     var Izinler = IzinlerServis.Izin_Raporu(null, null,
-                        KayitDamgaA,
+                        iseGirisCikisDamga,
                         c.User.AktifDonem.AddYears(-1).ToString("dd/MM/yyy"),
                         c.User.AktifDonem.AddYears(1).ToString("dd/MM/yyy"), "AND", "", "");
 
-                    var Masraflar = OdemeBaslikServis.Odeme_Raporu(null, null, KayitDamgaA,
+                    var Masraflar = OdemeBaslikServis.Odeme_Raporu(null, null, iseGirisCikisDamga,
                         c.User.AktifDonem.AddYears(-1).ToString("dd/MM/yyy"),
                         c.User.AktifDonem.AddYears(1).ToString("dd/MM/yyy"), "AND", "", "");
 
@@ -306,7 +306,7 @@ namespace JalviZo.MetronicUI.Controllers
                     
                     var PersonelBordroDonemListesi = IseGirisCikisService.PersonelBordroDonemListesi(
                         firstLoadselectKayitDamga,
-                        IKAyarlar.BordroGoruntulemeYontemi == 0);
+                        IKAyarlar.BordroGoruntulemeYontemi == (int)BordroGoruntulemeYontemi.SadeceOnaylanmisGoruntule);
 
                     // Mobil istemciyle paylaşmadan önce TCKN ve banka bilgilerini maskele
                     var KimlikObj = new PUB_KIMLIKLERDTO();
@@ -530,9 +530,9 @@ namespace JalviZo.MetronicUI.Controllers
         {
             try
             {
-              var tagisiKullanicilar = eMethod.DynamicSqlQuery(db.Database, $@"SELECT *  FROM WEB_ROLYETKI RR WITH(NOLOCK)  RIGHT JOIN WEB_YETKI_SISTEMI SS WITH(NOLOCK)  ON RR.WEB_ROLYETKI_YetkiId = SS.WEB_YETKI_SISTEMI_Index AND RR.WEB_ROLYETKI_RolID = {c.User.thisUserRol[0].RolId}");
+              var rolYetkileri = eMethod.DynamicSqlQuery(db.Database, $@"SELECT *  FROM WEB_ROLYETKI RR WITH(NOLOCK)  RIGHT JOIN WEB_YETKI_SISTEMI SS WITH(NOLOCK)  ON RR.WEB_ROLYETKI_YetkiId = SS.WEB_YETKI_SISTEMI_Index AND RR.WEB_ROLYETKI_RolID = {c.User.thisUserRol[0].RolId}");
 
-              return RalvaroResult(tagisiKullanicilar, true);
+              return RalvaroResult(rolYetkileri, true);
             }
             catch (Exception ex)
             {

@@ -76,8 +76,8 @@ namespace JalviZo.MetronicUI.Controllers
             
             if (c.User.CheckRol(SystemRole.Puantaj))
             {
-                List <string> LVL = new List<string>() {c.User.IsegirisCikis._KONUM.ToString()};
-                list = SubelerService.PersonelSayisinaGoreHazirla(LVL, c.User.AktifDonem);
+                List <string> konumListesi = new List<string>() {c.User.IsegirisCikis._KONUM.ToString()};
+                list = SubelerService.PersonelSayisinaGoreHazirla(konumListesi, c.User.AktifDonem);
 
             }
             else if (c.User.CheckRol(SystemRole.Puantaj_OnlyReport))
@@ -130,7 +130,7 @@ namespace JalviZo.MetronicUI.Controllers
             {
                 db.WEB_GENELTANIM.Add(new WEB_GENELTANIM()
                 {
-                    CalismaTip=1,
+                    CalismaTip = (int)CalismaTipi.Sube,
                     FirmaKodu = c.User.AktifFirma._VERITABANIADI,
                     PuantajKontrolTarih = c.User.AktifFirma._DONEMBASLA,
                     Rapor_SozlesmeBitisKontrol=30,
@@ -151,28 +151,28 @@ namespace JalviZo.MetronicUI.Controllers
             if (!c.User.CheckRol(SystemRole.Yonetici))
                 return RalvaroResult("Yetkiniz yok.");
 
-            var db2 = db.WEB_AYARLAR.FirstOrDefault(s => s.AyarAktif == true && s.AyarKodu == 1);
+            var ikAyarKaydi = db.WEB_AYARLAR.FirstOrDefault(s => s.AyarAktif == true && s.AyarKodu == (int)AyarTurleri.TemelAyarlar);
 
-            if (db2 == null)
+            if (ikAyarKaydi == null)
             {
                 db.WEB_AYARLAR.Add(new WEB_AYARLAR()
                 {
                     AyarAktif = true,
-                    AyarKodu = 1,
+                    AyarKodu = (int)AyarTurleri.TemelAyarlar,
                     AyarData = new IKAyarlar
                     {
                         SifreDegisimAraligi = 0,
                         SifreDegisimiZorunlu = false,
-                        BordroGoruntulemeYontemi = 0
+                        BordroGoruntulemeYontemi = (int)BordroGoruntulemeYontemi.SadeceOnaylanmisGoruntule
                     }.JsonaCevir<IKAyarlar>()
                 });
 
                 db.SaveChanges();
 
-                db2 = db.WEB_AYARLAR.FirstOrDefault(s => s.AyarKodu == 1);
+                ikAyarKaydi = db.WEB_AYARLAR.FirstOrDefault(s => s.AyarKodu == (int)AyarTurleri.TemelAyarlar);
             }
 
-            var res = db2.AyarData.JsondanCevir<IKAyarlar>();
+            var res = ikAyarKaydi.AyarData.JsondanCevir<IKAyarlar>();
 
             return RalvaroResult(res);
         }
@@ -205,7 +205,7 @@ namespace JalviZo.MetronicUI.Controllers
 
             try
             {
-                var Tanim2 = db.WEB_AYARLAR.FirstOrDefault(s => s.AyarAktif == true && s.AyarKodu == 1);
+                var Tanim2 = db.WEB_AYARLAR.FirstOrDefault(s => s.AyarAktif == true && s.AyarKodu == (int)AyarTurleri.TemelAyarlar);
 
                 if (Tanim.SifreDegisimiZorunlu && Tanim.SifreDegisimAraligi < 15)
                 {
@@ -237,11 +237,7 @@ namespace JalviZo.MetronicUI.Controllers
         [Compress]
         public ActionResult Firma_Bilgilerini_Getir()
         {
-            object res = new object();
-
-            res = c.User.firmabilgileri;
-
-            return RalvaroResult(res);
+            return RalvaroResult(c.User.firmabilgileri);
         }
 
         [HttpGet]
@@ -264,8 +260,8 @@ namespace JalviZo.MetronicUI.Controllers
                 {
                     var secilebilir_Firma_DBKodlari = personelinFirmaListesi.Select(s => s.Veritabani).ToList();
 
-                    var w2 = prm.KullaniciProjeListesi.Select(s => s.FirmaKodu).Distinct();
-                    secilebilir_Firma_DBKodlari.AddRange(w2);
+                    var bagliFirmaKodlari = prm.KullaniciProjeListesi.Select(s => s.FirmaKodu).Distinct();
+                    secilebilir_Firma_DBKodlari.AddRange(bagliFirmaKodlari);
 
                     secilebilir_Firmalar = firmaListesi.Where(s => s._VERITABANIADI.In(secilebilir_Firma_DBKodlari.ToArray())).ToList();
                 }
@@ -298,8 +294,7 @@ namespace JalviZo.MetronicUI.Controllers
                 res = res.Where(s => s.Yil == Yillar.Max());
             }
 
-            var res3 = new { FirmaListesi = res, Yillar = Yillar };
-            return RalvaroResult(res3);
+            return RalvaroResult(new { FirmaListesi = res, Yillar });
         }
 
 
@@ -347,13 +342,13 @@ namespace JalviZo.MetronicUI.Controllers
                             entities.WEB_TOKEN.Remove(eskiToken);
 
                         // Yeni token üret ("{GUID}.{şifreli firma kodu}" formatında)
-                        Guid jwtTokenGuid = Guid.NewGuid();
+                        Guid tokenGuid = Guid.NewGuid();
                         string firmaKoduSifrele = Cryptography.Sifrele(FirmaKodu);
-                        newToken = $"{jwtTokenGuid}.{firmaKoduSifrele}";
+                        newToken = $"{tokenGuid}.{firmaKoduSifrele}";
 
                         var yeniToken = new WEB_TOKEN
                         {
-                            WT_GUID = jwtTokenGuid,
+                            WT_GUID = tokenGuid,
                             WT_UserID = prm.Kullanici.KullaniciId,
                             WT_Eposta = prm.Kullanici.Eposta,
                             WT_OlusturmaTarihi = DateTime.Now,
@@ -404,8 +399,6 @@ namespace JalviZo.MetronicUI.Controllers
         [SifreDenetimYapma]
         public ActionResult FirmaListesi()
         {
-            var dt = Url.RequestContext;
-
             if (HttpContext.Request.UrlReferrer != null)
             {
                 TempData["returnUrl"] = HttpContext.Request.UrlReferrer?.LocalPath;
@@ -423,8 +416,6 @@ namespace JalviZo.MetronicUI.Controllers
         [SifreDenetimYapma]
         public ActionResult SifreDegistir()
         {
-            var dt = Url.RequestContext;
-
             if (HttpContext.Request.UrlReferrer != null)
             {
                 TempData["returnUrl"] = HttpContext.Request.UrlReferrer?.LocalPath;
@@ -451,19 +442,19 @@ namespace JalviZo.MetronicUI.Controllers
             if (!string.IsNullOrWhiteSpace(Sifre))
             {
 
-                var Sifrele = JalviZo.MetronicUI.Common.Encrypt.Cryptography.Sifrele(Sifre);
+                var sifreliSifre = JalviZo.MetronicUI.Common.Encrypt.Cryptography.Sifrele(Sifre);
 
                 if (Sifre.Length < 5)
                 {
                     retVal.mesaj = "Yeni Şifrenizin uzunluğu 5 haneden küçük olamaz";
                 }
-                else if (Kullanici.Sifre == Sifrele)
+                else if (Kullanici.Sifre == sifreliSifre)
                 {
                     retVal.mesaj = "Eski şifreniz ile Yenisi aynı olamaz";
                 }
-                else if (Kullanici.Sifre != Sifrele)
+                else if (Kullanici.Sifre != sifreliSifre)
                 {
-                    Kullanici.Sifre = Sifrele;
+                    Kullanici.Sifre = sifreliSifre;
                     Kullanici.sonSifreDegistirmeTarihi=DateTime.Now;
                     db.WEB_KULLANICI.AddOrUpdate(Kullanici);
 

@@ -20,19 +20,14 @@ namespace JalviZo.MetronicUI.Controllers
         [Compress]
         public ActionResult GrupBilgileriniVer(string TabloAdi)
         {
-            ContentResult TiD = null;
-
             if (TabloAdi == nameof(JalviZo.DTO.GRP_PROJEHIZMET))
             {
-                TiD = RalvaroResult(ProjeService.GetGRP_PROJEHIZMETGenericList(), true);
+                return RalvaroResult(ProjeService.GetGRP_PROJEHIZMETGenericList(), true);
             }
             else
             {
                 return null;
             }
-
-
-            return TiD;
         }
 
         public PartialViewResult PartialGruplar()
@@ -92,20 +87,20 @@ namespace JalviZo.MetronicUI.Controllers
         {
             try
             {
-                object TrGrt = new object();
+                object projeler = new object();
 
-                List<GRP_PROJEHIZMETDTO> Pl = null;
+                List<GRP_PROJEHIZMETDTO> projeListesi = null;
 
 
 
-                Pl = ProjeService.GetGRP_PROJEHIZMET_IseGirisCikis_TarihliGenericList(c.User.AktifDonem, c.User.AktifDonem.AddMonths(1)).OrderBy(s => s._KOD).ToList();
+                projeListesi = ProjeService.GetGRP_PROJEHIZMET_IseGirisCikis_TarihliGenericList(c.User.AktifDonem, c.User.AktifDonem.AddMonths(1)).OrderBy(s => s._KOD).ToList();
 
 
 
 
                 if((c.User.ProjeKullanilacak || c.User.CheckRol(SystemRole.Kontrolor)) && !c.User.CheckRol(SystemRole.Planlamaci))
                 {
-                    TrGrt = Pl;
+                    projeler = projeListesi;
                 }
 
 
@@ -115,22 +110,22 @@ namespace JalviZo.MetronicUI.Controllers
                 {
                     if(c.User.KullaniciProjeListesi.Count == 0)
                     {
-                        Pl.Clear();
+                        projeListesi.Clear();
                     }
 
                     if (c.User.KullaniciProjeListesi.Count > 0)
                     {
-                        List<int?> Ps  = c.User.KullaniciProjeListesi.Select(s => s.ProjeID).ToList();
+                        List<int?> kullaniciProjeIdleri  = c.User.KullaniciProjeListesi.Select(s => s.ProjeID).ToList();
 
-                        TrGrt = Pl.Where(P => Ps.Contains(P._KOD));
+                        projeler = projeListesi.Where(P => kullaniciProjeIdleri.Contains(P._KOD));
                     }
 
                 }
 
 
-                  var OrP = new
+                  var sonuc = new
                 {
-                    Projeler = TrGrt,
+                    Projeler = projeler,
 
                     AktifProje = c.User.AktifProje
 
@@ -140,13 +135,7 @@ namespace JalviZo.MetronicUI.Controllers
 
 
 
-                ContentResult TiD = RalvaroResult(OrP, true);
-
-
-
-
-
-                return TiD;
+                return RalvaroResult(sonuc, true);
 
 
             }

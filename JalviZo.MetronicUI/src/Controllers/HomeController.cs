@@ -162,8 +162,7 @@ namespace JalviZo.MetronicUI.Controllers
             }
             catch (Exception ex)
             {
-                var result = Content(ex.toJSON());
-                return result;
+                return Content(ex.toJSON());
             }
             return Content("EPosta başarı ile gönderildi. | " + Adres);
         }
@@ -192,19 +191,19 @@ namespace JalviZo.MetronicUI.Controllers
         public void LoginWithToken(string Token, string Url)
         {
             Authentication.Signout();
-            WEB_TOKEN table = db.WEB_TOKEN.FirstOrDefault(s => s.WT_GUID.ToString() == Token);
-            if (table != null)
+            WEB_TOKEN tokenKaydi = db.WEB_TOKEN.FirstOrDefault(s => s.WT_GUID.ToString() == Token);
+            if (tokenKaydi != null)
             {
-                if (table.WT_OlusturmaTarihi.AddDays(30) < DateTime.Now)
+                if (tokenKaydi.WT_OlusturmaTarihi.AddDays(30) < DateTime.Now)
                 {
                     TempData["Message"] = "Token Oturumun geçerlilik süresi dolmuş.";
                     Response.Redirect("/Home/Error");
                 }
                 else
                 {
-                    Authentication.Authenticate(table.WEB_KULLANICI.KullaniciId, beniHatirla: true, roller: new List<int>());
-                    if (!String.IsNullOrEmpty(table.WT_Url))
-                        Response.Redirect(table.WT_Url);
+                    Authentication.Authenticate(tokenKaydi.WEB_KULLANICI.KullaniciId, beniHatirla: true, roller: new List<int>());
+                    if (!String.IsNullOrEmpty(tokenKaydi.WT_Url))
+                        Response.Redirect(tokenKaydi.WT_Url);
                     else
                         Response.Redirect("/AnaSayfa");
                 }
@@ -229,7 +228,7 @@ namespace JalviZo.MetronicUI.Controllers
                 TempData["_Hata"] = "Güvenlik kodu süresi doldu (5 dakika). Lütfen sayfayı yenileyip tekrar deneyin.";
                 return RedirectToRoute("KullaniciGiris");
             }
-            var expectedSum = (int)_cache.Get<int>(key);
+            var expectedSum = _cache.Get<int>(key);
             _cache.Remove(key); // tekil kullanım
             if (string.IsNullOrWhiteSpace(captchaAnswer) || !int.TryParse(captchaAnswer.Trim(), out int answerSum) || answerSum != expectedSum)
             {
@@ -252,7 +251,7 @@ namespace JalviZo.MetronicUI.Controllers
                 TempData["_Hata"] = "Güvenlik kodu süresi doldu (5 dakika). Lütfen sayfayı yenileyip tekrar deneyin.";
                 return RedirectToRoute("SifremiUnuttum", new { mail = mail });
             }
-            var expectedSum = (int)_cache.Get<int>(key);
+            var expectedSum = _cache.Get<int>(key);
             _cache.Remove(key);
             if (string.IsNullOrWhiteSpace(captchaAnswer) || !int.TryParse(captchaAnswer.Trim(), out int answerSum) || answerSum != expectedSum)
             {
@@ -281,7 +280,7 @@ namespace JalviZo.MetronicUI.Controllers
         /// <summary>2FA aktifse pending token oluşturur ve yönlendirme döndürür. Değilse null.</summary>
         private ActionResult RedirectFor2FAIfNeeded(WEB_KULLANICI user)
         {
-            var ayaridaoku = db.WEB_AYARLAR.FirstOrDefault(s => s.AyarAktif == true && s.AyarKodu == 1);
+            var ayaridaoku = db.WEB_AYARLAR.FirstOrDefault(s => s.AyarAktif == true && s.AyarKodu == (int)AyarTurleri.TemelAyarlar);
             var ikaAyar = ayaridaoku != null ? IKAyarlar.Load(ayaridaoku.AyarData) : new IKAyarlar();
             var method = Common.TwoFactor.Effective2FAMethodHelper.GetEffective2FAMethod(user, ikaAyar);
             Common.TwoFactor.TwoFactorSettingsCache.SetEffectiveMethod(user.KullaniciId, method);
@@ -357,8 +356,8 @@ namespace JalviZo.MetronicUI.Controllers
             db.Entry(user).Property(u => u.SonGirisTarihi).IsModified = true;
             db.SaveChanges();
             Authentication.Authenticate(user.KullaniciId, beniHatirla: true, roller: new List<int>());
-            var isAdmin = user.WEB_KULLANICIROL.FirstOrDefault()?.WEB_ROL?.RolKodu == 4;
-            if (isAdmin)
+            var isPersonel = user.WEB_KULLANICIROL.FirstOrDefault()?.WEB_ROL?.RolKodu == (int)SystemRole.Personel;
+            if (isPersonel)
                 return RedirectToAction("ProfiliGor", "Admin");
             return RedirectToRoute("AnaSayfa", RalvaroDefaults.Version);
         }
@@ -395,7 +394,7 @@ namespace JalviZo.MetronicUI.Controllers
             var key = "MobileCaptcha:" + captchaToken.Trim();
             if (!_cache.IsExists(key))
                 return RalvaroResult(null, false, "Güvenlik kodu süresi doldu. Lütfen sayfayı yenileyip tekrar deneyin.");
-            var expectedSum = (int)_cache.Get<int>(key);
+            var expectedSum = _cache.Get<int>(key);
             _cache.Remove(key); // tekil kullanım
             if (!int.TryParse(captchaAnswer.Trim(), out int answerSum) || answerSum != expectedSum)
                 return RalvaroResult(null, false, "Güvenlik kodu hatalı. Lütfen tekrar deneyin.");
@@ -422,7 +421,7 @@ namespace JalviZo.MetronicUI.Controllers
         /// <summary>2FA gerekiyorsa doğrulama veya kurulum yanıtı döndürür. Değilse null.</summary>
         private ContentResult GetMobile2FAResponseIfNeeded(WEB_KULLANICI user)
         {
-            var ayaridaoku = db.WEB_AYARLAR.FirstOrDefault(s => s.AyarAktif == true && s.AyarKodu == 1);
+            var ayaridaoku = db.WEB_AYARLAR.FirstOrDefault(s => s.AyarAktif == true && s.AyarKodu == (int)AyarTurleri.TemelAyarlar);
             var ikAyar = ayaridaoku != null ? IKAyarlar.Load(ayaridaoku.AyarData) : null;
             var ikAyarlar = ikAyar ?? new IKAyarlar();
             var method = Common.TwoFactor.Effective2FAMethodHelper.GetEffective2FAMethod(user, ikAyarlar);
@@ -505,7 +504,7 @@ namespace JalviZo.MetronicUI.Controllers
                 }
             }
 
-            var isAdmin = user.WEB_KULLANICIROL.Any(r => r.WEB_ROL != null && r.WEB_ROL.RolKodu == 4);
+            var isPersonel = user.WEB_KULLANICIROL.Any(r => r.WEB_ROL != null && r.WEB_ROL.RolKodu == (int)SystemRole.Personel);
             var successMessage = passwordChangeRequired
                 ? "Şifrenizin değiştirilmesi gerekiyor, lütfen şifrenizi değiştiriniz."
                 : "Giriş başarılı";
@@ -519,8 +518,8 @@ namespace JalviZo.MetronicUI.Controllers
                 role = kullaniciRol?.WEB_ROL?.RolKodu,
                 roleName = kullaniciRol?.WEB_ROL?.RolAdi,
                 groupId = kullaniciRol?.RolId,
-                IsAdmin = isAdmin,
-                LandingPage = isAdmin ? "Profile" : "Home",
+                IsAdmin = isPersonel,
+                LandingPage = isPersonel ? "Profile" : "Home",
                 PasswordChangeRequired = passwordChangeRequired,
                 yetkiler = yetkiNesneListesi,
                 message = successMessage
@@ -562,7 +561,7 @@ namespace JalviZo.MetronicUI.Controllers
                 var twoFaResult = GetMobile2FAResponseIfNeeded(currentUser);
                 if (twoFaResult != null) return twoFaResult;
 
-                var ayaridaoku = db.WEB_AYARLAR.FirstOrDefault(s => s.AyarAktif == true && s.AyarKodu == 1);
+                var ayaridaoku = db.WEB_AYARLAR.FirstOrDefault(s => s.AyarAktif == true && s.AyarKodu == (int)AyarTurleri.TemelAyarlar);
                 var ikAyar = ayaridaoku != null ? IKAyarlar.Load(ayaridaoku.AyarData) : null;
                 var passwordChangeRequired = IsPasswordChangeRequiredByInterval(currentUser, ikAyar ?? new IKAyarlar());
                 return BuildMobileLoginSuccessResponse(currentUser, passwordChangeRequired);
@@ -669,8 +668,8 @@ namespace JalviZo.MetronicUI.Controllers
                 db.Entry(user).Property(u => u.SonGirisTarihi).IsModified = true;
                 db.WEB_TOKEN.Add(webToken);
                 db.SaveChanges();
-                var isAdminRol = user.WEB_KULLANICIROL.Any(r => r.WEB_ROL != null && r.WEB_ROL.RolKodu == 4);
-                var landingPage = isAdminRol ? "Profile" : "Home";
+                var isPersonelRol = user.WEB_KULLANICIROL.Any(r => r.WEB_ROL != null && r.WEB_ROL.RolKodu == (int)SystemRole.Personel);
+                var landingPage = isPersonelRol ? "Profile" : "Home";
                 var kullaniciRol = user.WEB_KULLANICIROL.FirstOrDefault();
                 var yetkiNesneListesi = new List<object>();
                 if (kullaniciRol?.RolId != null)
@@ -698,7 +697,7 @@ namespace JalviZo.MetronicUI.Controllers
                         }
                     }
                 }
-                var ayaridaoku = db.WEB_AYARLAR.FirstOrDefault(s => s.AyarAktif == true && s.AyarKodu == 1);
+                var ayaridaoku = db.WEB_AYARLAR.FirstOrDefault(s => s.AyarAktif == true && s.AyarKodu == (int)AyarTurleri.TemelAyarlar);
                 var ikAyar = ayaridaoku != null ? IKAyarlar.Load(ayaridaoku.AyarData) : null;
                 var passwordChangeRequired = false;
                 if (ikAyar?.SifreDegisimAraligi >= 15 && user.sonSifreDegistirmeTarihi.HasValue)
@@ -716,7 +715,7 @@ namespace JalviZo.MetronicUI.Controllers
                     role = kullaniciRol?.WEB_ROL?.RolKodu,
                     roleName = kullaniciRol?.WEB_ROL?.RolAdi,
                     groupId = kullaniciRol?.RolId,
-                    IsAdmin = isAdminRol,
+                    IsAdmin = isPersonelRol,
                     LandingPage = landingPage,
                     PasswordChangeRequired = passwordChangeRequired,
                     yetkiler = yetkiNesneListesi,
@@ -802,7 +801,7 @@ namespace JalviZo.MetronicUI.Controllers
             }
             var grupIds = new List<int>();
             Authentication.Authenticate(pending.UserId, beniHatirla: true, roller: grupIds);
-            if (user != null && user.WEB_KULLANICIROL?.FirstOrDefault()?.WEB_ROL?.RolKodu == 4)
+            if (user != null && user.WEB_KULLANICIROL?.FirstOrDefault()?.WEB_ROL?.RolKodu == (int)SystemRole.Personel)
                 return RedirectToAction("ProfiliGor", "Admin");
             return RedirectToRoute("AnaSayfa", RalvaroDefaults.Version);
         }
@@ -1052,8 +1051,7 @@ namespace JalviZo.MetronicUI.Controllers
         {
             Response.ContentType = "text/html; charset=utf-8";
             Response.ContentEncoding = System.Text.Encoding.UTF8;
-            var result = UpdateJob.LastWriteCheckResult;
-            return View(result);
+            return View(UpdateJob.LastWriteCheckResult);
         }
 
         public ActionResult NotFound()

@@ -194,26 +194,24 @@ namespace JalviZo.MetronicUI.Controllers
         [HttpPost]
         public ActionResult ReportDesignerSaveLayout()
         {
-            byte[] dataUrl = DevExpress.Web.Mvc.ReportDesignerExtension.GetReportXml("Design");
-            Session["Saklanan_Veri"] = dataUrl;
+            byte[] raporLayout = DevExpress.Web.Mvc.ReportDesignerExtension.GetReportXml("Design");
+            Session["Saklanan_Veri"] = raporLayout;
 
             if (Session["Hazirlanan_Rapor"] != null)
             {
-                GNL_FASTREPORTLARRepository stdRepo = new GNL_FASTREPORTLARRepository(Current.CurrenT.User.AktifDBConnection, Current.CurrenT.User.GENELTANIMConnection);
+                GNL_FASTREPORTLARRepository fastReportRepo = new GNL_FASTREPORTLARRepository(Current.CurrenT.User.AktifDBConnection, Current.CurrenT.User.GENELTANIMConnection);
 
                 oReport _rpr = Session["Hazirlanan_Rapor"] as oReport;
 
                 if (_rpr != null)
                 {
                     // Eski hali varsa sil
-                    stdRepo.GNL_FASTREPORTLAR_FormAdindanSil(_rpr.RaporTip.Aciklama());
+                    fastReportRepo.GNL_FASTREPORTLAR_FormAdindanSil(_rpr.RaporTip.Aciklama());
 
                     // Yeni hali kaydet
-                    byte[] data_save = dataUrl;
-
-                    stdRepo.GNL_FASTREPORTLARInsert(new GNL_FASTREPORTLARDTO()
+                    fastReportRepo.GNL_FASTREPORTLARInsert(new GNL_FASTREPORTLARDTO()
                     {
-                        _VERITABANI_DOSYA = data_save,
+                        _VERITABANI_DOSYA = raporLayout,
                         _ACIKLAMA = "WEB İK - " + _rpr.RaporTip.Aciklama(),
                         _FORMADI = _rpr.RaporTip.Aciklama(),
                         _ANAFORMADI = _rpr.RaporTip.Aciklama(),
@@ -304,7 +302,7 @@ namespace JalviZo.MetronicUI.Controllers
                         DateTime _donem_date = Convert.ToDateTime(Donem);
                         if (IseGirisCikisService.BordroKilitliMi(pUB_ISEGIRISCIKIS._KONUM.ToString(), _donem_date) == false)
                         {
-                            if (Current.CurrenT.User?.IKAyarlar?.BordroGoruntulemeYontemi == 1)
+                            if (Current.CurrenT.User?.IKAyarlar?.BordroGoruntulemeYontemi == (int)BordroGoruntulemeYontemi.UyariVerGoruntule)
                             {
                                 _filigran = "Onaysızdır. Bilgi niteliğindedir.";
                             }

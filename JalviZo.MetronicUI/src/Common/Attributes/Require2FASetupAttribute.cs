@@ -46,9 +46,9 @@ namespace JalviZo.MetronicUI.Common.Attributes
             // The setup pages themselves (with the setup page's choice of e-mail OTP), and one
             // lookup endpoint, must stay reachable or the redirect would loop.
             bool isKurulumPage = (controller == "Admin" && (action == "AuthenticatorKurulum" || action == "AuthenticatorKurulumBasarili" || action == "EpostaOtpIleDevam"));
-            bool isGenelController = (controller == "Genel" && action == "GetKisaTanimlar");
+            bool isKisaTanimlarAction = (controller == "Genel" && action == "GetKisaTanimlar");
 
-            if (isKurulumPage || isGenelController)
+            if (isKurulumPage || isKisaTanimlarAction)
             {
                 base.OnActionExecuting(filterContext);
                 return;

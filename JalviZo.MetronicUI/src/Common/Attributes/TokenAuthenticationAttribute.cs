@@ -27,7 +27,7 @@ namespace JalviZo.MetronicUI.Common.Attributes
         {
             string fullUrl = filterContext.HttpContext.Request.Url?.ToString();
             string path = filterContext.HttpContext.Request.RawUrl;
-            string queryInventoryNumber = filterContext.HttpContext.Request.QueryString?.ToString();
+            string queryString = filterContext.HttpContext.Request.QueryString?.ToString();
 
             string authHeader = filterContext.HttpContext.Request.Headers["Authorization"];
             string tokenGuid = null;
@@ -160,7 +160,7 @@ namespace JalviZo.MetronicUI.Common.Attributes
                                 user.KullaniciProjeListesi = kullanici.WEB_KULLANICIPROJE.ToList();
 
                             // Load IK settings
-                            var ikAyarlar = context.WEB_AYARLAR.FirstOrDefault(a => a.AyarAktif && a.AyarKodu == 1);
+                            var ikAyarlar = context.WEB_AYARLAR.FirstOrDefault(a => a.AyarAktif && a.AyarKodu == (int)JalviZo.Common.AyarTurleri.TemelAyarlar);
                             // Without an active settings row with code 1, IKAyarlar keeps its
                             // default; a row that fails to load gives fresh defaults.
                             if (ikAyarlar != null)

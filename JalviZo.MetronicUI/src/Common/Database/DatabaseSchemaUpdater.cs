@@ -70,11 +70,11 @@ public static class DatabaseSchemaUpdater
         var connStr = connectionString ?? Ayarlar.ConnectionStringOlustur(VERITABANIADI.ORKAGENELTANIM);
         // Ordinal order of the resource names is the order in which scripts are applied, so
         // zero-padded prefixes such as 001_, 002_ keep them in sequence.
-        var done = GetEmbeddedScriptNames()
+        var scriptNames = GetEmbeddedScriptNames()
             .OrderBy(x => x, StringComparer.Ordinal)
             .ToList();
 
-        if (done.Count == 0)
+        if (scriptNames.Count == 0)
             return;
 
         using (var conn = new SqlConnection(connStr))
@@ -84,7 +84,7 @@ public static class DatabaseSchemaUpdater
             // fresh database.
             EnsureVersionTable(conn);
             var appliedScripts = GetAppliedScripts(conn);
-            foreach (var scriptName in done)
+            foreach (var scriptName in scriptNames)
             {
                 // Names are compared ignoring case, matching the set built in GetAppliedScripts.
                 if (appliedScripts.Contains(scriptName))

@@ -13,12 +13,12 @@ namespace JalviZo.MetronicUI.Common.Facility
 {
     public class oBackGround
     {
-        public static void AddCurring(string Adi, Expression<Action> Islem, string Cronz)
+        public static void AddRecurring(string Adi, Expression<Action> Islem, string cron)
         {
             var manager = new RecurringJobManager();
             // The manager created above is not used; the static RecurringJob API adds the job, or
             // updates an existing job that has the same name.
-            RecurringJob.AddOrUpdate(Adi, Islem, Cronz);
+            RecurringJob.AddOrUpdate(Adi, Islem, cron);
         }
 
 

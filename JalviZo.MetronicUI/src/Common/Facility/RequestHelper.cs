@@ -4,7 +4,7 @@ using System.Web;
 
 namespace JalviZo.MetronicUI.Common.Facility;
 /// <summary>
-/// HTTP isteğinin mobil (Bearer JWT) veya web (cookie) olduğunu ayırt eder.
+/// HTTP isteğinin mobil (Bearer token) veya web (cookie) olduğunu ayırt eder.
 /// Mobil client isterleri Authorization: Bearer ile gelir.
 /// </summary>
 public static class RequestHelper

@@ -32,30 +32,28 @@ namespace JalviZo.MetronicUI.Common.Security
             var rolesString = System.Text.Encoding.UTF8.GetString(compressedBytes);
 
             // Oturum süresini her zaman 30 gün (43.200 dakika) olarak ayarla
-            int tmpTimeout = OturumSuresiDakika;
-
             FormsAuthentication.Initialize();
             FormsAuthenticationTicket authTicket = new
                   FormsAuthenticationTicket(
                   1, // version 
                   userId.ToString(), // kullanıcı id si
                   DateTime.Now, // issue time
-                  DateTime.Now.AddMinutes(tmpTimeout), // expires
+                  DateTime.Now.AddMinutes(OturumSuresiDakika), // expires
                   beniHatirla, // persistent 
                     rolesString);
 
             // Construct a cookie and add it to the cookie collection.
-            HttpCookie crpPrayerTimes = new
+            HttpCookie authCookie = new
                   HttpCookie(FormsAuthentication.FormsCookieName,
                     FormsAuthentication.Encrypt(authTicket));
 
-            crpPrayerTimes.Path = FormsAuthentication.FormsCookiePath;
+            authCookie.Path = FormsAuthentication.FormsCookiePath;
 
             if (beniHatirla)
-                crpPrayerTimes.Expires = DateTime.Now.AddMinutes(tmpTimeout);
+                authCookie.Expires = DateTime.Now.AddMinutes(OturumSuresiDakika);
 
-            HttpContext.Current.Response.Cookies.Add(crpPrayerTimes);
-            HttpContext.Current.Session.Timeout = tmpTimeout;
+            HttpContext.Current.Response.Cookies.Add(authCookie);
+            HttpContext.Current.Session.Timeout = OturumSuresiDakika;
 
 
         }

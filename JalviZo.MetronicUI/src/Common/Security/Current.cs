@@ -83,7 +83,7 @@ namespace JalviZo.MetronicUI.Common.Security
                     { "AktifDBConnectionString",_LoginnedUser.AktifDBConnection },
                     { "GenelTanimDBConnectionString",_LoginnedUser.GENELTANIMConnection }
                 };
-                ORT_FIRMATANIMRepository rORT_FIRMATANIMRepository = (ORT_FIRMATANIMRepository)DependencyContainer.Resolve<ORT_FIRMATANIMRepository>(parametreler);
+                ORT_FIRMATANIMRepository rORT_FIRMATANIMRepository = DependencyContainer.Resolve<ORT_FIRMATANIMRepository>(parametreler);
                 PUB_KIMLIKLERRepository _PUBkimliklerRepository = DependencyContainer.Resolve<PUB_KIMLIKLERRepository>(parametreler);
                 PUB_ISEGIRISCIKISRepository _PUBisegiriscikisRepository = DependencyContainer.Resolve<PUB_ISEGIRISCIKISRepository>(parametreler);
 
@@ -188,13 +188,13 @@ namespace JalviZo.MetronicUI.Common.Security
 
         private User GetUser()
         {
-            User _Current = null;
+            User oturumKullanicisi = null;
             var _user = HttpContext.Current.Session["Current_User"] as User;
             Current aCurrent = Current.CurrenT;
 
             if (_user != null)
             {
-                _Current = _user;
+                oturumKullanicisi = _user;
             }
             else
             {
@@ -234,60 +234,60 @@ namespace JalviZo.MetronicUI.Common.Security
                             }
                         }
 
-                        ORKAGENELTANIMEntities aga = new ORKAGENELTANIMEntities(Ayarlar.ConnectionStringOlustur(VERITABANIADI.ORKAGENELTANIMCONTEXT));
-                        var tokenEntity = aga.WEB_TOKEN.FirstOrDefault(t => t.WT_GUID.ToString() == tokenGuid);
+                        ORKAGENELTANIMEntities db = new ORKAGENELTANIMEntities(Ayarlar.ConnectionStringOlustur(VERITABANIADI.ORKAGENELTANIMCONTEXT));
+                        var tokenEntity = db.WEB_TOKEN.FirstOrDefault(t => t.WT_GUID.ToString() == tokenGuid);
                         if (tokenEntity != null && tokenEntity.WT_OlusturmaTarihi.AddDays(30) >= DateTime.Now)
                         {
                             if (tokenEntity.WT_UserID != null)
                             {
-                                var kullaniciToken = aga.WEB_KULLANICI.FirstOrDefault(u => u.KullaniciId == tokenEntity.WT_UserID.Value);
+                                var kullaniciToken = db.WEB_KULLANICI.FirstOrDefault(u => u.KullaniciId == tokenEntity.WT_UserID.Value);
                                 if (kullaniciToken != null)
                                 {
-                                    _Current = new User();
-                                    GetConnectionString(_Current, "");
+                                    oturumKullanicisi = new User();
+                                    GetConnectionString(oturumKullanicisi, "");
 
                                     // Without a firm code in the token, the token URL is used
                                     if (string.IsNullOrEmpty(firmaKodu)) firmaKodu = tokenEntity.WT_Url;
-                                    _Current.GENELTANIMConnection = oSession?["Current_SessionGT"]?.ToString() ?? _Current.GENELTANIMConnection;
-                                    _Current.AktifDBConnection = oSession?["Current_SessionDB"]?.ToString() ?? _Current.AktifDBConnection;
+                                    oturumKullanicisi.GENELTANIMConnection = oSession?["Current_SessionGT"]?.ToString() ?? oturumKullanicisi.GENELTANIMConnection;
+                                    oturumKullanicisi.AktifDBConnection = oSession?["Current_SessionDB"]?.ToString() ?? oturumKullanicisi.AktifDBConnection;
 
-                                    _Current.Kullanici = kullaniciToken;
-                                    _Current.GenelTanim = aga.WEB_GENELTANIM.FirstOrDefault();
-                                    if (_Current.ProjeKullanilacak)
+                                    oturumKullanicisi.Kullanici = kullaniciToken;
+                                    oturumKullanicisi.GenelTanim = db.WEB_GENELTANIM.FirstOrDefault();
+                                    if (oturumKullanicisi.ProjeKullanilacak)
                                     {
-                                        _Current.KullaniciProjeListesi = kullaniciToken.WEB_KULLANICIPROJE.ToList();
+                                        oturumKullanicisi.KullaniciProjeListesi = kullaniciToken.WEB_KULLANICIPROJE.ToList();
                                     }
 
-                                    var ikAyar = aga.WEB_AYARLAR.FirstOrDefault(s => s.AyarAktif && s.AyarKodu == 1);
+                                    var ikAyar = db.WEB_AYARLAR.FirstOrDefault(s => s.AyarAktif && s.AyarKodu == (int)AyarTurleri.TemelAyarlar);
                                     if (ikAyar != null)
                                     {
-                                        _Current.IKAyarlar = IKAyarlar.Load(ikAyar.AyarData) ?? new IKAyarlar();
+                                        oturumKullanicisi.IKAyarlar = IKAyarlar.Load(ikAyar.AyarData) ?? new IKAyarlar();
                                     }
 
                                     foreach (var item in kullaniciToken.WEB_KULLANICIROL)
                                     {
-                                        _Current.thisUserRol.Add(item.WEB_ROL);
+                                        oturumKullanicisi.thisUserRol.Add(item.WEB_ROL);
                                         foreach (var rolItem in item.WEB_ROL.WEB_ROL_SAYFA.Where(s => s.WEB_SAYFA.Aktif.GetValueOrDefault(false)))
                                         {
-                                            _Current.Sayfalar.Add(rolItem.WEB_SAYFA);
+                                            oturumKullanicisi.Sayfalar.Add(rolItem.WEB_SAYFA);
                                         }
                                     }
-                                    oSession["Sayfalar"] = _Current.Sayfalar;
+                                    oSession["Sayfalar"] = oturumKullanicisi.Sayfalar;
 
-                                    FirmaListesiniHazirla(_Current);
+                                    FirmaListesiniHazirla(oturumKullanicisi);
                                     if (!string.IsNullOrEmpty(firmaKodu))
                                     {
-                                        _Current.AktifFirma = _Current.FirmaListesi?.FirstOrDefault(s => s._VERITABANIADI == firmaKodu);
-                                        if (_Current.AktifFirma != null)
+                                        oturumKullanicisi.AktifFirma = oturumKullanicisi.FirmaListesi?.FirstOrDefault(s => s._VERITABANIADI == firmaKodu);
+                                        if (oturumKullanicisi.AktifFirma != null)
                                         {
-                                            FirmaveKullaniciBilgileriniYukle(_Current);
-                                            if (!string.IsNullOrEmpty(_Current.AktifDBConnection)) oSession["Current_SessionDB"] = _Current.AktifDBConnection;
-                                            if (!string.IsNullOrEmpty(_Current.GENELTANIMConnection)) oSession["Current_SessionGT"] = _Current.GENELTANIMConnection;
+                                            FirmaveKullaniciBilgileriniYukle(oturumKullanicisi);
+                                            if (!string.IsNullOrEmpty(oturumKullanicisi.AktifDBConnection)) oSession["Current_SessionDB"] = oturumKullanicisi.AktifDBConnection;
+                                            if (!string.IsNullOrEmpty(oturumKullanicisi.GENELTANIMConnection)) oSession["Current_SessionGT"] = oturumKullanicisi.GENELTANIMConnection;
                                         }
                                     }
 
-                                    aCurrent.User = _Current;
-                                    oSession["Current_User"] = _Current;
+                                    aCurrent.User = oturumKullanicisi;
+                                    oSession["Current_User"] = oturumKullanicisi;
 
                                     List<int> rolIdList = new List<int>();
                                     foreach (var item in kullaniciToken.WEB_KULLANICIROL)
@@ -303,12 +303,12 @@ namespace JalviZo.MetronicUI.Common.Security
                                         Authentication.Authenticate(kullaniciToken.KullaniciId, true, rolIdList);
                                     }
 
-                                    aga.Dispose();
-                                    return _Current;
+                                    db.Dispose();
+                                    return oturumKullanicisi;
                                 }
                             }
                         }
-                        aga.Dispose();
+                        db.Dispose();
                     }
                     catch (Exception)
                     {
@@ -319,55 +319,55 @@ namespace JalviZo.MetronicUI.Common.Security
                 if (oCurrent.User != null && oCurrent.User.Identity.IsAuthenticated)
                 {
                     // Auth token through cookies
-                    _Current = new User();
+                    oturumKullanicisi = new User();
 
                     int USER_ID = Convert.ToInt32(oCurrent.User.Identity.Name);
-                    GetConnectionString(_Current, "");
+                    GetConnectionString(oturumKullanicisi, "");
 
-                    _Current.GENELTANIMConnection = oSession["Current_SessionGT"]?.ToString() ?? _Current.GENELTANIMConnection;
-                    _Current.AktifDBConnection = oSession["Current_SessionDB"]?.ToString() ?? _Current.AktifDBConnection;
+                    oturumKullanicisi.GENELTANIMConnection = oSession["Current_SessionGT"]?.ToString() ?? oturumKullanicisi.GENELTANIMConnection;
+                    oturumKullanicisi.AktifDBConnection = oSession["Current_SessionDB"]?.ToString() ?? oturumKullanicisi.AktifDBConnection;
 
-                    var aga = new ORKAGENELTANIMEntities(Ayarlar.ConnectionStringOlustur(VERITABANIADI.ORKAGENELTANIMCONTEXT));
-                    var getCurrentUser = aga.WEB_KULLANICI.FirstOrDefault(z => z.KullaniciId == USER_ID);
+                    var db = new ORKAGENELTANIMEntities(Ayarlar.ConnectionStringOlustur(VERITABANIADI.ORKAGENELTANIMCONTEXT));
+                    var getCurrentUser = db.WEB_KULLANICI.FirstOrDefault(z => z.KullaniciId == USER_ID);
                     if (getCurrentUser == null)
                     {
-                        aga.Dispose();
+                        db.Dispose();
                         return null;
                     }
 
-                    _Current.PuantajKodlari = null;
+                    oturumKullanicisi.PuantajKodlari = null;
 
-                    _Current.Kullanici = getCurrentUser;
-                    _Current.GenelTanim = aga.WEB_GENELTANIM.FirstOrDefault();
-                    if (_Current.ProjeKullanilacak)
+                    oturumKullanicisi.Kullanici = getCurrentUser;
+                    oturumKullanicisi.GenelTanim = db.WEB_GENELTANIM.FirstOrDefault();
+                    if (oturumKullanicisi.ProjeKullanilacak)
                     {
-                        _Current.KullaniciProjeListesi = getCurrentUser.WEB_KULLANICIPROJE.ToList();
+                        oturumKullanicisi.KullaniciProjeListesi = getCurrentUser.WEB_KULLANICIPROJE.ToList();
                     }
 
-                    var ikAyar = aga.WEB_AYARLAR.FirstOrDefault(s => s.AyarAktif && s.AyarKodu == 1);
+                    var ikAyar = db.WEB_AYARLAR.FirstOrDefault(s => s.AyarAktif && s.AyarKodu == (int)AyarTurleri.TemelAyarlar);
                     if (ikAyar != null)
                     {
-                        _Current.IKAyarlar = IKAyarlar.Load(ikAyar.AyarData) ?? new IKAyarlar();
+                        oturumKullanicisi.IKAyarlar = IKAyarlar.Load(ikAyar.AyarData) ?? new IKAyarlar();
                     }
 
                     foreach (var item in getCurrentUser.WEB_KULLANICIROL)
                     {
-                        _Current.thisUserRol.Add(item.WEB_ROL);
+                        oturumKullanicisi.thisUserRol.Add(item.WEB_ROL);
                         foreach (var rolItem in item.WEB_ROL.WEB_ROL_SAYFA.Where(s => s.WEB_SAYFA.Aktif.GetValueOrDefault(false)))
                         {
-                            _Current.Sayfalar.Add(rolItem.WEB_SAYFA);
+                            oturumKullanicisi.Sayfalar.Add(rolItem.WEB_SAYFA);
                         }
                     }
-                    oSession["Sayfalar"] = _Current.Sayfalar;
-                    FirmaListesiniHazirla(_Current);
+                    oSession["Sayfalar"] = oturumKullanicisi.Sayfalar;
+                    FirmaListesiniHazirla(oturumKullanicisi);
 
-                    FirmaveKullaniciBilgileriniYukle(_Current);
-                    aCurrent.User = _Current;
+                    FirmaveKullaniciBilgileriniYukle(oturumKullanicisi);
+                    aCurrent.User = oturumKullanicisi;
                 }
 
             }
 
-            return _Current;
+            return oturumKullanicisi;
         }
 
         public void GetConnectionString(User user, String Database)
@@ -419,19 +419,19 @@ namespace JalviZo.MetronicUI.Common.Security
         public bool IsLogin(KullaniciDTO kullaniciDTO)
         {
             bool sonuc = true;
-            var AktifKullansizSayfaList = (List<KullaniciDTO>)HttpContext.Current.Application["IsLoginedUserList"];
-            if (AktifKullansizSayfaList == null)
+            var girisYapmisKullanicilar = (List<KullaniciDTO>)HttpContext.Current.Application["IsLoginedUserList"];
+            if (girisYapmisKullanicilar == null)
             {
-                AktifKullansizSayfaList = new List<KullaniciDTO>();
+                girisYapmisKullanicilar = new List<KullaniciDTO>();
             }
 
-            if (AktifKullansizSayfaList.Any(s => s.ID == kullaniciDTO.ID))
+            if (girisYapmisKullanicilar.Any(s => s.ID == kullaniciDTO.ID))
             {
                 sonuc = false;
             }
             if (sonuc)
             {
-                AktifKullansizSayfaList.Add(kullaniciDTO);
+                girisYapmisKullanicilar.Add(kullaniciDTO);
             }
             return sonuc;
         }

@@ -269,7 +269,7 @@ namespace JalviZo.MetronicUI.Common.Security
             get
             {
                 IKAyarlar Ayarlar = new IKAyarlar();
-                WEB_AYARLAR IkAyar = db.WEB_AYARLAR.FirstOrDefault(s => s.AyarAktif == true && s.AyarKodu == 1);
+                WEB_AYARLAR IkAyar = db.WEB_AYARLAR.FirstOrDefault(s => s.AyarAktif == true && s.AyarKodu == (int)AyarTurleri.TemelAyarlar);
                 if (IkAyar != null)
                 {
                     Ayarlar = IKAyarlar.Load(IkAyar.AyarData);

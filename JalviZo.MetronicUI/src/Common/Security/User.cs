@@ -118,7 +118,7 @@ namespace JalviZo.MetronicUI.Common.Security
                 if (GenelTanim != null)
                 {
                     // CalismaTip 2 or 3 means projects are used; no GenelTanim means false.
-                    if (GenelTanim.CalismaTip.In(3, 2))
+                    if (GenelTanim.CalismaTip.In((int)CalismaTipi.Projevesube, (int)CalismaTipi.Proje))
                     {
                         IcerdigiMi = true;
                     }

@@ -38,7 +38,7 @@ namespace JalviZo.MetronicUI.Common.TwoFactor
                 // Unknown users get Kapali and nothing is cached for them.
                 if (user == null)
                     return CiftDogrulamaYontemi.Yok;
-                var ikAyar = db.WEB_AYARLAR.FirstOrDefault(s => s.AyarAktif == true && s.AyarKodu == 1);
+                var ikAyar = db.WEB_AYARLAR.FirstOrDefault(s => s.AyarAktif == true && s.AyarKodu == (int)AyarTurleri.TemelAyarlar);
                 var ikAyarlar = ikAyar != null ? IKAyarlar.Load(ikAyar.AyarData) : null;
                 var effective = GetEffective2FAMethod(user, ikAyarlar);
                 TwoFactorSettingsCache.SetEffectiveMethod(userId, effective);

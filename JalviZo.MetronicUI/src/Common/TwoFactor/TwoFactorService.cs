@@ -58,8 +58,7 @@ namespace JalviZo.MetronicUI.Common.TwoFactor
             // and verifies through TOTP instead.
             if (method == CiftDogrulamaYontemi.Eposta)
             {
-                int v_RandomNumber = NextSecureCode();
-                var code = v_RandomNumber.ToString();
+                var code = NextSecureCode().ToString();
                 _cache.Set(PrefixEmailCode + twoFactorToken, code, EmailCodeExpireSeconds);
                 return code;
             }

@@ -121,10 +121,9 @@ namespace JalviZo.Common.Contracts
                 using (DataFactory idFac = new DataFactory(AKTIF_DB))
                 {
                     DataTable DataTableSonuc = new DataTable();
-                    var result = idFac.CreateNonQuery(Sorgu, false);
                     // Returns false when no rows are affected, which is also the case for
                     // statements that report no row count.
-                    return result > 0;
+                    return idFac.CreateNonQuery(Sorgu, false) > 0;
                 }
             }
             catch (Exception ex)

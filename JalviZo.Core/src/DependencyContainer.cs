@@ -45,13 +45,11 @@ namespace JalviZo.Core
             {
                 var arguments = new Castle.MicroKernel.Arguments();
                 arguments.Add(Deger);
-                var result = WindsorContainer.Resolve<T>(arguments);
-                return result;
+                return WindsorContainer.Resolve<T>(arguments);
             }
             else
             {
-                var result = WindsorContainer.Resolve<T>();
-                return result;
+                return WindsorContainer.Resolve<T>();
             }
         }
 

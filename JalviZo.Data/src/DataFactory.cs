@@ -327,7 +327,7 @@ namespace JalviZo.Data
         #region Sql To Class 
 
 
-        private struct ATC<T> where T : class
+        private struct KolonAyari<T> where T : class
         {
             public string Kolon_OnEki;
         }
@@ -339,7 +339,7 @@ namespace JalviZo.Data
         /// </summary>
         public List<T> SQLtoClass<T>(string Sorgu, string Kolon_OnEki = "") where T : class
         {
-            ATC<T> atc = new ATC<T>();
+            KolonAyari<T> atc = new KolonAyari<T>();
             atc.Kolon_OnEki = Kolon_OnEki;
             Open();
             List<T> data = new List<T>();
@@ -350,17 +350,15 @@ namespace JalviZo.Data
             using (SqlCommand SQLCMD = (SqlCommand)CreateCommand(Sorgu, false))
             {
                 SQLCMD.CommandTimeout = 600;
-                using (SqlDataReader DT = SQLCMD.ExecuteReader())
+                using (SqlDataReader okuyucu = SQLCMD.ExecuteReader())
                 {
-                    while (DT.Read())
+                    while (okuyucu.Read())
                     {
                         try
                         {
-                            // This instance is replaced by the one Cevir builds, so T only needs a
-                            // public parameterless constructor for both calls.
-                            T _tr = Activator.CreateInstance<T>();
-                            _tr = Cevir<T, T>(DT, ref atc);
-                            data.Add(_tr);
+                            // Cevir builds each T with Activator.CreateInstance, so T needs a
+                            // public parameterless constructor.
+                            data.Add(Cevir<T, T>(okuyucu, ref atc));
                         }
                         catch (Exception)
                         {
@@ -398,7 +396,7 @@ namespace JalviZo.Data
         /// independently, and any per-property failure is swallowed, so a partly filled object is
         /// returned rather than an error.
         /// </summary>
-        private static B Cevir<T, B>(SqlDataReader R, ref ATC<T> c) where T : class where B : class
+        private static B Cevir<T, B>(SqlDataReader R, ref KolonAyari<T> c) where T : class where B : class
         {
 
             #region

@@ -8,7 +8,7 @@ namespace JalviZo.Repository.Fix
 {
     public class SqlQueryCreate<T>
     {
-       public string CreateSqlBulkInsert(List<string> exists,string TableName,  List<T> InsertedData) 
+       public string CreateSqlBulkInsert(List<string> excludedProperties,string TableName,  List<T> InsertedData) 
         {
             lock (insertLock)
             {
@@ -18,11 +18,10 @@ namespace JalviZo.Repository.Fix
             foreach (PropertyInfo item in typeof(T).GetProperties())
             {
                 string propertyName = item.Name;
-                if (!exists.Contains(propertyName))
+                if (!excludedProperties.Contains(propertyName))
                 {
                     this.fieldList.Add(propertyName);
-                    string typeNameOf = item.PropertyType.Name;
-                    this.DataTypetoString(typeNameOf, propertyName);
+                    this.DataTypetoString(item.PropertyType.Name, propertyName);
                 }
             }
             StringBuilder stringField = new StringBuilder();
@@ -30,36 +29,36 @@ namespace JalviZo.Repository.Fix
             if (this.fieldList.Count == this.parameters.Count)
             {
                 stringField.Append("Insert Into " + TableName + "(");
-                string text = "";
+                string fieldText = "";
                 foreach (string field in this.fieldList)
                 {
-                    text = text + field + ",";
+                    fieldText = fieldText + field + ",";
                 }
-                stringField.Append(text.Remove(text.Length - 1));
+                stringField.Append(fieldText.Remove(fieldText.Length - 1));
                 stringField.Append(") values ");
                 this.InsertQueryvalue = stringField.ToString();
                 for (int i = 0; i < InsertedData.Count; i++)
                 {
                     stringParamater.Clear();
                     stringParamater.Append("(");
-                    string text2 = "";
+                    string parameterText = "";
                     foreach (string param in this.parameters)
                     {
-                        text2 = text2 + param + ",";
+                        parameterText = parameterText + param + ",";
                     }
-                    stringParamater.Append(text2.Remove(text2.Length - 1));
+                    stringParamater.Append(parameterText.Remove(parameterText.Length - 1));
                     stringParamater.Append("),");
                     SqlQueryCreate<T>.InsertQueryliste.Add(stringParamater.ToString());
 
                 }
-                string text3 = stringParamater.ToString();
-                text3 = text3.Remove(text3.Length - 1);
+                string lastRow = stringParamater.ToString();
+                lastRow = lastRow.Remove(lastRow.Length - 1);
 
                 stringParamater = new StringBuilder();
-                stringParamater.Append(text3);
+                stringParamater.Append(lastRow);
             }
 
-            ChangeQueryEditor(InsertedData, exists);
+            FillInsertValues(InsertedData, excludedProperties);
             SqlQueryCreate<T>.InsertQueryliste[SqlQueryCreate<T>.InsertQueryliste.Count - 1] = SqlQueryCreate<T>.InsertQueryliste[SqlQueryCreate<T>.InsertQueryliste.Count - 1].ToString().Remove(SqlQueryCreate<T>.InsertQueryliste[SqlQueryCreate<T>.InsertQueryliste.Count - 1].Length - 1);
             for (int i = 0; i < SqlQueryCreate<T>.InsertQueryliste.Count; i++)
             {
@@ -71,18 +70,18 @@ namespace JalviZo.Repository.Fix
         }
 
 
-        private void DataTypetoString(string mytype, string typeName)
+        private void DataTypetoString(string typeName, string propertyName)
         {
-            switch (mytype)
+            switch (typeName)
             {
                 case "String":
-                    this.parameters.Add("'@" + typeName + "@'");
+                    this.parameters.Add("'@" + propertyName + "@'");
                     return;
                 case "DateTime":
-                    this.parameters.Add("CONVERT(DATETIME,'@" + typeName + "@',103)");
+                    this.parameters.Add("CONVERT(DATETIME,'@" + propertyName + "@',103)");
                     return;
             }
-            this.parameters.Add("@" + typeName + "@");
+            this.parameters.Add("@" + propertyName + "@");
         }
         List<string> fieldList = new List<string>();
         List<string> parameters = new List<string>();
@@ -91,7 +90,7 @@ namespace JalviZo.Repository.Fix
         private static List<string> assignedValues = new List<string>();
         private static readonly object insertLock = new object();
 
-        private static void ChangeQueryEditor(List<T> InsertedData,List<string> exists)
+        private static void FillInsertValues(List<T> InsertedData,List<string> excludedProperties)
         {
             assignedValues.Clear();
             for (int i = 0; i < InsertedData.Count; i++)
@@ -99,12 +98,11 @@ namespace JalviZo.Repository.Fix
                 var item = InsertedData[i];
 
                 var props = typeof(T).GetProperties();
-                string replaced = "";
                 foreach (var prop in props)
                 {
                     
                     var propertyName = prop.Name;
-                    if (!exists.Contains(propertyName))
+                    if (!excludedProperties.Contains(propertyName))
                     {
                         var value = GetPropValue(item, prop.Name);
                         if (value == null)
@@ -124,18 +122,13 @@ namespace JalviZo.Repository.Fix
                             switch (type)
                             {
                                 case "DateTime":
-                                    var objValue = String.Format("{0:d.M.yyyy}", value);
-
-                                    replaced = SqlQueryCreate<T>.InsertQueryliste[i].Replace("@" + prop.Name + "@", objValue);
-                                    SqlQueryCreate<T>.InsertQueryliste[i] = replaced;
+                                    SqlQueryCreate<T>.InsertQueryliste[i] = SqlQueryCreate<T>.InsertQueryliste[i].Replace("@" + prop.Name + "@", String.Format("{0:d.M.yyyy}", value));
                                     break;
                                 case "Boolean":
-                                    short result = Convert.ToInt16(value);
-                                    replaced = SqlQueryCreate<T>.InsertQueryliste[i].Replace("@" + prop.Name + "@", result.ToString()); SqlQueryCreate<T>.InsertQueryliste[i] = replaced;
+                                    SqlQueryCreate<T>.InsertQueryliste[i] = SqlQueryCreate<T>.InsertQueryliste[i].Replace("@" + prop.Name + "@", Convert.ToInt16(value).ToString());
                                     break;
                                 default:
-                                    replaced = SqlQueryCreate<T>.InsertQueryliste[i].Replace("@" + prop.Name + "@", value.ToString().Replace("'", "''"));
-                                    SqlQueryCreate<T>.InsertQueryliste[i] = replaced; break;
+                                    SqlQueryCreate<T>.InsertQueryliste[i] = SqlQueryCreate<T>.InsertQueryliste[i].Replace("@" + prop.Name + "@", value.ToString().Replace("'", "''")); break;
                             }
                            
                           

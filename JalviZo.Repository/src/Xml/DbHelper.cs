@@ -173,8 +173,7 @@ namespace JalviZo.Repository.Xml
                 }
                 else
                 {
-                    XMlObject Ayarlar = XMLReader.XML_Dosya_Icerigini_Hazirla(ClassName, commandType, "");
-                    return InitParams(Ayarlar, Parameters);
+                    return InitParams(XMLReader.XML_Dosya_Icerigini_Hazirla(ClassName, commandType, ""), Parameters);
                 }
             }
             catch (Exception ex)
@@ -205,8 +204,7 @@ namespace JalviZo.Repository.Xml
                 {
 
 
-                    XMlObject Ayarlar = XMLReader.XML_Dosya_Icerigini_Hazirla(ClassName, commandType, CommandID);
-                    return InitParams(Ayarlar, Parameters);
+                    return InitParams(XMLReader.XML_Dosya_Icerigini_Hazirla(ClassName, commandType, CommandID), Parameters);
 
 
                 }
@@ -240,8 +238,7 @@ namespace JalviZo.Repository.Xml
                 {
 
 
-                    XMlObject Ayarlar = XMLReader.XML_Dosya_Icerigini_Hazirla(ClassName, commandType, CommandID);
-                    return InitParams(Ayarlar, Parameters);
+                    return InitParams(XMLReader.XML_Dosya_Icerigini_Hazirla(ClassName, commandType, CommandID), Parameters);
                 }
             }
             catch (Exception ex)

@@ -45,13 +45,13 @@ namespace JalviZo.Repository.Xml
 
                     using (var stream = new StreamReader(myAssembly.GetManifestResourceStream(myXmlName)))
                     {
-                        var result2 = stream.ReadToEnd();
+                        var xmlMetni = stream.ReadToEnd();
 
 
-                        if (!string.IsNullOrEmpty(result2))
+                        if (!string.IsNullOrEmpty(xmlMetni))
                         {
                             var xml = new XmlDocument();
-                            xml.LoadXml(result2);
+                            xml.LoadXml(xmlMetni);
                             foreach (XmlNode xmlnode in xml.GetElementsByTagName(GetCommandTypeName(CommandType)))
                             {
                                 if (!string.IsNullOrEmpty(QueryID))
@@ -99,8 +99,7 @@ namespace JalviZo.Repository.Xml
             }
             catch (Exception ex)
             {
-                ILogger logger = new Logger();
-                logger.Error(ex.Message, ex);
+                new Logger().Error(ex.Message, ex);
                 return null;
             }
         }
@@ -112,7 +111,7 @@ namespace JalviZo.Repository.Xml
             var result = new XMlObject();
             var myAssembly = Assembly.GetExecutingAssembly();
             var xmlnameSpace = "JalviZo.Repository.XMLSQL.";
-            var myXmlshemaName = "";
+            var kaynakAdi = "";
             result.Name = myXmlName;
 
             if (CommandType == CommandTypes.Custom)
@@ -121,11 +120,11 @@ namespace JalviZo.Repository.Xml
             }
 
             var modulpath = xmlnameSpace + Modul_Yolunu_Getir(myXmlName);
-            myXmlshemaName = modulpath + myXmlName + ".xml";
-            var myxmlschemastream = new StreamReader(myAssembly.GetManifestResourceStream(myXmlshemaName));
-            var result2 = myxmlschemastream.ReadToEnd();
+            kaynakAdi = modulpath + myXmlName + ".xml";
+            var kaynakAkisi = new StreamReader(myAssembly.GetManifestResourceStream(kaynakAdi));
+            var xmlMetni = kaynakAkisi.ReadToEnd();
             var xml = new XmlDocument();
-            xml.LoadXml(result2);
+            xml.LoadXml(xmlMetni);
 
             foreach (XmlNode xmlnode in xml.GetElementsByTagName(GetCommandTypeName(CommandType)))
             {

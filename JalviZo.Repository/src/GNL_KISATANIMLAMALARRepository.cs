@@ -39,18 +39,18 @@ namespace JalviZo.Repository
             List<GNL_KISATANIMLAMALARDTO> list = new List<GNL_KISATANIMLAMALARDTO>();
             factory.Open();
             GNL_KISATANIMLAMALARDTO item = null;
-            using (DbDataReader registers = factory.CreateReader(query, false))
-            if (registers.HasRows)
+            using (DbDataReader reader = factory.CreateReader(query, false))
+            if (reader.HasRows)
             {
-                while (registers.Read())
+                while (reader.Read())
                 {
                     item = new GNL_KISATANIMLAMALARDTO();
-                    item._ID = (registers["ID"].ToString() != "" ? Convert.ToInt32(registers["ID"]) : 0);
-                    item._IMGIDX = (registers["imgidx"].ToString() != "" ? Convert.ToInt32(registers["imgidx"]) : 0);
-                    item._GRUPADI = registers["grupadi"].ToString();
-                    item._SAYISALDEGERI = (registers["sayisaldegeri"].ToString() != "" ? Convert.ToInt32(registers["sayisaldegeri"]) : 0);
-                    item._KISAKOD = registers["kisakod"].ToString();
-                    item._ACIKLAMA = registers["aciklama"].ToString();
+                    item._ID = (reader["ID"].ToString() != "" ? Convert.ToInt32(reader["ID"]) : 0);
+                    item._IMGIDX = (reader["imgidx"].ToString() != "" ? Convert.ToInt32(reader["imgidx"]) : 0);
+                    item._GRUPADI = reader["grupadi"].ToString();
+                    item._SAYISALDEGERI = (reader["sayisaldegeri"].ToString() != "" ? Convert.ToInt32(reader["sayisaldegeri"]) : 0);
+                    item._KISAKOD = reader["kisakod"].ToString();
+                    item._ACIKLAMA = reader["aciklama"].ToString();
                     list.Add(item);
                 }
             }
@@ -59,7 +59,7 @@ namespace JalviZo.Repository
 
         public bool GNL_KISATANIMLAMALARInsert(GNL_KISATANIMLAMALARDTO GNL_KISATANIMLAMALARdto)
         {
-            bool isCompileRequest = false;
+            bool sonuc = false;
             List<string> prms = new List<string>();
             prms.Add(GNL_KISATANIMLAMALARdto._IMGIDX.ToString());
             prms.Add(GNL_KISATANIMLAMALARdto._GRUPADI);
@@ -69,9 +69,9 @@ namespace JalviZo.Repository
             string query = helper.QueryCommand("GNL_KISATANIMLAMALAR", CommandTypes.Insert, prms);
             if (factory.CreateNonQuery(query, false) > 0)
             {
-                isCompileRequest = true;
+                sonuc = true;
             }
-            return isCompileRequest;
+            return sonuc;
         }
 
         public GNL_KISATANIMLAMALARDTO GetGNL_KISATANIMLAMALAR(int ID)
@@ -81,18 +81,18 @@ namespace JalviZo.Repository
             prms.Add(ID.ToString());
             string query = helper.QueryCommand("GNL_KISATANIMLAMALAR", CommandTypes.SelectForParam, prms);
             factory.Open();
-            using (DbDataReader registers = factory.CreateReader(query, false))
-            if (registers.HasRows)
+            using (DbDataReader reader = factory.CreateReader(query, false))
+            if (reader.HasRows)
             {
-                while (registers.Read())
+                while (reader.Read())
                 {
                     dto = new GNL_KISATANIMLAMALARDTO();
-                    dto._ID = (registers["ID"].ToString() != "" ? Convert.ToInt32(registers["ID"]) : 0);
-                    dto._IMGIDX = (registers["imgidx"].ToString() != "" ? Convert.ToInt32(registers["imgidx"]) : 0);
-                    dto._GRUPADI = registers["grupadi"].ToString();
-                    dto._SAYISALDEGERI = (registers["sayisaldegeri"].ToString() != "" ? Convert.ToInt32(registers["sayisaldegeri"]) : 0);
-                    dto._KISAKOD = registers["kisakod"].ToString();
-                    dto._ACIKLAMA = registers["aciklama"].ToString();
+                    dto._ID = (reader["ID"].ToString() != "" ? Convert.ToInt32(reader["ID"]) : 0);
+                    dto._IMGIDX = (reader["imgidx"].ToString() != "" ? Convert.ToInt32(reader["imgidx"]) : 0);
+                    dto._GRUPADI = reader["grupadi"].ToString();
+                    dto._SAYISALDEGERI = (reader["sayisaldegeri"].ToString() != "" ? Convert.ToInt32(reader["sayisaldegeri"]) : 0);
+                    dto._KISAKOD = reader["kisakod"].ToString();
+                    dto._ACIKLAMA = reader["aciklama"].ToString();
                 }
             }
             return dto;
@@ -118,20 +118,20 @@ namespace JalviZo.Repository
 
         public bool GNL_KISATANIMLAMALARDelete(GNL_KISATANIMLAMALARDTO GNL_KISATANIMLAMALARdto)
         {
-            bool isCompileRequest = false;
+            bool sonuc = false;
             List<string> prms = new List<string>();
             prms.Add(GNL_KISATANIMLAMALARdto._ID.ToString());
             string query = helper.QueryCommand("GNL_KISATANIMLAMALAR", CommandTypes.Delete, prms);
             if (factory.CreateNonQuery(query, false) > 0)
             {
-                isCompileRequest = true;
+                sonuc = true;
             }
-            return isCompileRequest;
+            return sonuc;
         }
 
         public bool GNL_KISATANIMLAMALARUpdate(GNL_KISATANIMLAMALARDTO GNL_KISATANIMLAMALARdto)
         {
-            bool isCompileRequest = false;
+            bool sonuc = false;
             List<string> prms = new List<string>();
             prms.Add(GNL_KISATANIMLAMALARdto._ID.ToString());
             prms.Add(GNL_KISATANIMLAMALARdto._IMGIDX.ToString());
@@ -142,9 +142,9 @@ namespace JalviZo.Repository
             string query = helper.QueryCommand("GNL_KISATANIMLAMALAR", CommandTypes.Update, prms);
             if (factory.CreateNonQuery(query, false) > 0)
             {
-                isCompileRequest = true;
+                sonuc = true;
             }
-            return isCompileRequest;
+            return sonuc;
         }
 
     }

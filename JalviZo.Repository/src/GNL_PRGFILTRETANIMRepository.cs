@@ -34,39 +34,39 @@ namespace JalviZo.Repository
         {
             List<string> param = new List<string>();
             string query = helper.QueryCommand("GNL_PRGFILTRETANIM", CommandTypes.Select, param);
-            List<GNL_PRGFILTRETANIMDTO> PersoneGenericlist = new List<GNL_PRGFILTRETANIMDTO>();
+            List<GNL_PRGFILTRETANIMDTO> liste = new List<GNL_PRGFILTRETANIMDTO>();
             factory.Open();
-            GNL_PRGFILTRETANIMDTO PERSONEdto = null;
+            GNL_PRGFILTRETANIMDTO dto = null;
             DbDataReader reader = factory.CreateReader(query);
             if (reader.HasRows)
             {
                 while (reader.Read())
                 {
-                    PERSONEdto = new GNL_PRGFILTRETANIMDTO();
-                    PERSONEdto._ID = Convert.ToInt32(reader["ID"].ToString() != "" ? Convert.ToInt32(reader["ID"]) : 0);
-                    PERSONEdto._PIN = Convert.ToInt32(reader["pin"].ToString() != "" ? Convert.ToInt32(reader["pin"]) : 0);
-                    PERSONEdto._KONUM = Convert.ToInt32(reader["konum"].ToString() != "" ? Convert.ToInt32(reader["konum"]) : 0);
-                    PERSONEdto._ISARET = Convert.ToInt32(reader["isaret"].ToString() != "" ? Convert.ToInt32(reader["isaret"]) : 0);
-                    PERSONEdto._IMGIDX = Convert.ToInt32(reader["imgidx"].ToString() != "" ? Convert.ToInt32(reader["imgidx"]) : 0);
-                    PERSONEdto._PRGMRTAG = Convert.ToInt32(reader["prgmrtag"].ToString() != "" ? Convert.ToInt32(reader["prgmrtag"]) : 0);
-                    PERSONEdto._MODULTAG = Convert.ToInt32(reader["modultag"].ToString() != "" ? Convert.ToInt32(reader["modultag"]) : 0);
-                    PERSONEdto._FILTREADI = reader["filtreadi"].ToString();
-                    PERSONEdto._FILTRENO = Convert.ToInt32(reader["filtreno"].ToString() != "" ? Convert.ToInt32(reader["filtreno"]) : 0);
-                    PERSONEdto._FILTRESIFIRLA = Convert.ToBoolean(reader["filtresifirla"].ToString() != "" ? Convert.ToBoolean(reader["filtresifirla"]) : false);
-                    PERSONEdto._KAYITDAMGA = reader["kayitdamga"].ToString();
-                    PERSONEdto._BAGLIDAMGA = reader["baglidamga"].ToString();
-                    PERSONEdto._IDTRANSKAYIT = Convert.ToInt32(reader["IDtranskayit"].ToString() != "" ? Convert.ToInt32(reader["IDtranskayit"]) : 0);
-                    PERSONEdto._PRIORITY = Convert.ToInt32(reader["priority"].ToString() != "" ? Convert.ToInt32(reader["priority"]) : 0);
-                    PERSONEdto._FIRMNMBR = Convert.ToInt32(reader["firmnmbr"].ToString() != "" ? Convert.ToInt32(reader["firmnmbr"]) : 0);
-                    PERSONEdto._FIRMYEAR = Convert.ToInt32(reader["firmyear"].ToString() != "" ? Convert.ToInt32(reader["firmyear"]) : 0);
-                    PERSONEdto._FIRSTUSER = reader["firstuser"].ToString();
-                    PERSONEdto._FIRSTDATE = (DateTime)(reader["firstdate"] == DBNull.Value ? DateTime.MinValue : reader["firstdate"]);
-                    PERSONEdto._EDITUSER = reader["edituser"].ToString();
-                    PERSONEdto._EDITDATE = (DateTime)(reader["editdate"] == DBNull.Value ? DateTime.MinValue : reader["editdate"]);
-                    PersoneGenericlist.Add(PERSONEdto);
+                    dto = new GNL_PRGFILTRETANIMDTO();
+                    dto._ID = Convert.ToInt32(reader["ID"].ToString() != "" ? Convert.ToInt32(reader["ID"]) : 0);
+                    dto._PIN = Convert.ToInt32(reader["pin"].ToString() != "" ? Convert.ToInt32(reader["pin"]) : 0);
+                    dto._KONUM = Convert.ToInt32(reader["konum"].ToString() != "" ? Convert.ToInt32(reader["konum"]) : 0);
+                    dto._ISARET = Convert.ToInt32(reader["isaret"].ToString() != "" ? Convert.ToInt32(reader["isaret"]) : 0);
+                    dto._IMGIDX = Convert.ToInt32(reader["imgidx"].ToString() != "" ? Convert.ToInt32(reader["imgidx"]) : 0);
+                    dto._PRGMRTAG = Convert.ToInt32(reader["prgmrtag"].ToString() != "" ? Convert.ToInt32(reader["prgmrtag"]) : 0);
+                    dto._MODULTAG = Convert.ToInt32(reader["modultag"].ToString() != "" ? Convert.ToInt32(reader["modultag"]) : 0);
+                    dto._FILTREADI = reader["filtreadi"].ToString();
+                    dto._FILTRENO = Convert.ToInt32(reader["filtreno"].ToString() != "" ? Convert.ToInt32(reader["filtreno"]) : 0);
+                    dto._FILTRESIFIRLA = Convert.ToBoolean(reader["filtresifirla"].ToString() != "" ? Convert.ToBoolean(reader["filtresifirla"]) : false);
+                    dto._KAYITDAMGA = reader["kayitdamga"].ToString();
+                    dto._BAGLIDAMGA = reader["baglidamga"].ToString();
+                    dto._IDTRANSKAYIT = Convert.ToInt32(reader["IDtranskayit"].ToString() != "" ? Convert.ToInt32(reader["IDtranskayit"]) : 0);
+                    dto._PRIORITY = Convert.ToInt32(reader["priority"].ToString() != "" ? Convert.ToInt32(reader["priority"]) : 0);
+                    dto._FIRMNMBR = Convert.ToInt32(reader["firmnmbr"].ToString() != "" ? Convert.ToInt32(reader["firmnmbr"]) : 0);
+                    dto._FIRMYEAR = Convert.ToInt32(reader["firmyear"].ToString() != "" ? Convert.ToInt32(reader["firmyear"]) : 0);
+                    dto._FIRSTUSER = reader["firstuser"].ToString();
+                    dto._FIRSTDATE = (DateTime)(reader["firstdate"] == DBNull.Value ? DateTime.MinValue : reader["firstdate"]);
+                    dto._EDITUSER = reader["edituser"].ToString();
+                    dto._EDITDATE = (DateTime)(reader["editdate"] == DBNull.Value ? DateTime.MinValue : reader["editdate"]);
+                    liste.Add(dto);
                 }
             }
-            return PersoneGenericlist;
+            return liste;
         }
         #endregion
 
@@ -76,39 +76,39 @@ namespace JalviZo.Repository
             List<string> param = new List<string>();
             param.Add(kayitdamga.ToString());
             string query = helper.QueryCommand("GNL_PRGFILTRETANIM", CommandTypes.Custom, "GNL_PRGFILTRETANIM_kayitdamga_Search", param);
-            List<GNL_PRGFILTRETANIMDTO> PersoneGenericlist = new List<GNL_PRGFILTRETANIMDTO>();
+            List<GNL_PRGFILTRETANIMDTO> liste = new List<GNL_PRGFILTRETANIMDTO>();
             factory.Open();
-            GNL_PRGFILTRETANIMDTO PERSONEdto = null;
+            GNL_PRGFILTRETANIMDTO dto = null;
             DbDataReader reader = factory.CreateReader(query);
             if (reader.HasRows)
             {
                 while (reader.Read())
                 {
-                    PERSONEdto = new GNL_PRGFILTRETANIMDTO();
-                    PERSONEdto._ID = Convert.ToInt32(reader["ID"].ToString() != "" ? Convert.ToInt32(reader["ID"]) : 0);
-                    PERSONEdto._PIN = Convert.ToInt32(reader["pin"].ToString() != "" ? Convert.ToInt32(reader["pin"]) : 0);
-                    PERSONEdto._KONUM = Convert.ToInt32(reader["konum"].ToString() != "" ? Convert.ToInt32(reader["konum"]) : 0);
-                    PERSONEdto._ISARET = Convert.ToInt32(reader["isaret"].ToString() != "" ? Convert.ToInt32(reader["isaret"]) : 0);
-                    PERSONEdto._IMGIDX = Convert.ToInt32(reader["imgidx"].ToString() != "" ? Convert.ToInt32(reader["imgidx"]) : 0);
-                    PERSONEdto._PRGMRTAG = Convert.ToInt32(reader["prgmrtag"].ToString() != "" ? Convert.ToInt32(reader["prgmrtag"]) : 0);
-                    PERSONEdto._MODULTAG = Convert.ToInt32(reader["modultag"].ToString() != "" ? Convert.ToInt32(reader["modultag"]) : 0);
-                    PERSONEdto._FILTREADI = reader["filtreadi"].ToString();
-                    PERSONEdto._FILTRENO = Convert.ToInt32(reader["filtreno"].ToString() != "" ? Convert.ToInt32(reader["filtreno"]) : 0);
-                    PERSONEdto._FILTRESIFIRLA = Convert.ToBoolean(reader["filtresifirla"].ToString() != "" ? Convert.ToBoolean(reader["filtresifirla"]) : false);
-                    PERSONEdto._KAYITDAMGA = reader["kayitdamga"].ToString();
-                    PERSONEdto._BAGLIDAMGA = reader["baglidamga"].ToString();
-                    PERSONEdto._IDTRANSKAYIT = Convert.ToInt32(reader["IDtranskayit"].ToString() != "" ? Convert.ToInt32(reader["IDtranskayit"]) : 0);
-                    PERSONEdto._PRIORITY = Convert.ToInt32(reader["priority"].ToString() != "" ? Convert.ToInt32(reader["priority"]) : 0);
-                    PERSONEdto._FIRMNMBR = Convert.ToInt32(reader["firmnmbr"].ToString() != "" ? Convert.ToInt32(reader["firmnmbr"]) : 0);
-                    PERSONEdto._FIRMYEAR = Convert.ToInt32(reader["firmyear"].ToString() != "" ? Convert.ToInt32(reader["firmyear"]) : 0);
-                    PERSONEdto._FIRSTUSER = reader["firstuser"].ToString();
-                    PERSONEdto._FIRSTDATE = (DateTime)(reader["firstdate"] == DBNull.Value ? DateTime.MinValue : reader["firstdate"]);
-                    PERSONEdto._EDITUSER = reader["edituser"].ToString();
-                    PERSONEdto._EDITDATE = (DateTime)(reader["editdate"] == DBNull.Value ? DateTime.MinValue : reader["editdate"]);
-                    PersoneGenericlist.Add(PERSONEdto);
+                    dto = new GNL_PRGFILTRETANIMDTO();
+                    dto._ID = Convert.ToInt32(reader["ID"].ToString() != "" ? Convert.ToInt32(reader["ID"]) : 0);
+                    dto._PIN = Convert.ToInt32(reader["pin"].ToString() != "" ? Convert.ToInt32(reader["pin"]) : 0);
+                    dto._KONUM = Convert.ToInt32(reader["konum"].ToString() != "" ? Convert.ToInt32(reader["konum"]) : 0);
+                    dto._ISARET = Convert.ToInt32(reader["isaret"].ToString() != "" ? Convert.ToInt32(reader["isaret"]) : 0);
+                    dto._IMGIDX = Convert.ToInt32(reader["imgidx"].ToString() != "" ? Convert.ToInt32(reader["imgidx"]) : 0);
+                    dto._PRGMRTAG = Convert.ToInt32(reader["prgmrtag"].ToString() != "" ? Convert.ToInt32(reader["prgmrtag"]) : 0);
+                    dto._MODULTAG = Convert.ToInt32(reader["modultag"].ToString() != "" ? Convert.ToInt32(reader["modultag"]) : 0);
+                    dto._FILTREADI = reader["filtreadi"].ToString();
+                    dto._FILTRENO = Convert.ToInt32(reader["filtreno"].ToString() != "" ? Convert.ToInt32(reader["filtreno"]) : 0);
+                    dto._FILTRESIFIRLA = Convert.ToBoolean(reader["filtresifirla"].ToString() != "" ? Convert.ToBoolean(reader["filtresifirla"]) : false);
+                    dto._KAYITDAMGA = reader["kayitdamga"].ToString();
+                    dto._BAGLIDAMGA = reader["baglidamga"].ToString();
+                    dto._IDTRANSKAYIT = Convert.ToInt32(reader["IDtranskayit"].ToString() != "" ? Convert.ToInt32(reader["IDtranskayit"]) : 0);
+                    dto._PRIORITY = Convert.ToInt32(reader["priority"].ToString() != "" ? Convert.ToInt32(reader["priority"]) : 0);
+                    dto._FIRMNMBR = Convert.ToInt32(reader["firmnmbr"].ToString() != "" ? Convert.ToInt32(reader["firmnmbr"]) : 0);
+                    dto._FIRMYEAR = Convert.ToInt32(reader["firmyear"].ToString() != "" ? Convert.ToInt32(reader["firmyear"]) : 0);
+                    dto._FIRSTUSER = reader["firstuser"].ToString();
+                    dto._FIRSTDATE = (DateTime)(reader["firstdate"] == DBNull.Value ? DateTime.MinValue : reader["firstdate"]);
+                    dto._EDITUSER = reader["edituser"].ToString();
+                    dto._EDITDATE = (DateTime)(reader["editdate"] == DBNull.Value ? DateTime.MinValue : reader["editdate"]);
+                    liste.Add(dto);
                 }
             }
-            return PersoneGenericlist;
+            return liste;
         }
         #endregion
 

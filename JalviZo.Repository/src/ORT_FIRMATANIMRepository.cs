@@ -26,8 +26,8 @@ public partial class ORT_FIRMATANIMRepository : RalvaroBaseRepository, IBaseRepo
     {
         // The empty list supplies no extra query parameters, so the select covers every row of the
         // table.
-        string xml = helper.QueryCommand("ORT_FIRMATANIM", Fix.CommandTypes.Select, new List<string>());
-        return DoldurAktifDB(xml);
+        string query = helper.QueryCommand("ORT_FIRMATANIM", Fix.CommandTypes.Select, new List<string>());
+        return DoldurAktifDB(query);
     }
 
 }

@@ -50,7 +50,6 @@ namespace JalviZo.Repository
         /// </summary>
         public DataTable GetORT_KONUMTANIMGenericList_konum(List<string> konumListesi)
         {
-            DataTable dt = new DataTable("GetORT_KONUMTANIMGenericList_konum");
             string sqlString = " SELECT * FROM ORT_KONUMTANIM WITH(NOLOCK)";
             StringBuilder SqlOzel = new StringBuilder();
             // aktifpasif = 1 limits the result to active workplaces, the same rule
@@ -80,8 +79,6 @@ namespace JalviZo.Repository
         /// </summary>
         public DataTable PersonelSayisinaGoreHazirla(List<string> KonumListesi, DateTime Donem)
         {
-            DataTable dt = new DataTable();
-
             string konumS1 = "";
             // The null check comes first so that a null list is treated like an empty one instead
             // of throwing.

@@ -39,7 +39,7 @@ namespace JalviZo.Repository
             var sql = helper.QueryCommand("PUB_AKORTBASLIK", CommandTypes.Select, parameters);
 
 
-            List<PUB_AKORTBASLIKDTO> smp = new List<PUB_AKORTBASLIKDTO>();
+            List<PUB_AKORTBASLIKDTO> liste = new List<PUB_AKORTBASLIKDTO>();
             PUB_AKORTBASLIKDTO PUB_AKORTBASLIK_dto = null;
             factory.Open();
 
@@ -87,14 +87,14 @@ namespace JalviZo.Repository
                     PUB_AKORTBASLIK_dto._EDITUSER = dr["edituser"].ToString();
                     PUB_AKORTBASLIK_dto._EDITDATE = (dr["editdate"] == DBNull.Value) ? DateTime.MinValue : (DateTime)dr["editdate"];
 
-                    smp.Add(PUB_AKORTBASLIK_dto);
+                    liste.Add(PUB_AKORTBASLIK_dto);
 
                 }
             }
 
             dr.Close();
 
-            return smp;
+            return liste;
         }
 
         public List<PUB_AKORTBASLIKDTO> GetPUB_AKORTBASLIK_kayitdamga_Search_GenericList(string kayitdamga)
@@ -105,7 +105,7 @@ namespace JalviZo.Repository
             var sql = helper.QueryCommand("PUB_AKORTBASLIK", CommandTypes.Custom, "PUB_AKORTBASLIK_kayitdamga_Search", arguments);
 
 
-            List<PUB_AKORTBASLIKDTO> smp = new List<PUB_AKORTBASLIKDTO>();
+            List<PUB_AKORTBASLIKDTO> liste = new List<PUB_AKORTBASLIKDTO>();
             PUB_AKORTBASLIKDTO PUB_AKORTBASLIK_dto = null;
             factory.Open();
 
@@ -153,14 +153,14 @@ namespace JalviZo.Repository
                     PUB_AKORTBASLIK_dto._EDITUSER = dr["edituser"].ToString();
                     PUB_AKORTBASLIK_dto._EDITDATE = (dr["editdate"] == DBNull.Value) ? DateTime.MinValue : (DateTime)dr["editdate"];
 
-                    smp.Add(PUB_AKORTBASLIK_dto);
+                    liste.Add(PUB_AKORTBASLIK_dto);
 
                 }
             }
 
 
             dr.Close();
-            return smp;
+            return liste;
         }
 
         public Boolean PUB_AKORTBASLIKInsert(PUB_AKORTBASLIKDTO PUB_AKORTBASLIKdto)

@@ -2,7 +2,7 @@ namespace JalviZo.Repository
 {
     #region Using Directives
 
-    using MyHelper = JalviZo.Repository.Xml.DbHelper;
+    using JalviZo.Repository.Xml;
     using System;
     using System.Collections.Generic;
     using System.Data;
@@ -375,15 +375,14 @@ namespace JalviZo.Repository
         public DataTable GetAllPUB_BESSAGLIKSIG()
         {
             string query = helper.QueryCommand("PUB_BESSAGLIKSIG", CommandTypes.Select, new List<string>()); // ana tablonun sorgusunu aldık.
-            DataTable dataAl = DoldurAktifDB(query); // table doldurduk.
-            return dataAl; // table geri dönderdik.
+            return DoldurAktifDB(query); // table doldurup geri dönderdik.
         }
         #endregion
         public PUB_BESSAGLIKSIGRepository(string AktifDBConnectionString, string GenelTanimDBConnectionString) :
             base(AktifDBConnectionString, GenelTanimDBConnectionString)
         {
         }
-        MyHelper helper = new MyHelper();
+        DbHelper helper = new DbHelper();
         DataFactory factory = new DataFactory(System.Web.HttpContext.Current.Session["Current_SessionDB"].ToString());
     }
     #endregion

@@ -30,7 +30,7 @@ namespace JalviZo.Repository
         {
             List<string> parameters = new List<string>();
             string query = helper.QueryCommand("PUB_BORDRO", CommandTypes.Select, parameters);
-            List<PUB_BORDRODTO>  PUB_BORDROdto = new List<PUB_BORDRODTO>();
+            List<PUB_BORDRODTO>  liste = new List<PUB_BORDRODTO>();
             factory.Open();
             PUB_BORDRODTO dto = null;
             DbDataReader r = factory.CreateReader(query, false);
@@ -192,7 +192,7 @@ namespace JalviZo.Repository
                      dto._EDITDATE=(r["editdate"] == DBNull.Value) ? (DateTime?)null:(DateTime?)r["editdate"];
 
 
-             PUB_BORDROdto.Add(dto);
+             liste.Add(dto);
                 }
             }
             }
@@ -200,7 +200,7 @@ namespace JalviZo.Repository
             {
                 r.Close();
             }
-            return PUB_BORDROdto;
+            return liste;
         }
 
 
@@ -209,7 +209,7 @@ namespace JalviZo.Repository
             List<string> parameters = new List<string>();
             parameters.Add(kayitdamga.ToString());
             string query = helper.QueryCommand("PUB_BORDRO", CommandTypes.Custom, "PUB_BORDRO_kayitdamga_Search", parameters);
-            List<PUB_BORDRODTO>  PUB_BORDROdto = new List<PUB_BORDRODTO>();
+            List<PUB_BORDRODTO>  liste = new List<PUB_BORDRODTO>();
             factory.Open();
             PUB_BORDRODTO dto = null;
             DbDataReader r = factory.CreateReader(query, false);
@@ -371,7 +371,7 @@ namespace JalviZo.Repository
                      dto._EDITDATE=(r["editdate"] == DBNull.Value) ? (DateTime?)null:(DateTime?)r["editdate"];
 
 
-             PUB_BORDROdto.Add(dto);
+             liste.Add(dto);
                 }
             }
             }
@@ -379,7 +379,7 @@ namespace JalviZo.Repository
             {
                 r.Close();
             }
-            return PUB_BORDROdto;
+            return liste;
         }
 
         public bool PUB_BORDROInsert(PUB_BORDRODTO PUB_BORDROdto)

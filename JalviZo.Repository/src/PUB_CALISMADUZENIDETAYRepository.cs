@@ -26,51 +26,51 @@ namespace JalviZo.Repository
 
         public System.Data.DataTable GetAllPUB_CALISMADUZENIDETAY()
         {
-            string cmb = helper.QueryCommand("PUB_CALISMADUZENIDETAY", CommandTypes.Select, new List<string>());
-            return this.DoldurAktifDB(cmb);
+            string commandText = helper.QueryCommand("PUB_CALISMADUZENIDETAY", CommandTypes.Select, new List<string>());
+            return this.DoldurAktifDB(commandText);
         }
 
         public List<PUB_CALISMADUZENIDETAYDTO> GetPUB_CALISMADUZENIDETAYGenericList()
         {
             List<string> parameters = new List<string>();
-            string cmb = helper.QueryCommand("PUB_CALISMADUZENIDETAY", CommandTypes.Select, parameters);
+            string commandText = helper.QueryCommand("PUB_CALISMADUZENIDETAY", CommandTypes.Select, parameters);
             List<PUB_CALISMADUZENIDETAYDTO> PUB_CALISMADUZENIDETAYlst = new List<PUB_CALISMADUZENIDETAYDTO>();
             factory.Open();
             PUB_CALISMADUZENIDETAYDTO dto = null;
-            System.Data.Common.DbDataReader cmd = factory.CreateReader(cmb, false);
-            if (cmd.HasRows)
+            System.Data.Common.DbDataReader reader = factory.CreateReader(commandText, false);
+            if (reader.HasRows)
             {
-                while (cmd.Read())
+                while (reader.Read())
                 {
                     dto = new PUB_CALISMADUZENIDETAYDTO();
-            dto._ID  = Convert.ToInt32(cmd["ID"].ToString() != "" ? Convert.ToInt32(cmd["ID"]) : 0); 
-            dto._PIN  = Convert.ToInt32(cmd["pin"].ToString() != "" ? Convert.ToInt32(cmd["pin"]) : 0); 
-            dto._KONUM  = Convert.ToInt32(cmd["konum"].ToString() != "" ? Convert.ToInt32(cmd["konum"]) : 0); 
-            dto._ISARET  = Convert.ToInt32(cmd["isaret"].ToString() != "" ? Convert.ToInt32(cmd["isaret"]) : 0); 
-            dto._CALISMADUZENIKODU  = Convert.ToInt32(cmd["calismaduzenikodu"].ToString() != "" ? Convert.ToInt32(cmd["calismaduzenikodu"]) : 0); 
-            dto._CALISMAHAREKETTIPI  = Convert.ToInt32(cmd["calismaharekettipi"].ToString() != "" ? Convert.ToInt32(cmd["calismaharekettipi"]) : 0); 
-            dto._HAREKETSIRANO  = Convert.ToInt32(cmd["hareketsirano"].ToString() != "" ? Convert.ToInt32(cmd["hareketsirano"]) : 0); 
-            dto._GIRIS_SAAT  = (DateTime)(cmd["giris_saat"] == DBNull.Value ? DateTime.MinValue : cmd["giris_saat"]); 
-            dto._CIKIS_SAAT  = (DateTime)(cmd["cikis_saat"] == DBNull.Value ? DateTime.MinValue : cmd["cikis_saat"]); 
-            dto._TOLERANS_GIRIS  = (DateTime)(cmd["tolerans_giris"] == DBNull.Value ? DateTime.MinValue : cmd["tolerans_giris"]); 
-            dto._TOLERANS_CIKIS  = (DateTime)(cmd["tolerans_cikis"] == DBNull.Value ? DateTime.MinValue : cmd["tolerans_cikis"]); 
-            dto._TOLERANS_MESAI  = (DateTime)(cmd["tolerans_mesai"] == DBNull.Value ? DateTime.MinValue : cmd["tolerans_mesai"]); 
-            dto._MESAI_YUVARLAMATIPI  = Convert.ToInt32(cmd["mesai_yuvarlamatipi"].ToString() != "" ? Convert.ToInt32(cmd["mesai_yuvarlamatipi"]) : 0); 
-            dto._YUVARLAMA  = (DateTime)(cmd["yuvarlama"] == DBNull.Value ? DateTime.MinValue : cmd["yuvarlama"]); 
-            dto._KAYITDAMGA  = cmd["kayitdamga"].ToString();
-            dto._BAGLIDAMGA  = cmd["baglidamga"].ToString();
-            dto._IDTRANSKAYIT  = Convert.ToInt32(cmd["IDtranskayit"].ToString() != "" ? Convert.ToInt32(cmd["IDtranskayit"]) : 0); 
-            dto._PRIORITY  = Convert.ToInt32(cmd["priority"].ToString() != "" ? Convert.ToInt32(cmd["priority"]) : 0); 
-            dto._FIRMNMBR  = Convert.ToInt32(cmd["firmnmbr"].ToString() != "" ? Convert.ToInt32(cmd["firmnmbr"]) : 0); 
-            dto._FIRMYEAR  = Convert.ToInt32(cmd["firmyear"].ToString() != "" ? Convert.ToInt32(cmd["firmyear"]) : 0); 
-            dto._FIRSTUSER  = cmd["firstuser"].ToString();
-            dto._FIRSTDATE  = (DateTime)(cmd["firstdate"] == DBNull.Value ? DateTime.MinValue : cmd["firstdate"]); 
-            dto._EDITUSER  = cmd["edituser"].ToString();
-            dto._EDITDATE  = (DateTime)(cmd["editdate"] == DBNull.Value ? DateTime.MinValue : cmd["editdate"]); 
+            dto._ID  = Convert.ToInt32(reader["ID"].ToString() != "" ? Convert.ToInt32(reader["ID"]) : 0); 
+            dto._PIN  = Convert.ToInt32(reader["pin"].ToString() != "" ? Convert.ToInt32(reader["pin"]) : 0); 
+            dto._KONUM  = Convert.ToInt32(reader["konum"].ToString() != "" ? Convert.ToInt32(reader["konum"]) : 0); 
+            dto._ISARET  = Convert.ToInt32(reader["isaret"].ToString() != "" ? Convert.ToInt32(reader["isaret"]) : 0); 
+            dto._CALISMADUZENIKODU  = Convert.ToInt32(reader["calismaduzenikodu"].ToString() != "" ? Convert.ToInt32(reader["calismaduzenikodu"]) : 0); 
+            dto._CALISMAHAREKETTIPI  = Convert.ToInt32(reader["calismaharekettipi"].ToString() != "" ? Convert.ToInt32(reader["calismaharekettipi"]) : 0); 
+            dto._HAREKETSIRANO  = Convert.ToInt32(reader["hareketsirano"].ToString() != "" ? Convert.ToInt32(reader["hareketsirano"]) : 0); 
+            dto._GIRIS_SAAT  = (DateTime)(reader["giris_saat"] == DBNull.Value ? DateTime.MinValue : reader["giris_saat"]); 
+            dto._CIKIS_SAAT  = (DateTime)(reader["cikis_saat"] == DBNull.Value ? DateTime.MinValue : reader["cikis_saat"]); 
+            dto._TOLERANS_GIRIS  = (DateTime)(reader["tolerans_giris"] == DBNull.Value ? DateTime.MinValue : reader["tolerans_giris"]); 
+            dto._TOLERANS_CIKIS  = (DateTime)(reader["tolerans_cikis"] == DBNull.Value ? DateTime.MinValue : reader["tolerans_cikis"]); 
+            dto._TOLERANS_MESAI  = (DateTime)(reader["tolerans_mesai"] == DBNull.Value ? DateTime.MinValue : reader["tolerans_mesai"]); 
+            dto._MESAI_YUVARLAMATIPI  = Convert.ToInt32(reader["mesai_yuvarlamatipi"].ToString() != "" ? Convert.ToInt32(reader["mesai_yuvarlamatipi"]) : 0); 
+            dto._YUVARLAMA  = (DateTime)(reader["yuvarlama"] == DBNull.Value ? DateTime.MinValue : reader["yuvarlama"]); 
+            dto._KAYITDAMGA  = reader["kayitdamga"].ToString();
+            dto._BAGLIDAMGA  = reader["baglidamga"].ToString();
+            dto._IDTRANSKAYIT  = Convert.ToInt32(reader["IDtranskayit"].ToString() != "" ? Convert.ToInt32(reader["IDtranskayit"]) : 0); 
+            dto._PRIORITY  = Convert.ToInt32(reader["priority"].ToString() != "" ? Convert.ToInt32(reader["priority"]) : 0); 
+            dto._FIRMNMBR  = Convert.ToInt32(reader["firmnmbr"].ToString() != "" ? Convert.ToInt32(reader["firmnmbr"]) : 0); 
+            dto._FIRMYEAR  = Convert.ToInt32(reader["firmyear"].ToString() != "" ? Convert.ToInt32(reader["firmyear"]) : 0); 
+            dto._FIRSTUSER  = reader["firstuser"].ToString();
+            dto._FIRSTDATE  = (DateTime)(reader["firstdate"] == DBNull.Value ? DateTime.MinValue : reader["firstdate"]); 
+            dto._EDITUSER  = reader["edituser"].ToString();
+            dto._EDITDATE  = (DateTime)(reader["editdate"] == DBNull.Value ? DateTime.MinValue : reader["editdate"]); 
                     PUB_CALISMADUZENIDETAYlst.Add(dto);
                 }
             }
-            cmd.Close();
+            reader.Close();
             return PUB_CALISMADUZENIDETAYlst;
         }
 
@@ -78,44 +78,44 @@ namespace JalviZo.Repository
         {
             List<string> parameters = new List<string>();
             parameters.Add(kayitdamga.ToString());
-            string cmb = helper.QueryCommand("PUB_CALISMADUZENIDETAY", CommandTypes.Custom, "PUB_CALISMADUZENIDETAY_kayitdamga_Search", parameters);
+            string commandText = helper.QueryCommand("PUB_CALISMADUZENIDETAY", CommandTypes.Custom, "PUB_CALISMADUZENIDETAY_kayitdamga_Search", parameters);
             List<PUB_CALISMADUZENIDETAYDTO> PUB_CALISMADUZENIDETAYlst = new List<PUB_CALISMADUZENIDETAYDTO>();
             factory.Open();
             PUB_CALISMADUZENIDETAYDTO dto = null;
-            System.Data.Common.DbDataReader cmd = factory.CreateReader(cmb, false);
-            if (cmd.HasRows)
+            System.Data.Common.DbDataReader reader = factory.CreateReader(commandText, false);
+            if (reader.HasRows)
             {
-                while (cmd.Read())
+                while (reader.Read())
                 {
                     dto = new PUB_CALISMADUZENIDETAYDTO();
-            dto._ID  = Convert.ToInt32(cmd["ID"].ToString() != "" ? Convert.ToInt32(cmd["ID"]) : 0); 
-            dto._PIN  = Convert.ToInt32(cmd["pin"].ToString() != "" ? Convert.ToInt32(cmd["pin"]) : 0); 
-            dto._KONUM  = Convert.ToInt32(cmd["konum"].ToString() != "" ? Convert.ToInt32(cmd["konum"]) : 0); 
-            dto._ISARET  = Convert.ToInt32(cmd["isaret"].ToString() != "" ? Convert.ToInt32(cmd["isaret"]) : 0); 
-            dto._CALISMADUZENIKODU  = Convert.ToInt32(cmd["calismaduzenikodu"].ToString() != "" ? Convert.ToInt32(cmd["calismaduzenikodu"]) : 0); 
-            dto._CALISMAHAREKETTIPI  = Convert.ToInt32(cmd["calismaharekettipi"].ToString() != "" ? Convert.ToInt32(cmd["calismaharekettipi"]) : 0); 
-            dto._HAREKETSIRANO  = Convert.ToInt32(cmd["hareketsirano"].ToString() != "" ? Convert.ToInt32(cmd["hareketsirano"]) : 0); 
-            dto._GIRIS_SAAT  = (DateTime)(cmd["giris_saat"] == DBNull.Value ? DateTime.MinValue : cmd["giris_saat"]); 
-            dto._CIKIS_SAAT  = (DateTime)(cmd["cikis_saat"] == DBNull.Value ? DateTime.MinValue : cmd["cikis_saat"]); 
-            dto._TOLERANS_GIRIS  = (DateTime)(cmd["tolerans_giris"] == DBNull.Value ? DateTime.MinValue : cmd["tolerans_giris"]); 
-            dto._TOLERANS_CIKIS  = (DateTime)(cmd["tolerans_cikis"] == DBNull.Value ? DateTime.MinValue : cmd["tolerans_cikis"]); 
-            dto._TOLERANS_MESAI  = (DateTime)(cmd["tolerans_mesai"] == DBNull.Value ? DateTime.MinValue : cmd["tolerans_mesai"]); 
-            dto._MESAI_YUVARLAMATIPI  = Convert.ToInt32(cmd["mesai_yuvarlamatipi"].ToString() != "" ? Convert.ToInt32(cmd["mesai_yuvarlamatipi"]) : 0); 
-            dto._YUVARLAMA  = (DateTime)(cmd["yuvarlama"] == DBNull.Value ? DateTime.MinValue : cmd["yuvarlama"]); 
-            dto._KAYITDAMGA  = cmd["kayitdamga"].ToString();
-            dto._BAGLIDAMGA  = cmd["baglidamga"].ToString();
-            dto._IDTRANSKAYIT  = Convert.ToInt32(cmd["IDtranskayit"].ToString() != "" ? Convert.ToInt32(cmd["IDtranskayit"]) : 0); 
-            dto._PRIORITY  = Convert.ToInt32(cmd["priority"].ToString() != "" ? Convert.ToInt32(cmd["priority"]) : 0); 
-            dto._FIRMNMBR  = Convert.ToInt32(cmd["firmnmbr"].ToString() != "" ? Convert.ToInt32(cmd["firmnmbr"]) : 0); 
-            dto._FIRMYEAR  = Convert.ToInt32(cmd["firmyear"].ToString() != "" ? Convert.ToInt32(cmd["firmyear"]) : 0); 
-            dto._FIRSTUSER  = cmd["firstuser"].ToString();
-            dto._FIRSTDATE  = (DateTime)(cmd["firstdate"] == DBNull.Value ? DateTime.MinValue : cmd["firstdate"]); 
-            dto._EDITUSER  = cmd["edituser"].ToString();
-            dto._EDITDATE  = (DateTime)(cmd["editdate"] == DBNull.Value ? DateTime.MinValue : cmd["editdate"]); 
+            dto._ID  = Convert.ToInt32(reader["ID"].ToString() != "" ? Convert.ToInt32(reader["ID"]) : 0); 
+            dto._PIN  = Convert.ToInt32(reader["pin"].ToString() != "" ? Convert.ToInt32(reader["pin"]) : 0); 
+            dto._KONUM  = Convert.ToInt32(reader["konum"].ToString() != "" ? Convert.ToInt32(reader["konum"]) : 0); 
+            dto._ISARET  = Convert.ToInt32(reader["isaret"].ToString() != "" ? Convert.ToInt32(reader["isaret"]) : 0); 
+            dto._CALISMADUZENIKODU  = Convert.ToInt32(reader["calismaduzenikodu"].ToString() != "" ? Convert.ToInt32(reader["calismaduzenikodu"]) : 0); 
+            dto._CALISMAHAREKETTIPI  = Convert.ToInt32(reader["calismaharekettipi"].ToString() != "" ? Convert.ToInt32(reader["calismaharekettipi"]) : 0); 
+            dto._HAREKETSIRANO  = Convert.ToInt32(reader["hareketsirano"].ToString() != "" ? Convert.ToInt32(reader["hareketsirano"]) : 0); 
+            dto._GIRIS_SAAT  = (DateTime)(reader["giris_saat"] == DBNull.Value ? DateTime.MinValue : reader["giris_saat"]); 
+            dto._CIKIS_SAAT  = (DateTime)(reader["cikis_saat"] == DBNull.Value ? DateTime.MinValue : reader["cikis_saat"]); 
+            dto._TOLERANS_GIRIS  = (DateTime)(reader["tolerans_giris"] == DBNull.Value ? DateTime.MinValue : reader["tolerans_giris"]); 
+            dto._TOLERANS_CIKIS  = (DateTime)(reader["tolerans_cikis"] == DBNull.Value ? DateTime.MinValue : reader["tolerans_cikis"]); 
+            dto._TOLERANS_MESAI  = (DateTime)(reader["tolerans_mesai"] == DBNull.Value ? DateTime.MinValue : reader["tolerans_mesai"]); 
+            dto._MESAI_YUVARLAMATIPI  = Convert.ToInt32(reader["mesai_yuvarlamatipi"].ToString() != "" ? Convert.ToInt32(reader["mesai_yuvarlamatipi"]) : 0); 
+            dto._YUVARLAMA  = (DateTime)(reader["yuvarlama"] == DBNull.Value ? DateTime.MinValue : reader["yuvarlama"]); 
+            dto._KAYITDAMGA  = reader["kayitdamga"].ToString();
+            dto._BAGLIDAMGA  = reader["baglidamga"].ToString();
+            dto._IDTRANSKAYIT  = Convert.ToInt32(reader["IDtranskayit"].ToString() != "" ? Convert.ToInt32(reader["IDtranskayit"]) : 0); 
+            dto._PRIORITY  = Convert.ToInt32(reader["priority"].ToString() != "" ? Convert.ToInt32(reader["priority"]) : 0); 
+            dto._FIRMNMBR  = Convert.ToInt32(reader["firmnmbr"].ToString() != "" ? Convert.ToInt32(reader["firmnmbr"]) : 0); 
+            dto._FIRMYEAR  = Convert.ToInt32(reader["firmyear"].ToString() != "" ? Convert.ToInt32(reader["firmyear"]) : 0); 
+            dto._FIRSTUSER  = reader["firstuser"].ToString();
+            dto._FIRSTDATE  = (DateTime)(reader["firstdate"] == DBNull.Value ? DateTime.MinValue : reader["firstdate"]); 
+            dto._EDITUSER  = reader["edituser"].ToString();
+            dto._EDITDATE  = (DateTime)(reader["editdate"] == DBNull.Value ? DateTime.MinValue : reader["editdate"]); 
                     PUB_CALISMADUZENIDETAYlst.Add(dto);
                 }
             }
-            cmd.Close();
+            reader.Close();
             return PUB_CALISMADUZENIDETAYlst;
         }
 
@@ -146,8 +146,8 @@ namespace JalviZo.Repository
             parameters.Add( PUB_CALISMADUZENIDETAYdto._FIRSTDATE==null ? null : String.Format("{0:d.M.yyyy}",PUB_CALISMADUZENIDETAYdto._FIRSTDATE.ToString()));
             parameters.Add( PUB_CALISMADUZENIDETAYdto._EDITUSER);
             parameters.Add( PUB_CALISMADUZENIDETAYdto._EDITDATE==null ? null : String.Format("{0:d.M.yyyy}",PUB_CALISMADUZENIDETAYdto._EDITDATE.ToString()));
-            string cmb = helper.QueryCommand("PUB_CALISMADUZENIDETAY", CommandTypes.Insert, parameters);
-            if (factory.CreateNonQuery(cmb, false) > 0)
+            string commandText = helper.QueryCommand("PUB_CALISMADUZENIDETAY", CommandTypes.Insert, parameters);
+            if (factory.CreateNonQuery(commandText, false) > 0)
             {
                 ret = true;
             }
@@ -159,41 +159,41 @@ namespace JalviZo.Repository
             PUB_CALISMADUZENIDETAYDTO dto = null;
             List<string> parameters = new List<string>();
             parameters.Add(ID.ToString());
-            string cmb = helper.QueryCommand("PUB_CALISMADUZENIDETAY", CommandTypes.SelectForParam, parameters);
+            string commandText = helper.QueryCommand("PUB_CALISMADUZENIDETAY", CommandTypes.SelectForParam, parameters);
             factory.Open();
-            System.Data.Common.DbDataReader cmd = factory.CreateReader(cmb, false);
-            if (cmd.HasRows)
+            System.Data.Common.DbDataReader reader = factory.CreateReader(commandText, false);
+            if (reader.HasRows)
             {
-                while (cmd.Read())
+                while (reader.Read())
                 {
                     dto = new PUB_CALISMADUZENIDETAYDTO();
-            dto._ID  = Convert.ToInt32(cmd["ID"].ToString() != "" ? Convert.ToInt32(cmd["ID"]) : 0); 
-            dto._PIN  = Convert.ToInt32(cmd["pin"].ToString() != "" ? Convert.ToInt32(cmd["pin"]) : 0); 
-            dto._KONUM  = Convert.ToInt32(cmd["konum"].ToString() != "" ? Convert.ToInt32(cmd["konum"]) : 0); 
-            dto._ISARET  = Convert.ToInt32(cmd["isaret"].ToString() != "" ? Convert.ToInt32(cmd["isaret"]) : 0); 
-            dto._CALISMADUZENIKODU  = Convert.ToInt32(cmd["calismaduzenikodu"].ToString() != "" ? Convert.ToInt32(cmd["calismaduzenikodu"]) : 0); 
-            dto._CALISMAHAREKETTIPI  = Convert.ToInt32(cmd["calismaharekettipi"].ToString() != "" ? Convert.ToInt32(cmd["calismaharekettipi"]) : 0); 
-            dto._HAREKETSIRANO  = Convert.ToInt32(cmd["hareketsirano"].ToString() != "" ? Convert.ToInt32(cmd["hareketsirano"]) : 0); 
-            dto._GIRIS_SAAT  = (DateTime)(cmd["giris_saat"] == DBNull.Value ? DateTime.MinValue : cmd["giris_saat"]); 
-            dto._CIKIS_SAAT  = (DateTime)(cmd["cikis_saat"] == DBNull.Value ? DateTime.MinValue : cmd["cikis_saat"]); 
-            dto._TOLERANS_GIRIS  = (DateTime)(cmd["tolerans_giris"] == DBNull.Value ? DateTime.MinValue : cmd["tolerans_giris"]); 
-            dto._TOLERANS_CIKIS  = (DateTime)(cmd["tolerans_cikis"] == DBNull.Value ? DateTime.MinValue : cmd["tolerans_cikis"]); 
-            dto._TOLERANS_MESAI  = (DateTime)(cmd["tolerans_mesai"] == DBNull.Value ? DateTime.MinValue : cmd["tolerans_mesai"]); 
-            dto._MESAI_YUVARLAMATIPI  = Convert.ToInt32(cmd["mesai_yuvarlamatipi"].ToString() != "" ? Convert.ToInt32(cmd["mesai_yuvarlamatipi"]) : 0); 
-            dto._YUVARLAMA  = (DateTime)(cmd["yuvarlama"] == DBNull.Value ? DateTime.MinValue : cmd["yuvarlama"]); 
-            dto._KAYITDAMGA  = cmd["kayitdamga"].ToString();
-            dto._BAGLIDAMGA  = cmd["baglidamga"].ToString();
-            dto._IDTRANSKAYIT  = Convert.ToInt32(cmd["IDtranskayit"].ToString() != "" ? Convert.ToInt32(cmd["IDtranskayit"]) : 0); 
-            dto._PRIORITY  = Convert.ToInt32(cmd["priority"].ToString() != "" ? Convert.ToInt32(cmd["priority"]) : 0); 
-            dto._FIRMNMBR  = Convert.ToInt32(cmd["firmnmbr"].ToString() != "" ? Convert.ToInt32(cmd["firmnmbr"]) : 0); 
-            dto._FIRMYEAR  = Convert.ToInt32(cmd["firmyear"].ToString() != "" ? Convert.ToInt32(cmd["firmyear"]) : 0); 
-            dto._FIRSTUSER  = cmd["firstuser"].ToString();
-            dto._FIRSTDATE  = (DateTime)(cmd["firstdate"] == DBNull.Value ? DateTime.MinValue : cmd["firstdate"]); 
-            dto._EDITUSER  = cmd["edituser"].ToString();
-            dto._EDITDATE  = (DateTime)(cmd["editdate"] == DBNull.Value ? DateTime.MinValue : cmd["editdate"]); 
+            dto._ID  = Convert.ToInt32(reader["ID"].ToString() != "" ? Convert.ToInt32(reader["ID"]) : 0); 
+            dto._PIN  = Convert.ToInt32(reader["pin"].ToString() != "" ? Convert.ToInt32(reader["pin"]) : 0); 
+            dto._KONUM  = Convert.ToInt32(reader["konum"].ToString() != "" ? Convert.ToInt32(reader["konum"]) : 0); 
+            dto._ISARET  = Convert.ToInt32(reader["isaret"].ToString() != "" ? Convert.ToInt32(reader["isaret"]) : 0); 
+            dto._CALISMADUZENIKODU  = Convert.ToInt32(reader["calismaduzenikodu"].ToString() != "" ? Convert.ToInt32(reader["calismaduzenikodu"]) : 0); 
+            dto._CALISMAHAREKETTIPI  = Convert.ToInt32(reader["calismaharekettipi"].ToString() != "" ? Convert.ToInt32(reader["calismaharekettipi"]) : 0); 
+            dto._HAREKETSIRANO  = Convert.ToInt32(reader["hareketsirano"].ToString() != "" ? Convert.ToInt32(reader["hareketsirano"]) : 0); 
+            dto._GIRIS_SAAT  = (DateTime)(reader["giris_saat"] == DBNull.Value ? DateTime.MinValue : reader["giris_saat"]); 
+            dto._CIKIS_SAAT  = (DateTime)(reader["cikis_saat"] == DBNull.Value ? DateTime.MinValue : reader["cikis_saat"]); 
+            dto._TOLERANS_GIRIS  = (DateTime)(reader["tolerans_giris"] == DBNull.Value ? DateTime.MinValue : reader["tolerans_giris"]); 
+            dto._TOLERANS_CIKIS  = (DateTime)(reader["tolerans_cikis"] == DBNull.Value ? DateTime.MinValue : reader["tolerans_cikis"]); 
+            dto._TOLERANS_MESAI  = (DateTime)(reader["tolerans_mesai"] == DBNull.Value ? DateTime.MinValue : reader["tolerans_mesai"]); 
+            dto._MESAI_YUVARLAMATIPI  = Convert.ToInt32(reader["mesai_yuvarlamatipi"].ToString() != "" ? Convert.ToInt32(reader["mesai_yuvarlamatipi"]) : 0); 
+            dto._YUVARLAMA  = (DateTime)(reader["yuvarlama"] == DBNull.Value ? DateTime.MinValue : reader["yuvarlama"]); 
+            dto._KAYITDAMGA  = reader["kayitdamga"].ToString();
+            dto._BAGLIDAMGA  = reader["baglidamga"].ToString();
+            dto._IDTRANSKAYIT  = Convert.ToInt32(reader["IDtranskayit"].ToString() != "" ? Convert.ToInt32(reader["IDtranskayit"]) : 0); 
+            dto._PRIORITY  = Convert.ToInt32(reader["priority"].ToString() != "" ? Convert.ToInt32(reader["priority"]) : 0); 
+            dto._FIRMNMBR  = Convert.ToInt32(reader["firmnmbr"].ToString() != "" ? Convert.ToInt32(reader["firmnmbr"]) : 0); 
+            dto._FIRMYEAR  = Convert.ToInt32(reader["firmyear"].ToString() != "" ? Convert.ToInt32(reader["firmyear"]) : 0); 
+            dto._FIRSTUSER  = reader["firstuser"].ToString();
+            dto._FIRSTDATE  = (DateTime)(reader["firstdate"] == DBNull.Value ? DateTime.MinValue : reader["firstdate"]); 
+            dto._EDITUSER  = reader["edituser"].ToString();
+            dto._EDITDATE  = (DateTime)(reader["editdate"] == DBNull.Value ? DateTime.MinValue : reader["editdate"]); 
                 }
             }
-            cmd.Close();
+            reader.Close();
             return dto;
         }
 
@@ -224,8 +224,8 @@ namespace JalviZo.Repository
             parameters.Add( PUB_CALISMADUZENIDETAYdto._FIRSTDATE==null ? null : String.Format("{0:d.M.yyyy}",PUB_CALISMADUZENIDETAYdto._FIRSTDATE.ToString()));
             parameters.Add( PUB_CALISMADUZENIDETAYdto._EDITUSER);
             parameters.Add( PUB_CALISMADUZENIDETAYdto._EDITDATE==null ? null : String.Format("{0:d.M.yyyy}",PUB_CALISMADUZENIDETAYdto._EDITDATE.ToString()));
-            string cmb = helper.QueryCommand("PUB_CALISMADUZENIDETAY", CommandTypes.Insert, parameters);
-            int identity = factory.CreateNonQuery(cmb, false);
+            string commandText = helper.QueryCommand("PUB_CALISMADUZENIDETAY", CommandTypes.Insert, parameters);
+            int identity = factory.CreateNonQuery(commandText, false);
             if (identity > 0)
             {
                 dto = GetPUB_CALISMADUZENIDETAY(identity);
@@ -238,8 +238,8 @@ namespace JalviZo.Repository
             bool ret = false;
             List<string> parameters = new List<string>();
             parameters.Add(PUB_CALISMADUZENIDETAYdto._ID.ToString());
-            string cmb = helper.QueryCommand("PUB_CALISMADUZENIDETAY", CommandTypes.Delete, parameters);
-            if (factory.CreateNonQuery(cmb, false) > 0)
+            string commandText = helper.QueryCommand("PUB_CALISMADUZENIDETAY", CommandTypes.Delete, parameters);
+            if (factory.CreateNonQuery(commandText, false) > 0)
             {
                 ret = true;
             }
@@ -274,8 +274,8 @@ namespace JalviZo.Repository
             parameters.Add(PUB_CALISMADUZENIDETAYdto._FIRSTDATE==null ? null : String.Format("{0:d.M.yyyy}",PUB_CALISMADUZENIDETAYdto._FIRSTDATE.ToString()));
             parameters.Add(PUB_CALISMADUZENIDETAYdto._EDITUSER);
             parameters.Add(PUB_CALISMADUZENIDETAYdto._EDITDATE==null ? null : String.Format("{0:d.M.yyyy}",PUB_CALISMADUZENIDETAYdto._EDITDATE.ToString()));
-            string cmb = helper.QueryCommand("PUB_CALISMADUZENIDETAY", CommandTypes.Update, parameters);
-            if (factory.CreateNonQuery(cmb, false) > 0)
+            string commandText = helper.QueryCommand("PUB_CALISMADUZENIDETAY", CommandTypes.Update, parameters);
+            if (factory.CreateNonQuery(commandText, false) > 0)
             {
                 ret = true;
             }

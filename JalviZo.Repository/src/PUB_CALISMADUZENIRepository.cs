@@ -68,9 +68,9 @@ namespace JalviZo.Repository
 				_PRIORITY = eMethods.toInt(reader["priority"]),
 				_FIRMNMBR = eMethods.toInt(reader["firmnmbr"]),
 				_FIRMYEAR = eMethods.toInt(reader["firmyear"]),
-				_FIRSTUSER = (String)(reader["firstuser"].ToString()),
+				_FIRSTUSER = reader["firstuser"].ToString(),
 				_FIRSTDATE = eMethods.toDateTime(reader["firstdate"]),
-				_EDITUSER = (String)(reader["edituser"].ToString()),
+				_EDITUSER = reader["edituser"].ToString(),
 				_EDITDATE = eMethods.toDateTime(reader["editdate"])
 	
 			};
@@ -118,9 +118,9 @@ namespace JalviZo.Repository
 				_PRIORITY = eMethods.toInt(reader["priority"]),
 				_FIRMNMBR = eMethods.toInt(reader["firmnmbr"]),
 				_FIRMYEAR = eMethods.toInt(reader["firmyear"]),
-				_FIRSTUSER = (String)(reader["firstuser"].ToString()),
+				_FIRSTUSER = reader["firstuser"].ToString(),
 				_FIRSTDATE = eMethods.toDateTime(reader["firstdate"]),
-				_EDITUSER = (String)(reader["edituser"].ToString()),
+				_EDITUSER = reader["edituser"].ToString(),
 				_EDITDATE = eMethods.toDateTime(reader["editdate"])
 	
 			};
@@ -195,9 +195,9 @@ namespace JalviZo.Repository
 					_PRIORITY = eMethods.toInt(reader["priority"]),
 					_FIRMNMBR = eMethods.toInt(reader["firmnmbr"]),
 					_FIRMYEAR = eMethods.toInt(reader["firmyear"]),
-					_FIRSTUSER = (String)(reader["firstuser"].ToString()),
+					_FIRSTUSER = reader["firstuser"].ToString(),
 					_FIRSTDATE = eMethods.toDateTime(reader["firstdate"]),
-					_EDITUSER = (String)(reader["edituser"].ToString()),
+					_EDITUSER = reader["edituser"].ToString(),
 					_EDITDATE = eMethods.toDateTime(reader["editdate"])
 				};
 			}

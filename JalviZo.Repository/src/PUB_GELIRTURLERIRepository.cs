@@ -25,9 +25,7 @@ namespace JalviZo.Repository
         {
             string text = helper.QueryCommand("PUB_GELIRTURLERI", CommandTypes.Select, new List<string>());
 
-            DataTable table = DoldurAktifDB(text);
-
-            return table;
+            return DoldurAktifDB(text);
         }
         #endregion
 

@@ -44,62 +44,62 @@ namespace JalviZo.Repository
         {
             List<string> paramList = new List<string>();
             string dboScript = helper.QueryCommand("PUB_GELVERTABUCRET", JalviZo.Repository.Fix.CommandTypes.Select, paramList);
-            List<PUB_GELVERTABUCRETDTO> rtcList = new List<PUB_GELVERTABUCRETDTO>();
+            List<PUB_GELVERTABUCRETDTO> liste = new List<PUB_GELVERTABUCRETDTO>();
 
             factory.Open();
-            PUB_GELVERTABUCRETDTO rtc = null;
+            PUB_GELVERTABUCRETDTO dto = null;
             using (System.Data.Common.DbDataReader dr = factory.CreateReader(dboScript, false))
 
             if (dr.HasRows)
             {
                 while (dr.Read())
                 {
-                    rtc = new PUB_GELVERTABUCRETDTO();
+                    dto = new PUB_GELVERTABUCRETDTO();
 
 	
-                    rtc._ID  = Convert.ToInt32(dr["ID"].ToString() != "" ? Convert.ToInt32(dr["ID"]) : 0);
-                    rtc._PIN = Convert.ToInt32(dr["pin"].ToString() != "" ? Convert.ToInt32(dr["pin"]) : 0);
-                    rtc._KONUM = Convert.ToInt32(dr["konum"].ToString() != "" ? Convert.ToInt32(dr["konum"]) : 0);
-                    rtc._ISARET = Convert.ToInt32(dr["isaret"].ToString() != "" ? Convert.ToInt32(dr["isaret"]) : 0);
-                    rtc._IMGIDX = Convert.ToInt32(dr["imgidx"].ToString() != "" ? Convert.ToInt32(dr["imgidx"]) : 0);
-                    rtc._ISEGIRISCIKIS_KAYITDAMGA = dr["isegiriscikis_kayitdamga"].ToString();
-                    rtc._DONEM = Convert.ToDateTime(dr["donem"] == DBNull.Value ? DateTime.MinValue :dr["donem"]);
-                    rtc._GELIRTUR_KOD = Convert.ToInt32(dr["gelirtur_kod"].ToString() != "" ? Convert.ToInt32(dr["gelirtur_kod"]) : 0);
-                    rtc._CALISMAYERI = Convert.ToInt32(dr["calismayeri"].ToString() != "" ? Convert.ToInt32(dr["calismayeri"]) : 0);
-                    rtc._DVBRUTMAAS = Convert.ToDecimal(dr["dvbrutmaas"].ToString() != "" ? Convert.ToDecimal(dr["dvbrutmaas"]) : 0);
-                    rtc._BRUTMAAS = Convert.ToDecimal(dr["brutmaas"].ToString() != "" ? Convert.ToDecimal(dr["brutmaas"]) : 0);
-                    rtc._NETMAAS = Convert.ToDecimal(dr["netmaas"].ToString() != "" ? Convert.ToDecimal(dr["netmaas"]) : 0);
-                    rtc._DVNETMAAS = Convert.ToDecimal(dr["dvnetmaas"].ToString() != "" ? Convert.ToDecimal(dr["dvnetmaas"]) : 0);
-                    rtc._GRPADRES = Convert.ToInt32(dr["grpadres"].ToString() != "" ? Convert.ToInt32(dr["grpadres"]) : 0);
-                    rtc._GRPCARI = Convert.ToInt32(dr["grpcari"].ToString() != "" ? Convert.ToInt32(dr["grpcari"]) : 0);
-                    rtc._GRPDEPARTMAN = Convert.ToInt32(dr["grpdepartman"].ToString() != "" ? Convert.ToInt32(dr["grpdepartman"]) : 0);
-                    rtc._GRPDEPOYERI = Convert.ToInt32(dr["grpdepoyeri"].ToString() != "" ? Convert.ToInt32(dr["grpdepoyeri"]) : 0);
-                    rtc._GRPGELIRLER = Convert.ToInt32(dr["grpgelirler"].ToString() != "" ? Convert.ToInt32(dr["grpgelirler"]) : 0);
-                    rtc._GRPGENEL = Convert.ToInt32(dr["grpgenel"].ToString() != "" ? Convert.ToInt32(dr["grpgenel"]) : 0);
-                    rtc._GRPISTATISTIK = Convert.ToInt32(dr["grpistatistik"].ToString() != "" ? Convert.ToInt32(dr["grpistatistik"]) : 0);
-                    rtc._GRPKATALOG = Convert.ToInt32(dr["grpkatalog"].ToString() != "" ? Convert.ToInt32(dr["grpkatalog"]) : 0);
-                    rtc._GRPLISTE = Convert.ToInt32(dr["grpliste"].ToString() != "" ? Convert.ToInt32(dr["grpliste"]) : 0);
-                    rtc._GRPNAKLIYE = Convert.ToInt32(dr["grpnakliye"].ToString() != "" ? Convert.ToInt32(dr["grpnakliye"]) : 0);
-                    rtc._GRPPERSONEL = Convert.ToInt32(dr["grppersonel"].ToString() != "" ? Convert.ToInt32(dr["grppersonel"]) : 0);
-                    rtc._GRPPLASIYER = Convert.ToInt32(dr["grpplasiyer"].ToString() != "" ? Convert.ToInt32(dr["grpplasiyer"]) : 0);
-                    rtc._GRPPROJEHIZMET = Convert.ToInt32(dr["grpprojehizmet"].ToString() != "" ? Convert.ToInt32(dr["grpprojehizmet"]) : 0);
-                    rtc._GRPSATISYERI = Convert.ToInt32(dr["grpsatisyeri"].ToString() != "" ? Convert.ToInt32(dr["grpsatisyeri"]) : 0);
-                    rtc._KAYITDAMGA = dr["kayitdamga"].ToString();
-                    rtc._BAGLIDAMGA = dr["baglidamga"].ToString();
-                    rtc._IDTRANSKAYIT = Convert.ToInt32(dr["IDtranskayit"].ToString() != "" ? Convert.ToInt32(dr["IDtranskayit"]) : 0);
-                    rtc._PRIORITY = Convert.ToInt32(dr["priority"].ToString() != "" ? Convert.ToInt32(dr["priority"]) : 0);
-                    rtc._FIRMNMBR = Convert.ToInt32(dr["firmnmbr"].ToString() != "" ? Convert.ToInt32(dr["firmnmbr"]) : 0);
-                    rtc._FIRMYEAR = Convert.ToInt32(dr["firmyear"].ToString() != "" ? Convert.ToInt32(dr["firmyear"]) : 0);
-                    rtc._FIRSTUSER = dr["firstuser"].ToString();
-                    rtc._FIRSTDATE = Convert.ToDateTime(dr["firstdate"] == DBNull.Value ? DateTime.MinValue :dr["firstdate"]);
-                    rtc._EDITUSER = dr["edituser"].ToString();
-                    rtc._EDITDATE = Convert.ToDateTime(dr["editdate"] == DBNull.Value ? DateTime.MinValue :dr["editdate"]);
+                    dto._ID  = Convert.ToInt32(dr["ID"].ToString() != "" ? Convert.ToInt32(dr["ID"]) : 0);
+                    dto._PIN = Convert.ToInt32(dr["pin"].ToString() != "" ? Convert.ToInt32(dr["pin"]) : 0);
+                    dto._KONUM = Convert.ToInt32(dr["konum"].ToString() != "" ? Convert.ToInt32(dr["konum"]) : 0);
+                    dto._ISARET = Convert.ToInt32(dr["isaret"].ToString() != "" ? Convert.ToInt32(dr["isaret"]) : 0);
+                    dto._IMGIDX = Convert.ToInt32(dr["imgidx"].ToString() != "" ? Convert.ToInt32(dr["imgidx"]) : 0);
+                    dto._ISEGIRISCIKIS_KAYITDAMGA = dr["isegiriscikis_kayitdamga"].ToString();
+                    dto._DONEM = Convert.ToDateTime(dr["donem"] == DBNull.Value ? DateTime.MinValue :dr["donem"]);
+                    dto._GELIRTUR_KOD = Convert.ToInt32(dr["gelirtur_kod"].ToString() != "" ? Convert.ToInt32(dr["gelirtur_kod"]) : 0);
+                    dto._CALISMAYERI = Convert.ToInt32(dr["calismayeri"].ToString() != "" ? Convert.ToInt32(dr["calismayeri"]) : 0);
+                    dto._DVBRUTMAAS = Convert.ToDecimal(dr["dvbrutmaas"].ToString() != "" ? Convert.ToDecimal(dr["dvbrutmaas"]) : 0);
+                    dto._BRUTMAAS = Convert.ToDecimal(dr["brutmaas"].ToString() != "" ? Convert.ToDecimal(dr["brutmaas"]) : 0);
+                    dto._NETMAAS = Convert.ToDecimal(dr["netmaas"].ToString() != "" ? Convert.ToDecimal(dr["netmaas"]) : 0);
+                    dto._DVNETMAAS = Convert.ToDecimal(dr["dvnetmaas"].ToString() != "" ? Convert.ToDecimal(dr["dvnetmaas"]) : 0);
+                    dto._GRPADRES = Convert.ToInt32(dr["grpadres"].ToString() != "" ? Convert.ToInt32(dr["grpadres"]) : 0);
+                    dto._GRPCARI = Convert.ToInt32(dr["grpcari"].ToString() != "" ? Convert.ToInt32(dr["grpcari"]) : 0);
+                    dto._GRPDEPARTMAN = Convert.ToInt32(dr["grpdepartman"].ToString() != "" ? Convert.ToInt32(dr["grpdepartman"]) : 0);
+                    dto._GRPDEPOYERI = Convert.ToInt32(dr["grpdepoyeri"].ToString() != "" ? Convert.ToInt32(dr["grpdepoyeri"]) : 0);
+                    dto._GRPGELIRLER = Convert.ToInt32(dr["grpgelirler"].ToString() != "" ? Convert.ToInt32(dr["grpgelirler"]) : 0);
+                    dto._GRPGENEL = Convert.ToInt32(dr["grpgenel"].ToString() != "" ? Convert.ToInt32(dr["grpgenel"]) : 0);
+                    dto._GRPISTATISTIK = Convert.ToInt32(dr["grpistatistik"].ToString() != "" ? Convert.ToInt32(dr["grpistatistik"]) : 0);
+                    dto._GRPKATALOG = Convert.ToInt32(dr["grpkatalog"].ToString() != "" ? Convert.ToInt32(dr["grpkatalog"]) : 0);
+                    dto._GRPLISTE = Convert.ToInt32(dr["grpliste"].ToString() != "" ? Convert.ToInt32(dr["grpliste"]) : 0);
+                    dto._GRPNAKLIYE = Convert.ToInt32(dr["grpnakliye"].ToString() != "" ? Convert.ToInt32(dr["grpnakliye"]) : 0);
+                    dto._GRPPERSONEL = Convert.ToInt32(dr["grppersonel"].ToString() != "" ? Convert.ToInt32(dr["grppersonel"]) : 0);
+                    dto._GRPPLASIYER = Convert.ToInt32(dr["grpplasiyer"].ToString() != "" ? Convert.ToInt32(dr["grpplasiyer"]) : 0);
+                    dto._GRPPROJEHIZMET = Convert.ToInt32(dr["grpprojehizmet"].ToString() != "" ? Convert.ToInt32(dr["grpprojehizmet"]) : 0);
+                    dto._GRPSATISYERI = Convert.ToInt32(dr["grpsatisyeri"].ToString() != "" ? Convert.ToInt32(dr["grpsatisyeri"]) : 0);
+                    dto._KAYITDAMGA = dr["kayitdamga"].ToString();
+                    dto._BAGLIDAMGA = dr["baglidamga"].ToString();
+                    dto._IDTRANSKAYIT = Convert.ToInt32(dr["IDtranskayit"].ToString() != "" ? Convert.ToInt32(dr["IDtranskayit"]) : 0);
+                    dto._PRIORITY = Convert.ToInt32(dr["priority"].ToString() != "" ? Convert.ToInt32(dr["priority"]) : 0);
+                    dto._FIRMNMBR = Convert.ToInt32(dr["firmnmbr"].ToString() != "" ? Convert.ToInt32(dr["firmnmbr"]) : 0);
+                    dto._FIRMYEAR = Convert.ToInt32(dr["firmyear"].ToString() != "" ? Convert.ToInt32(dr["firmyear"]) : 0);
+                    dto._FIRSTUSER = dr["firstuser"].ToString();
+                    dto._FIRSTDATE = Convert.ToDateTime(dr["firstdate"] == DBNull.Value ? DateTime.MinValue :dr["firstdate"]);
+                    dto._EDITUSER = dr["edituser"].ToString();
+                    dto._EDITDATE = Convert.ToDateTime(dr["editdate"] == DBNull.Value ? DateTime.MinValue :dr["editdate"]);
 
-                    rtcList.Add(rtc);
+                    liste.Add(dto);
                 }
             }
 
-            return rtcList;
+            return liste;
         }
 
         public List<PUB_GELVERTABUCRETDTO> GetPUB_GELVERTABUCRET_kayitdamga_Search_GenericList(string kayitdamga)
@@ -108,62 +108,62 @@ namespace JalviZo.Repository
             paramList.Add(kayitdamga.ToString());
 
             string dboScript = helper.QueryCommand("PUB_GELVERTABUCRET", JalviZo.Repository.Fix.CommandTypes.Custom, "PUB_GELVERTABUCRET_kayitdamga_Search", paramList);
-            List<PUB_GELVERTABUCRETDTO> rtcList = new List<PUB_GELVERTABUCRETDTO>();
+            List<PUB_GELVERTABUCRETDTO> liste = new List<PUB_GELVERTABUCRETDTO>();
 
             factory.Open();
-            PUB_GELVERTABUCRETDTO rtc = null;
+            PUB_GELVERTABUCRETDTO dto = null;
             using (System.Data.Common.DbDataReader dr = factory.CreateReader(dboScript, false))
 
             if (dr.HasRows)
             {
                 while (dr.Read())
                 {
-                    rtc = new PUB_GELVERTABUCRETDTO();
+                    dto = new PUB_GELVERTABUCRETDTO();
 
 	
-                    rtc._ID = Convert.ToInt32(dr["ID"].ToString() != "" ? Convert.ToInt32(dr["ID"]) : 0);
-                    rtc._PIN = Convert.ToInt32(dr["pin"].ToString() != "" ? Convert.ToInt32(dr["pin"]) : 0);
-                    rtc._KONUM = Convert.ToInt32(dr["konum"].ToString() != "" ? Convert.ToInt32(dr["konum"]) : 0);
-                    rtc._ISARET = Convert.ToInt32(dr["isaret"].ToString() != "" ? Convert.ToInt32(dr["isaret"]) : 0);
-                    rtc._IMGIDX = Convert.ToInt32(dr["imgidx"].ToString() != "" ? Convert.ToInt32(dr["imgidx"]) : 0);
-                    rtc._ISEGIRISCIKIS_KAYITDAMGA = dr["isegiriscikis_kayitdamga"].ToString();
-                    rtc._DONEM = Convert.ToDateTime(dr["donem"] == DBNull.Value ? DateTime.MinValue :dr["donem"]);
-                    rtc._GELIRTUR_KOD = Convert.ToInt32(dr["gelirtur_kod"].ToString() != "" ? Convert.ToInt32(dr["gelirtur_kod"]) : 0);
-                    rtc._CALISMAYERI = Convert.ToInt32(dr["calismayeri"].ToString() != "" ? Convert.ToInt32(dr["calismayeri"]) : 0);
-                    rtc._DVBRUTMAAS = Convert.ToDecimal(dr["dvbrutmaas"].ToString() != "" ? Convert.ToDecimal(dr["dvbrutmaas"]) : 0);
-                    rtc._BRUTMAAS = Convert.ToDecimal(dr["brutmaas"].ToString() != "" ? Convert.ToDecimal(dr["brutmaas"]) : 0);
-                    rtc._NETMAAS = Convert.ToDecimal(dr["netmaas"].ToString() != "" ? Convert.ToDecimal(dr["netmaas"]) : 0);
-                    rtc._DVNETMAAS = Convert.ToDecimal(dr["dvnetmaas"].ToString() != "" ? Convert.ToDecimal(dr["dvnetmaas"]) : 0);
-                    rtc._GRPADRES = Convert.ToInt32(dr["grpadres"].ToString() != "" ? Convert.ToInt32(dr["grpadres"]) : 0);
-                    rtc._GRPCARI = Convert.ToInt32(dr["grpcari"].ToString() != "" ? Convert.ToInt32(dr["grpcari"]) : 0);
-                    rtc._GRPDEPARTMAN = Convert.ToInt32(dr["grpdepartman"].ToString() != "" ? Convert.ToInt32(dr["grpdepartman"]) : 0);
-                    rtc._GRPDEPOYERI = Convert.ToInt32(dr["grpdepoyeri"].ToString() != "" ? Convert.ToInt32(dr["grpdepoyeri"]) : 0);
-                    rtc._GRPGELIRLER = Convert.ToInt32(dr["grpgelirler"].ToString() != "" ? Convert.ToInt32(dr["grpgelirler"]) : 0);
-                    rtc._GRPGENEL = Convert.ToInt32(dr["grpgenel"].ToString() != "" ? Convert.ToInt32(dr["grpgenel"]) : 0);
-                    rtc._GRPISTATISTIK = Convert.ToInt32(dr["grpistatistik"].ToString() != "" ? Convert.ToInt32(dr["grpistatistik"]) : 0);
-                    rtc._GRPKATALOG = Convert.ToInt32(dr["grpkatalog"].ToString() != "" ? Convert.ToInt32(dr["grpkatalog"]) : 0);
-                    rtc._GRPLISTE = Convert.ToInt32(dr["grpliste"].ToString() != "" ? Convert.ToInt32(dr["grpliste"]) : 0);
-                    rtc._GRPNAKLIYE = Convert.ToInt32(dr["grpnakliye"].ToString() != "" ? Convert.ToInt32(dr["grpnakliye"]) : 0);
-                    rtc._GRPPERSONEL = Convert.ToInt32(dr["grppersonel"].ToString() != "" ? Convert.ToInt32(dr["grppersonel"]) : 0);
-                    rtc._GRPPLASIYER = Convert.ToInt32(dr["grpplasiyer"].ToString() != "" ? Convert.ToInt32(dr["grpplasiyer"]) : 0);
-                    rtc._GRPPROJEHIZMET = Convert.ToInt32(dr["grpprojehizmet"].ToString() != "" ? Convert.ToInt32(dr["grpprojehizmet"]) : 0);
-                    rtc._GRPSATISYERI = Convert.ToInt32(dr["grpsatisyeri"].ToString() != "" ? Convert.ToInt32(dr["grpsatisyeri"]) : 0);
-                    rtc._KAYITDAMGA = dr["kayitdamga"].ToString();
-                    rtc._BAGLIDAMGA = dr["baglidamga"].ToString();
-                    rtc._IDTRANSKAYIT = Convert.ToInt32(dr["IDtranskayit"].ToString() != "" ? Convert.ToInt32(dr["IDtranskayit"]) : 0);
-                    rtc._PRIORITY = Convert.ToInt32(dr["priority"].ToString() != "" ? Convert.ToInt32(dr["priority"]) : 0);
-                    rtc._FIRMNMBR = Convert.ToInt32(dr["firmnmbr"].ToString() != "" ? Convert.ToInt32(dr["firmnmbr"]) : 0);
-                    rtc._FIRMYEAR = Convert.ToInt32(dr["firmyear"].ToString() != "" ? Convert.ToInt32(dr["firmyear"]) : 0);
-                    rtc._FIRSTUSER = dr["firstuser"].ToString();
-                    rtc._FIRSTDATE = Convert.ToDateTime(dr["firstdate"] == DBNull.Value ? DateTime.MinValue :dr["firstdate"]);
-                    rtc._EDITUSER = dr["edituser"].ToString();
-                    rtc._EDITDATE = Convert.ToDateTime(dr["editdate"] == DBNull.Value ? DateTime.MinValue :dr["editdate"]);
+                    dto._ID = Convert.ToInt32(dr["ID"].ToString() != "" ? Convert.ToInt32(dr["ID"]) : 0);
+                    dto._PIN = Convert.ToInt32(dr["pin"].ToString() != "" ? Convert.ToInt32(dr["pin"]) : 0);
+                    dto._KONUM = Convert.ToInt32(dr["konum"].ToString() != "" ? Convert.ToInt32(dr["konum"]) : 0);
+                    dto._ISARET = Convert.ToInt32(dr["isaret"].ToString() != "" ? Convert.ToInt32(dr["isaret"]) : 0);
+                    dto._IMGIDX = Convert.ToInt32(dr["imgidx"].ToString() != "" ? Convert.ToInt32(dr["imgidx"]) : 0);
+                    dto._ISEGIRISCIKIS_KAYITDAMGA = dr["isegiriscikis_kayitdamga"].ToString();
+                    dto._DONEM = Convert.ToDateTime(dr["donem"] == DBNull.Value ? DateTime.MinValue :dr["donem"]);
+                    dto._GELIRTUR_KOD = Convert.ToInt32(dr["gelirtur_kod"].ToString() != "" ? Convert.ToInt32(dr["gelirtur_kod"]) : 0);
+                    dto._CALISMAYERI = Convert.ToInt32(dr["calismayeri"].ToString() != "" ? Convert.ToInt32(dr["calismayeri"]) : 0);
+                    dto._DVBRUTMAAS = Convert.ToDecimal(dr["dvbrutmaas"].ToString() != "" ? Convert.ToDecimal(dr["dvbrutmaas"]) : 0);
+                    dto._BRUTMAAS = Convert.ToDecimal(dr["brutmaas"].ToString() != "" ? Convert.ToDecimal(dr["brutmaas"]) : 0);
+                    dto._NETMAAS = Convert.ToDecimal(dr["netmaas"].ToString() != "" ? Convert.ToDecimal(dr["netmaas"]) : 0);
+                    dto._DVNETMAAS = Convert.ToDecimal(dr["dvnetmaas"].ToString() != "" ? Convert.ToDecimal(dr["dvnetmaas"]) : 0);
+                    dto._GRPADRES = Convert.ToInt32(dr["grpadres"].ToString() != "" ? Convert.ToInt32(dr["grpadres"]) : 0);
+                    dto._GRPCARI = Convert.ToInt32(dr["grpcari"].ToString() != "" ? Convert.ToInt32(dr["grpcari"]) : 0);
+                    dto._GRPDEPARTMAN = Convert.ToInt32(dr["grpdepartman"].ToString() != "" ? Convert.ToInt32(dr["grpdepartman"]) : 0);
+                    dto._GRPDEPOYERI = Convert.ToInt32(dr["grpdepoyeri"].ToString() != "" ? Convert.ToInt32(dr["grpdepoyeri"]) : 0);
+                    dto._GRPGELIRLER = Convert.ToInt32(dr["grpgelirler"].ToString() != "" ? Convert.ToInt32(dr["grpgelirler"]) : 0);
+                    dto._GRPGENEL = Convert.ToInt32(dr["grpgenel"].ToString() != "" ? Convert.ToInt32(dr["grpgenel"]) : 0);
+                    dto._GRPISTATISTIK = Convert.ToInt32(dr["grpistatistik"].ToString() != "" ? Convert.ToInt32(dr["grpistatistik"]) : 0);
+                    dto._GRPKATALOG = Convert.ToInt32(dr["grpkatalog"].ToString() != "" ? Convert.ToInt32(dr["grpkatalog"]) : 0);
+                    dto._GRPLISTE = Convert.ToInt32(dr["grpliste"].ToString() != "" ? Convert.ToInt32(dr["grpliste"]) : 0);
+                    dto._GRPNAKLIYE = Convert.ToInt32(dr["grpnakliye"].ToString() != "" ? Convert.ToInt32(dr["grpnakliye"]) : 0);
+                    dto._GRPPERSONEL = Convert.ToInt32(dr["grppersonel"].ToString() != "" ? Convert.ToInt32(dr["grppersonel"]) : 0);
+                    dto._GRPPLASIYER = Convert.ToInt32(dr["grpplasiyer"].ToString() != "" ? Convert.ToInt32(dr["grpplasiyer"]) : 0);
+                    dto._GRPPROJEHIZMET = Convert.ToInt32(dr["grpprojehizmet"].ToString() != "" ? Convert.ToInt32(dr["grpprojehizmet"]) : 0);
+                    dto._GRPSATISYERI = Convert.ToInt32(dr["grpsatisyeri"].ToString() != "" ? Convert.ToInt32(dr["grpsatisyeri"]) : 0);
+                    dto._KAYITDAMGA = dr["kayitdamga"].ToString();
+                    dto._BAGLIDAMGA = dr["baglidamga"].ToString();
+                    dto._IDTRANSKAYIT = Convert.ToInt32(dr["IDtranskayit"].ToString() != "" ? Convert.ToInt32(dr["IDtranskayit"]) : 0);
+                    dto._PRIORITY = Convert.ToInt32(dr["priority"].ToString() != "" ? Convert.ToInt32(dr["priority"]) : 0);
+                    dto._FIRMNMBR = Convert.ToInt32(dr["firmnmbr"].ToString() != "" ? Convert.ToInt32(dr["firmnmbr"]) : 0);
+                    dto._FIRMYEAR = Convert.ToInt32(dr["firmyear"].ToString() != "" ? Convert.ToInt32(dr["firmyear"]) : 0);
+                    dto._FIRSTUSER = dr["firstuser"].ToString();
+                    dto._FIRSTDATE = Convert.ToDateTime(dr["firstdate"] == DBNull.Value ? DateTime.MinValue :dr["firstdate"]);
+                    dto._EDITUSER = dr["edituser"].ToString();
+                    dto._EDITDATE = Convert.ToDateTime(dr["editdate"] == DBNull.Value ? DateTime.MinValue :dr["editdate"]);
 
-                    rtcList.Add(rtc);
+                    liste.Add(dto);
                 }
             }
 
-            return rtcList;
+            return liste;
         }
 
 

@@ -28,14 +28,14 @@ namespace JalviZo.Repository
 			Params.Add(kayitdamga.ToString());
             // The returned string is the complete command text handed to the reader below, with
             // the parameter values already placed in it.
-            string SqlCommand = helper.QueryCommand("PUB_ISEGIRISCIKIS",
+            string commandText = helper.QueryCommand("PUB_ISEGIRISCIKIS",
 			Fix.CommandTypes.Custom, "PUB_ISEGIRISCIKIS_kayitdamga_Search", Params);
             List<PUB_ISEGIRISCIKISDTO> Result = new List<PUB_ISEGIRISCIKISDTO>();
             // The connection is opened here and is not closed in this method, so the caller's
             // factory lifetime decides when it is released; the reader is disposed on exit.
             factory.Open();
             PUB_ISEGIRISCIKISDTO item = null;
-            using (System.Data.Common.DbDataReader reader = factory.CreateReader(SqlCommand, false))
+            using (System.Data.Common.DbDataReader reader = factory.CreateReader(commandText, false))
             {
             // With no matching rows the loop is skipped and an empty list is returned, never null.
             if (reader.HasRows)
@@ -47,11 +47,11 @@ namespace JalviZo.Repository
                     item = new PUB_ISEGIRISCIKISDTO();
 					// ID and konum are read with the non-nullable conversion, while pin, isaret
 					// and imgidx use the nullable one, so only the latter can come back as null.
-					item._ID = (Int32)reader["ID"].toInt();
-					item._PIN = (Int32?)reader["pin"].toIntN();
-					item._KONUM = (Int32)reader["konum"].toInt();
-					item._ISARET = (Int32?)reader["isaret"].toIntN();
-					item._IMGIDX = (Int32?)reader["imgidx"].toIntN();
+					item._ID = reader["ID"].toInt();
+					item._PIN = reader["pin"].toIntN();
+					item._KONUM = reader["konum"].toInt();
+					item._ISARET = reader["isaret"].toIntN();
+					item._IMGIDX = reader["imgidx"].toIntN();
 					item._SECIM = (Boolean?)reader["secim"].toBoolean();
 					item._TOPLU_ISLEM_UQ = reader["toplu_islem_UQ"].ToString();
 					// This field is declared nullable but filled through the non-nullable
@@ -61,7 +61,7 @@ namespace JalviZo.Repository
 					item._PERSONELKARTNO = reader["personelkartno"].ToString();
 					item._BOLUMPLANKOD = reader["bolumplankod"].ToString();
 					item._PERSONELPLANKOD = reader["personelplankod"].ToString();
-					item._PROFIL_NO = (Int32?)reader["profil_no"].toIntN();
+					item._PROFIL_NO = reader["profil_no"].toIntN();
 					item._BELBILKODU = reader["belbilkodu"].ToString();
 					item._TABSIGKODU = reader["tabsigkodu"].ToString();
 					// The incentive start date and editdate use the non-nullable date conversion,
@@ -71,11 +71,11 @@ namespace JalviZo.Repository
 					// This ceiling coefficient uses the non-nullable decimal conversion, unlike
 					// the columns below that check for an empty string themselves.
 					item._SGKTAVANMATRAHKATSAYISI = (Decimal?)reader["sgktavanmatrahkatsayisi"].toDecimal();
-					item._ISEGIRISTARIHI = (DateTime?)reader["isegiristarihi"].toDateTimeN();
-					item._GIRISBILDIRIMIYAP = (Boolean?)reader["girisbildirimiyap"].toBooleanN();
-					item._ISDENCIKISTARIHI = (DateTime?)reader["isdencikistarihi"].toDateTimeN();
+					item._ISEGIRISTARIHI = reader["isegiristarihi"].toDateTimeN();
+					item._GIRISBILDIRIMIYAP = reader["girisbildirimiyap"].toBooleanN();
+					item._ISDENCIKISTARIHI = reader["isdencikistarihi"].toDateTimeN();
 					item._NAKILGELENISYERISGKKODU = reader["nakilgelenisyerisgkkodu"].ToString();
-					item._CIKISBILDIRIMIYAP = (Boolean?)reader["cikisbildirimiyap"].toBooleanN();
+					item._CIKISBILDIRIMIYAP = reader["cikisbildirimiyap"].toBooleanN();
 					// From here on most numeric and boolean columns follow one rule: a value whose
 					// string form is empty, which includes DBNull, becomes 0 or false instead of
 					// null, so consumers cannot tell a stored zero from a missing value. Any other

@@ -37,7 +37,7 @@ namespace JalviZo.Repository
                     Nesne._KONUM = dr["konum"].ToString() != "" ? Convert.ToInt32(dr["konum"]) : 0;
                     Nesne._ISARET = dr["isaret"].ToString() != "" ? Convert.ToInt32(dr["isaret"]) : 0;
                     Nesne._IMGIDX = dr["imgidx"].ToString() != "" ? Convert.ToInt32(dr["imgidx"]) : 0;
-                    Nesne._SECIM = dr["secim"].ToString() != "" ? Convert.ToBoolean(dr["secim"]) : (bool)false;
+                    Nesne._SECIM = dr["secim"].ToString() != "" ? Convert.ToBoolean(dr["secim"]) : false;
                     Nesne._PERSONEL_KAYITDAMGA = dr["personel_kayitdamga"].ToString();
                     Nesne._DOVIZCINSI = dr["dovizcinsi"].ToString() != "" ? Convert.ToInt32(dr["dovizcinsi"]) : 0;
                     Nesne._PERSONELKARTNO = dr["personelkartno"].ToString();
@@ -66,14 +66,14 @@ namespace JalviZo.Repository
                     Nesne._DEVIRKUMULATIFVERGIDONEMI = (DateTime?)((dr["devirkumulatifvergidonemi"] == DBNull.Value) ? DateTime.MinValue : dr["devirkumulatifvergidonemi"]);
                     Nesne._SAKATLIKIND = dr["sakatlikind"].ToString() != "" ? Convert.ToInt32(dr["sakatlikind"]) : 0;
                     Nesne._UCRETCINSI = dr["ucretcinsi"].ToString() != "" ? Convert.ToInt32(dr["ucretcinsi"]) : 0;
-                    Nesne._AGIDAHILNETUCRETUYGULA = dr["agidahilnetucretuygula"].ToString() != "" ? Convert.ToBoolean(dr["agidahilnetucretuygula"]) : (bool)false;
-                    Nesne._OZELUCRETTEAGIDAHILNETUCRETUYGULA = dr["ozelucretteagidahilnetucretuygula"].ToString() != "" ? Convert.ToBoolean(dr["ozelucretteagidahilnetucretuygula"]) : (bool)false;
-                    Nesne._AGITUTARITASINSINMI = dr["agitutaritasinsinmi"].ToString() != "" ? Convert.ToBoolean(dr["agitutaritasinsinmi"]) : (bool)false;
+                    Nesne._AGIDAHILNETUCRETUYGULA = dr["agidahilnetucretuygula"].ToString() != "" ? Convert.ToBoolean(dr["agidahilnetucretuygula"]) : false;
+                    Nesne._OZELUCRETTEAGIDAHILNETUCRETUYGULA = dr["ozelucretteagidahilnetucretuygula"].ToString() != "" ? Convert.ToBoolean(dr["ozelucretteagidahilnetucretuygula"]) : false;
+                    Nesne._AGITUTARITASINSINMI = dr["agitutaritasinsinmi"].ToString() != "" ? Convert.ToBoolean(dr["agitutaritasinsinmi"]) : false;
                     Nesne._UCRETTIPI = dr["ucrettipi"].ToString() != "" ? Convert.ToInt32(dr["ucrettipi"]) : 0;
                     Nesne._AGIHESAPTIPI = dr["agihesaptipi"].ToString() != "" ? Convert.ToInt32(dr["agihesaptipi"]) : 0;
                     Nesne._PUANTAJTIPI = dr["puantajtipi"].ToString() != "" ? Convert.ToInt32(dr["puantajtipi"]) : 0;
-                    Nesne._GELIRVERGISINETABI = dr["gelirvergisinetabi"].ToString() != "" ? Convert.ToBoolean(dr["gelirvergisinetabi"]) : (bool)false;
-                    Nesne._DAMGAVERGISINETABI = dr["damgavergisinetabi"].ToString() != "" ? Convert.ToBoolean(dr["damgavergisinetabi"]) : (bool)false;
+                    Nesne._GELIRVERGISINETABI = dr["gelirvergisinetabi"].ToString() != "" ? Convert.ToBoolean(dr["gelirvergisinetabi"]) : false;
+                    Nesne._DAMGAVERGISINETABI = dr["damgavergisinetabi"].ToString() != "" ? Convert.ToBoolean(dr["damgavergisinetabi"]) : false;
                     Nesne._KIDEMBASLATARIHI = (DateTime?)((dr["kidembaslatarihi"] == DBNull.Value) ? DateTime.MinValue : dr["kidembaslatarihi"]);
                     Nesne._KIDEMTAZMINATGUNU = dr["kidemtazminatgunu"].ToString() != "" ? Convert.ToInt32(dr["kidemtazminatgunu"]) : 0;
                     Nesne._KISMICALISMAGUNU = dr["kismicalismagunu"].ToString() != "" ? Convert.ToInt32(dr["kismicalismagunu"]) : 0;
@@ -83,7 +83,7 @@ namespace JalviZo.Repository
                     Nesne._VARDIYANO = dr["vardiyano"].ToString() != "" ? Convert.ToInt32(dr["vardiyano"]) : 0;
                     Nesne._CALISMADUZENIGRUP = dr["calismaduzenigrup"].ToString() != "" ? Convert.ToInt32(dr["calismaduzenigrup"]) : 0;
                     Nesne._CALISMADUZENIKODU = dr["calismaduzenikodu"].ToString() != "" ? Convert.ToInt32(dr["calismaduzenikodu"]) : 0;
-                    Nesne._PDKSLISTECIKAR = dr["pdkslistecikar"].ToString() != "" ? Convert.ToBoolean(dr["pdkslistecikar"]) : (bool)false;
+                    Nesne._PDKSLISTECIKAR = dr["pdkslistecikar"].ToString() != "" ? Convert.ToBoolean(dr["pdkslistecikar"]) : false;
                     Nesne._CALISMAYERI = dr["calismayeri"].ToString() != "" ? Convert.ToInt32(dr["calismayeri"]) : 0;
                     Nesne._SGKISDENCIKIS = dr["sgkisdencikis"].ToString() != "" ? Convert.ToInt32(dr["sgkisdencikis"]) : 0;
                     Nesne._ISKURISDENCIKIS = dr["iskurisdencikis"].ToString() != "" ? Convert.ToInt32(dr["iskurisdencikis"]) : 0;
@@ -93,8 +93,8 @@ namespace JalviZo.Repository
                     Nesne._SOZLESMEDURUMU = dr["sozlesmedurumu"].ToString() != "" ? Convert.ToInt32(dr["sozlesmedurumu"]) : 0;
                     Nesne._KANUNIDURUMU = dr["kanunidurumu"].ToString() != "" ? Convert.ToInt32(dr["kanunidurumu"]) : 0;
                     Nesne._ISTIHDAMDURUMU = dr["istihdamdurumu"].ToString() != "" ? Convert.ToInt32(dr["istihdamdurumu"]) : 0;
-                    Nesne._YERALTINDACALISAN = dr["yeraltindacalisan"].ToString() != "" ? Convert.ToBoolean(dr["yeraltindacalisan"]) : (bool)false;
-                    Nesne._OZELGUVENLIK = dr["ozelguvenlik"].ToString() != "" ? Convert.ToBoolean(dr["ozelguvenlik"]) : (bool)false;
+                    Nesne._YERALTINDACALISAN = dr["yeraltindacalisan"].ToString() != "" ? Convert.ToBoolean(dr["yeraltindacalisan"]) : false;
+                    Nesne._OZELGUVENLIK = dr["ozelguvenlik"].ToString() != "" ? Convert.ToBoolean(dr["ozelguvenlik"]) : false;
                     Nesne._GRPADRES = dr["grpadres"].ToString() != "" ? Convert.ToInt32(dr["grpadres"]) : 0;
                     Nesne._GRPCARI = dr["grpcari"].ToString() != "" ? Convert.ToInt32(dr["grpcari"]) : 0;
                     Nesne._GRPDEPARTMAN = dr["grpdepartman"].ToString() != "" ? Convert.ToInt32(dr["grpdepartman"]) : 0;
@@ -109,8 +109,8 @@ namespace JalviZo.Repository
                     Nesne._GRPPLASIYER = dr["grpplasiyer"].ToString() != "" ? Convert.ToInt32(dr["grpplasiyer"]) : 0;
                     Nesne._GRPPROJEHIZMET = dr["grpprojehizmet"].ToString() != "" ? Convert.ToInt32(dr["grpprojehizmet"]) : 0;
                     Nesne._GRPSATISYERI = dr["grpsatisyeri"].ToString() != "" ? Convert.ToInt32(dr["grpsatisyeri"]) : 0;
-                    Nesne._GIRISBILDIRIMIYAP = dr["girisbildirimiyap"].ToString() != "" ? Convert.ToBoolean(dr["girisbildirimiyap"]) : (bool)false;
-                    Nesne._CIKISBILDIRIMIYAP = dr["cikisbildirimiyap"].ToString() != "" ? Convert.ToBoolean(dr["cikisbildirimiyap"]) : (bool)false;
+                    Nesne._GIRISBILDIRIMIYAP = dr["girisbildirimiyap"].ToString() != "" ? Convert.ToBoolean(dr["girisbildirimiyap"]) : false;
+                    Nesne._CIKISBILDIRIMIYAP = dr["cikisbildirimiyap"].ToString() != "" ? Convert.ToBoolean(dr["cikisbildirimiyap"]) : false;
                     Nesne._FIRMABANKAPLANKOD = dr["firmabankaplankod"].ToString();
                     Nesne._BANKAHESAPID = dr["bankahesapID"].ToString() != "" ? Convert.ToInt32(dr["bankahesapID"]) : 0;
                     Nesne._BANKAKOD = dr["bankakod"].ToString();
@@ -170,7 +170,7 @@ namespace JalviZo.Repository
             string Where = "";
             if (Grup != null && Grup.Count != 0)
             {
-                Param.Add(" (GIRISCIKIS.grpprojehizmet IN (" + String.Join(",", Grup.Select(s => Convert.ToInt32(s._KOD)).ToArray()) + "))");
+                Param.Add(" (GIRISCIKIS.grpprojehizmet IN (" + String.Join(",", Grup.Select(s => s._KOD).ToArray()) + "))");
             }
 
             if (Konum != null && Konum.Count != 0)
@@ -198,7 +198,7 @@ namespace JalviZo.Repository
             string Where = "";
             if (Grup != null && Grup.Count != 0)
             {
-                Param.Add(" (GIRISCIKIS.grpprojehizmet IN (" + String.Join(",", Grup.Select(s => Convert.ToInt32(s._KOD)).ToArray()) + "))");
+                Param.Add(" (GIRISCIKIS.grpprojehizmet IN (" + String.Join(",", Grup.Select(s => s._KOD).ToArray()) + "))");
             }
 
             if (Konum != null && Konum.Count != 0)
@@ -225,7 +225,7 @@ namespace JalviZo.Repository
             string Where = "";
             if (Grup != null && Grup.Count != 0)
             {
-                Param.Add(" (GIRISCIKIS.grpprojehizmet IN (" + String.Join(",", Grup.Select(s => Convert.ToInt32(s._KOD)).ToArray()) + "))");
+                Param.Add(" (GIRISCIKIS.grpprojehizmet IN (" + String.Join(",", Grup.Select(s => s._KOD).ToArray()) + "))");
             }
 
             if (Konum != null && Konum.Count != 0)

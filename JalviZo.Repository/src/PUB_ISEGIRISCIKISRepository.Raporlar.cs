@@ -81,9 +81,9 @@ namespace JalviZo.Repository
                 AND_OR = "AND (" + String.Join(" AND ", Wheres.ToArray()) + ")";
             }
 
-            string commandText_Personel_Listesi = helper.QueryCommand("PUB_ISEGIRISCIKIS", CommandTypes.Custom, "PUB_ISEGIRISCIKIS_BordroDonemListesi", new List<string> { KIMLIKDAMGA, AND_OR });
+            string commandText = helper.QueryCommand("PUB_ISEGIRISCIKIS", CommandTypes.Custom, "PUB_ISEGIRISCIKIS_BordroDonemListesi", new List<string> { KIMLIKDAMGA, AND_OR });
 
-            return base.DoldurAktifDB(commandText_Personel_Listesi);
+            return base.DoldurAktifDB(commandText);
         }
         public System.Data.DataTable OnIkiAylikOzet_Bordro_Raporu(string Personel_Kimlik_Damga, string Donem =null, bool SadeceKilitliGoster = false)
         {
@@ -96,23 +96,23 @@ namespace JalviZo.Repository
                     {
                         var dt = DateTime.ParseExact(Donem, "dd/MM/yyyy", System.Globalization.CultureInfo.InvariantCulture);
                         var ilkGun = new DateTime(dt.Year, dt.Month, 1);
-                        var ilkGunSonraki = ilkGun.AddMonths(1).AddDays(-1);
+                        var ayinSonGunu = ilkGun.AddMonths(1).AddDays(-1);
                         Filtre = string.Format(
                             " AND BORDRO.donem >= CONVERT(DATETIME,'{0:dd/MM/yyyy}',103) AND BORDRO.donem < CONVERT(DATETIME,'{1:dd/MM/yyyy}',103)",
-                            ilkGun, ilkGunSonraki.AddDays(1));
+                            ilkGun, ayinSonGunu.AddDays(1));
                     }
                     catch { }
                 }
                 // Exec PUB_ISEGIRISCIKIS_12AylikOzetBordro @Personel_Kimlik_Damga = '20231024093544633', @Filtre = '', @TariheGoreFiltre = ''
                 string kilitFiltre = SadeceKilitliGoster ? " AND FIRMABEYAN.kilit = 1" : string.Empty;
-                string commandText_Personel_Listesi = helper.QueryCommand(
+                string commandText = helper.QueryCommand(
                     "PUB_ISEGIRISCIKIS",
                     CommandTypes.Custom,
                     "PUB_ISEGIRISCIKIS_12AylikOzetBordro",
                     new List<string> { Personel_Kimlik_Damga, kilitFiltre, Filtre }
                 );
 
-                return base.DoldurAktifDB(commandText_Personel_Listesi);
+                return base.DoldurAktifDB(commandText);
             }
             catch (Exception)
             {
@@ -140,22 +140,22 @@ namespace JalviZo.Repository
                     {
                         var dt = DateTime.ParseExact(Donem.Replace(".", "/"), "dd/MM/yyyy", System.Globalization.CultureInfo.InvariantCulture);
                         var ilkGun = new DateTime(dt.Year, dt.Month, 1);
-                        var ilkGunSonraki = ilkGun.AddMonths(1).AddDays(-1);
+                        var ayinSonGunu = ilkGun.AddMonths(1).AddDays(-1);
                         filtre = string.Format(
                             " AND GELIRLER.donem >= CONVERT(DATETIME,'{0:dd/MM/yyyy}',103) AND GELIRLER.donem < CONVERT(DATETIME,'{1:dd/MM/yyyy}',103)",
-                            ilkGun, ilkGunSonraki.AddDays(1));
+                            ilkGun, ayinSonGunu.AddDays(1));
                     }
                     catch { }
                 }
                 string kilitFiltre = SadeceKilitliGoster ? " AND FIRMABEYAN.kilit = 1" : string.Empty;
-                string commandText_Personel_Listesi = helper.QueryCommand(
+                string commandText = helper.QueryCommand(
                     "PUB_ISEGIRISCIKIS",
                     CommandTypes.Custom,
                     "PUB_ISEGIRISCIKIS_12AylikOzetGelirler",
                    new List<string> { Personel_Kimlik_Damga, kilitFiltre, filtre }
                 );
 
-                return base.DoldurAktifDB(commandText_Personel_Listesi);
+                return base.DoldurAktifDB(commandText);
             }
             catch (Exception)
             {
@@ -174,22 +174,22 @@ namespace JalviZo.Repository
                     {
                         var dt = DateTime.ParseExact(Donem, "dd/MM/yyyy", System.Globalization.CultureInfo.InvariantCulture);
                         var ilkGun = new DateTime(dt.Year, dt.Month, 1);
-                        var ilkGunSonraki = ilkGun.AddMonths(1).AddDays(-1);
+                        var ayinSonGunu = ilkGun.AddMonths(1).AddDays(-1);
                         filtre = string.Format(
                             " AND ICRALAR.kesintibaslangicdonemi >= CONVERT(DATETIME,'{0:dd/MM/yyyy}',103) AND ICRALAR.kesintibaslangicdonemi < CONVERT(DATETIME,'{1:dd/MM/yyyy}',103)",
-                            ilkGun, ilkGunSonraki.AddDays(1));
+                            ilkGun, ayinSonGunu.AddDays(1));
                     }
                     catch { }
                 }
                 // Exec PUB_ISEGIRISCIKIS_12AylikOzetIcralar @Personel_Kimlik_Damga = '20231024093544633'
-                var commandText_Personel_Listesi = helper.QueryCommand(
+                var commandText = helper.QueryCommand(
                     "PUB_ISEGIRISCIKIS",
                     CommandTypes.Custom,
                     "PUB_ISEGIRISCIKIS_12AylikOzetIcralar",
                    new List<string> { Personel_Kimlik_Damga, filtre }
                 );
 
-                return base.DoldurAktifDB(commandText_Personel_Listesi);
+                return base.DoldurAktifDB(commandText);
             }
             catch (Exception)
             {
@@ -218,24 +218,24 @@ namespace JalviZo.Repository
                     if (DateTime.TryParseExact(Donem.Trim(), formats, System.Globalization.CultureInfo.InvariantCulture, System.Globalization.DateTimeStyles.None, out parsed))
                     {
                         var ilkGun = new DateTime(parsed.Year, parsed.Month, 1);
-                        var ilkGunSonraki = ilkGun.AddMonths(1).AddDays(-1);
+                        var ayinSonGunu = ilkGun.AddMonths(1).AddDays(-1);
                         filtre = string.Format(
                             " AND MESAILER.donem >= CONVERT(DATETIME,'{0:dd/MM/yyyy}',103) AND MESAILER.donem < CONVERT(DATETIME,'{1:dd/MM/yyyy}',103)",
-                            ilkGun, ilkGunSonraki.AddDays(1));
+                            ilkGun, ayinSonGunu.AddDays(1));
                     }
                 }
 
                 // Kilit filtresi: sadece kilitli bordro dönemlerini dahil et
                 string kilitFiltre = SadeceKilitliGoster ? " AND FIRMABEYAN.kilit = 1" : string.Empty;
 
-                string commandText_Personel_Listesi = helper.QueryCommand(
+                string commandText = helper.QueryCommand(
                     "PUB_ISEGIRISCIKIS",
                     CommandTypes.Custom,
                     "PUB_ISEGIRISCIKIS_12AylikOzetMesailer",
                      new List<string> { Personel_Kimlik_Damga, kilitFiltre, filtre }
                 );
 
-                return base.DoldurAktifDB(commandText_Personel_Listesi);
+                return base.DoldurAktifDB(commandText);
             }
             catch (Exception)
             {
@@ -262,22 +262,22 @@ namespace JalviZo.Repository
                     {
                         var dt = DateTime.ParseExact(Donem, "dd/MM/yyyy", System.Globalization.CultureInfo.InvariantCulture);
                         var ilkGun = new DateTime(dt.Year, dt.Month, 1);
-                        var ilkGunSonraki = ilkGun.AddMonths(1).AddDays(-1);
+                        var ayinSonGunu = ilkGun.AddMonths(1).AddDays(-1);
                         filtre = string.Format(
                             " AND PUANTAJ.donem >= CONVERT(DATETIME,'{0:dd/MM/yyyy}',103) AND PUANTAJ.donem < CONVERT(DATETIME,'{1:dd/MM/yyyy}',103)",
-                            ilkGun, ilkGunSonraki.AddDays(1));
+                            ilkGun, ayinSonGunu.AddDays(1));
                     }
                     catch { }
                 }
                 string kilitFiltre = SadeceKilitliGoster ? " AND FIRMABEYAN.kilit = 1" : string.Empty;
-                string commandText_Personel_Listesi = helper.QueryCommand(
+                string commandText = helper.QueryCommand(
                     "PUB_ISEGIRISCIKIS",
                     CommandTypes.Custom,
                     "PUB_ISEGIRISCIKIS_12AylikOzetPuantaj",
                   new List<string> { Personel_Kimlik_Damga, kilitFiltre, filtre }
                 );
 
-                return base.DoldurAktifDB(commandText_Personel_Listesi);
+                return base.DoldurAktifDB(commandText);
             }
             catch (Exception)
             {
@@ -298,14 +298,14 @@ namespace JalviZo.Repository
             // Kilit filtresi: sadece kilitli bordro dönemlerini dahil et
             string kilitFiltre = SadeceKilitliGoster ? " AND FIRMABEYAN.kilit = 1" : string.Empty;
 
-            string commandText_Personel_Listesi = helper.QueryCommand(
+            string commandText = helper.QueryCommand(
                 "PUB_ISEGIRISCIKIS",
                 CommandTypes.Custom,
                 "PUB_ISEGIRISCIKIS_PuantajDokumuTekAy",
                 new List<string> { Personel_Kimlik_Damga, kilitFiltre, Ay_IlkGun, Ay_SonGun_Sonrasi }
             );
 
-            return base.DoldurAktifDB(commandText_Personel_Listesi);
+            return base.DoldurAktifDB(commandText);
         }
 
         /// <summary>
@@ -315,13 +315,13 @@ namespace JalviZo.Repository
         {
             try
             {
-                var ds = helper.QueryCommand("PUB_ISEGIRISCIKIS", CommandTypes.Custom, "PUB_ISEGIRISCIKIS_BordroKilit_Kontrolu", new List<string>
+                var sorgu = helper.QueryCommand("PUB_ISEGIRISCIKIS", CommandTypes.Custom, "PUB_ISEGIRISCIKIS_BordroKilit_Kontrolu", new List<string>
                 {
                  Konum,
                  Donem.ToString("dd/MM/yyyy", System.Globalization.CultureInfo.InvariantCulture),
                  ""
              });
-                var dt = base.DoldurAktifDB(ds);
+                var dt = base.DoldurAktifDB(sorgu);
                 return dt.Rows.Count > 0;
             }
             catch (Exception)
@@ -337,13 +337,12 @@ namespace JalviZo.Repository
             try
             {
 
-                var ds = helper.QueryCommand("PUB_ISEGIRISCIKIS", CommandTypes.Custom, "PUB_ISEGIRISCIKIS_BordroKilit_Donemler", new List<string>
+                var sorgu = helper.QueryCommand("PUB_ISEGIRISCIKIS", CommandTypes.Custom, "PUB_ISEGIRISCIKIS_BordroKilit_Donemler", new List<string>
                 {
                  Donem.ToString("dd/MM/yyyy", System.Globalization.CultureInfo.InvariantCulture),
                  ""
              });
-                var dt = base.DoldurAktifDB<BRD_KILITLER>(ds);
-                return dt;
+                return base.DoldurAktifDB<BRD_KILITLER>(sorgu);
             }
             catch (Exception)
             {
@@ -471,8 +470,8 @@ namespace JalviZo.Repository
         {
             Dictionary<string, string> dict = new Dictionary<string, string>();
             var ilk = Donem.AddDays(-1 * (Donem.Day - 1));
-            var ilkGunSonraki = ilk.AddMonths(1).AddDays(-1);
-            var ilkGunSonraki2 = ilk.AddMonths(1);
+            var ayinSonGunu = ilk.AddMonths(1).AddDays(-1);
+            var sonrakiAyIlkGun = ilk.AddMonths(1);
             // Exec PUB_ISEGIRISCIKIS_Bordro_Raporu @FisDamga = '20240520094913007', @Konum = '2', @Bor_Baslangic_Donemi = '20/10/2025', @Bor_Bitis_Donemi = '19/11/2025'
             string commandText_Bordro_Raporu = helper.QueryCommand(
                 "PUB_ISEGIRISCIKIS",
@@ -482,8 +481,8 @@ namespace JalviZo.Repository
                     iseGirisCikisDamga,
                     Konum,
                     ilk.ToString("dd/MM/yyyy"),
-                    ilkGunSonraki.ToString("dd/MM/yyyy"),
-                    ilkGunSonraki2.ToString("dd/MM/yyyy"),
+                    ayinSonGunu.ToString("dd/MM/yyyy"),
+                    sonrakiAyIlkGun.ToString("dd/MM/yyyy"),
                     ""
                 }
             );
@@ -496,8 +495,8 @@ namespace JalviZo.Repository
                     iseGirisCikisDamga,
                     Konum,
                     ilk.ToString("dd/MM/yyyy"),
-                    ilkGunSonraki.ToString("dd/MM/yyyy"),
-                    ilkGunSonraki2.ToString("dd/MM/yyyy"),
+                    ayinSonGunu.ToString("dd/MM/yyyy"),
+                    sonrakiAyIlkGun.ToString("dd/MM/yyyy"),
                     ""
                 }
             );
@@ -510,8 +509,8 @@ namespace JalviZo.Repository
                     iseGirisCikisDamga,
                     Konum,
                     ilk.ToString("dd/MM/yyyy"),
-                    ilkGunSonraki.ToString("dd/MM/yyyy"),
-                    ilkGunSonraki2.ToString("dd/MM/yyyy"),
+                    ayinSonGunu.ToString("dd/MM/yyyy"),
+                    sonrakiAyIlkGun.ToString("dd/MM/yyyy"),
                     ""
                 }
             );
@@ -524,8 +523,8 @@ namespace JalviZo.Repository
                     iseGirisCikisDamga,
                     Konum,
                     ilk.ToString("dd/MM/yyyy"),
-                    ilkGunSonraki.ToString("dd/MM/yyyy"),
-                    ilkGunSonraki2.ToString("dd/MM/yyyy"),
+                    ayinSonGunu.ToString("dd/MM/yyyy"),
+                    sonrakiAyIlkGun.ToString("dd/MM/yyyy"),
                     ""
                 }
             );
@@ -542,8 +541,8 @@ namespace JalviZo.Repository
         {
             Dictionary<string, string> dict = new Dictionary<string, string>();
             var ilk = Donem.AddDays(-1 * (Donem.Day - 1));
-            var ilkGunSonraki = ilk.AddMonths(1).AddDays(-1);
-            var ilkGunSonraki2 = ilk.AddMonths(1);
+            var ayinSonGunu = ilk.AddMonths(1).AddDays(-1);
+            var sonrakiAyIlkGun = ilk.AddMonths(1);
             // Exec PUB_ISEGIRISCIKIS_Bordro_Raporu @FisDamga = '20240520094913007', @Konum = '2', @Bor_Baslangic_Donemi = '20/10/2025', @Bor_Bitis_Donemi = '19/11/2025'
             string commandText_Bordro_Raporu = helper.QueryCommand(
                 "PUB_ISEGIRISCIKIS",
@@ -553,8 +552,8 @@ namespace JalviZo.Repository
                     iseGirisCikisDamga,
                     Konum,
                     ilk.ToString("dd/MM/yyyy"),
-                    ilkGunSonraki.ToString("dd/MM/yyyy"),
-                    ilkGunSonraki2.ToString("dd/MM/yyyy"),
+                    ayinSonGunu.ToString("dd/MM/yyyy"),
+                    sonrakiAyIlkGun.ToString("dd/MM/yyyy"),
                     ""
                 }
             );
@@ -567,8 +566,8 @@ namespace JalviZo.Repository
                     iseGirisCikisDamga,
                     Konum,
                     ilk.ToString("dd/MM/yyyy"),
-                    ilkGunSonraki.ToString("dd/MM/yyyy"),
-                    ilkGunSonraki2.ToString("dd/MM/yyyy"),
+                    ayinSonGunu.ToString("dd/MM/yyyy"),
+                    sonrakiAyIlkGun.ToString("dd/MM/yyyy"),
                     ""
                 }
             );
@@ -581,8 +580,8 @@ namespace JalviZo.Repository
                     iseGirisCikisDamga,
                     Konum,
                     ilk.ToString("dd/MM/yyyy"),
-                    ilkGunSonraki.ToString("dd/MM/yyyy"),
-                    ilkGunSonraki2.ToString("dd/MM/yyyy"),
+                    ayinSonGunu.ToString("dd/MM/yyyy"),
+                    sonrakiAyIlkGun.ToString("dd/MM/yyyy"),
                     ""
                 }
             );
@@ -710,8 +709,8 @@ namespace JalviZo.Repository
             if (!string.IsNullOrEmpty(Personel_Kimlik_Damga) && !string.IsNullOrEmpty(Secilen_Ay_IlkGun))
             {
                 ret.Add("PUB_ISEGIRISCIKIS_GelirRaporu", OnIkiAylikOzet_Gelirler_Raporu(Personel_Kimlik_Damga, Secilen_Ay_IlkGun, SadeceKilitliGoster: SadeceKilitliGoster));
-                string sonrakiAySonGun = !string.IsNullOrEmpty(Secilen_Ay_Sonrasi_IlkGun) ? Secilen_Ay_Sonrasi_IlkGun : "";
-                ret.Add("PUB_ISEGIRISCIKIS_PuantajDokumu", PuantajDokumuTekAy(Personel_Kimlik_Damga, Secilen_Ay_IlkGun, sonrakiAySonGun, SadeceKilitliGoster: SadeceKilitliGoster));
+                string sonrakiAyIlkGun = !string.IsNullOrEmpty(Secilen_Ay_Sonrasi_IlkGun) ? Secilen_Ay_Sonrasi_IlkGun : "";
+                ret.Add("PUB_ISEGIRISCIKIS_PuantajDokumu", PuantajDokumuTekAy(Personel_Kimlik_Damga, Secilen_Ay_IlkGun, sonrakiAyIlkGun, SadeceKilitliGoster: SadeceKilitliGoster));
                 ret.Add("PUB_ISEGIRISCIKIS_MesaiRaporu", OnIkiAylikOzet_Mesailer_Raporu(Personel_Kimlik_Damga, Secilen_Ay_IlkGun, SadeceKilitliGoster: SadeceKilitliGoster));
             }
             
@@ -737,7 +736,7 @@ namespace JalviZo.Repository
         {
         }
 
-        #region MyRegion
+        #region GetAll
         public DataTable GetAllPUB_ISEGIRISCIKIS()
         {
             string commandText_PUB_ISEGIRISCIKIS = helper.QueryCommand("PUB_ISEGIRISCIKIS", CommandTypes.Select, new List<string>{ });

@@ -151,7 +151,7 @@ namespace JalviZo.Repository
              
             List<string> param = new List<string>()            {                Personel_Rol_Id,                 onayDurumu,                STRGROUPFILTER,            };            string QuryString = helper.QueryCommand(                           "PUB_IZINLER",                CommandTypes.Custom,                "PUB_IZINLER_CheckSearch_custom",                param
             );            return DoldurAktifDB(QuryString);        }        public List<IzinGunDTO> PUB_IZINLER_gunHesapla(string damga, int calismaTipi)
-        {            DataTable result = new DataTable();            List<string> param = new List<string>()
+        {            List<string> param = new List<string>()
             {                damga,
                 calismaTipi.ToString()
             };            string QuryString = helper.QueryCommand(                "PUB_IZINLER",                CommandTypes.Custom,                "PUB_IZINLER_gunHesapla",                param            );            List<IzinGunDTO> gunler = new List<IzinGunDTO>();            factory.Open();             DbDataReader reader = factory.CreateReader(QuryString);            if (reader.HasRows)            {                while (reader.Read())                {                    IzinGunDTO gun = new IzinGunDTO { GunId = reader["gun"].toInt() };                    gunler.Add(gun);                }            }            return gunler;        }        public bool PUB_IZINLERWebOnay(string damga)
@@ -162,7 +162,7 @@ namespace JalviZo.Repository
             }
             return Result;
         }
-        #region personelvisitcardRepository 
+        #region PUB_IZINLER temel metotlar
 
         public DataTable GetAllPUB_IZINLER()
         {

@@ -40,19 +40,19 @@ namespace JalviZo.Repository
         /// <returns></returns>
         public DataTable OnaybekleyenOdemeler(string Personel_Rol_Id, string onayDurumu, List<GRP_PROJEHIZMETDTO> Grup, List<ORT_KONUMTANIMDTO> Konum, string ANDOR = "AND")
         {
-            List<string> connection = new List<string>();
+            List<string> kosullar = new List<string>();
             string sorgu = "";
             if (Grup != null && Grup.Count > 0)
             {
-                connection.Add(" (GIRISCIKISgrpprojehizmet IN (" + String.Join(",", Grup.Select(s => s._KOD).ToArray()) + "))");
+                kosullar.Add(" (GIRISCIKISgrpprojehizmet IN (" + String.Join(",", Grup.Select(s => s._KOD).ToArray()) + "))");
             }
             if (Konum != null && Konum.Count > 0)
             {
-                connection.Add(" (GIRISCIKISkonum IN (" + String.Join(",", Konum.Select(s => s._ID).ToArray()) + "))");
+                kosullar.Add(" (GIRISCIKISkonum IN (" + String.Join(",", Konum.Select(s => s._ID).ToArray()) + "))");
             }
-            if (connection.Count > 0)
+            if (kosullar.Count > 0)
             {
-                sorgu = "AND (" + String.Join(ANDOR, connection.ToArray()) + ")";
+                sorgu = "AND (" + String.Join(ANDOR, kosullar.ToArray()) + ")";
             }
 
             var cmd = helper.QueryCommand("PUB_ODEMEBASLIK", CommandTypes.Custom, "PUB_ODEMEBASLIK_CheckSearch_custom",
@@ -270,20 +270,20 @@ namespace JalviZo.Repository
         public DataTable Odeme_Raporu(List<GRP_PROJEHIZMETDTO> Grup, List<ORT_KONUMTANIMDTO> Konum, string personelkayitdamga, string Ise_Giris_Baslangic, string Isten_Cikis_Bitis, string ANDOR = "AND", string Sorgulanacak_Durum="",string TarihFiltre="")
         {
             DataTable dt = new DataTable();
-            List<string> connection = new List<string>();
+            List<string> kosullar = new List<string>();
             string sorgu = "";
 
             if (Grup != null && Grup.Count > 0)
             {
-                connection.Add(" (GIRISCIKISgrpprojehizmet IN (" + String.Join(",", Grup.Select(s => s._KOD).ToArray()) + "))");
+                kosullar.Add(" (GIRISCIKISgrpprojehizmet IN (" + String.Join(",", Grup.Select(s => s._KOD).ToArray()) + "))");
             }
             if (Konum != null && Konum.Count > 0)
             {
-                connection.Add(" (GIRISCIKISkonum IN (" + String.Join(",", Konum.Select(s => s._ID).ToArray()) + "))");
+                kosullar.Add(" (GIRISCIKISkonum IN (" + String.Join(",", Konum.Select(s => s._ID).ToArray()) + "))");
             }
-            if (connection.Count > 0)
+            if (kosullar.Count > 0)
             {
-                sorgu = "AND (" + String.Join(ANDOR, connection.ToArray()) + ")";
+                sorgu = "AND (" + String.Join(ANDOR, kosullar.ToArray()) + ")";
             }
 
             if (!String.IsNullOrEmpty(personelkayitdamga))

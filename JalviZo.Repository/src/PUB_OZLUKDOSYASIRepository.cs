@@ -22,7 +22,7 @@ namespace JalviZo.Repository
         public DataTable OnayBekleyenOzlukDosyalari(string Personel_Rol_Id, string onayDurumu, List<GRP_PROJEHIZMETDTO> Grup, List<ORT_KONUMTANIMDTO> Konum, string ANDOR = "AND")
         {
             List<string> filter = new List<string>();
-            string OrFilter = "";
+            string ekFiltre = "";
 
             if (Grup != null && Grup.Count > 0)
             {
@@ -34,8 +34,8 @@ namespace JalviZo.Repository
                 filter.Add(" (GIRISCIKISkonum IN (" + string.Join(",", Konum.Select(s => s._ID).ToArray()) + "))");
             }
 
-            if (filter.Count > 0) { OrFilter = "AND (" + string.Join(ANDOR, filter.ToArray()) + ")"; }
-            string _sql = helper.QueryCommand("PUB_OZLUKDOSYASI", CommandTypes.Custom, "PUB_OZLUKDOSYASI_Onaybekleyenler", new List<string> { Personel_Rol_Id, onayDurumu, OrFilter });
+            if (filter.Count > 0) { ekFiltre = "AND (" + string.Join(ANDOR, filter.ToArray()) + ")"; }
+            string _sql = helper.QueryCommand("PUB_OZLUKDOSYASI", CommandTypes.Custom, "PUB_OZLUKDOSYASI_Onaybekleyenler", new List<string> { Personel_Rol_Id, onayDurumu, ekFiltre });
             return DoldurAktifDB(_sql);
         }
         public DataTable OzlukDosyasiBilgileri(string PersonelIseGirisCikisDamga)
@@ -45,8 +45,8 @@ namespace JalviZo.Repository
         }
         public DataTable OzlukDosyasiEksikBilgileri(string PersonelIseGirisCikisDamga)
         {
-            string OrFilter = " AND (GNLOZLUKDOSYASIzorunluluk_tipi = 1 AND DOSYALARkayitdamga IS NULL) ";
-            string _sql = helper.QueryCommand("PUB_OZLUKDOSYASI", CommandTypes.Custom, "PUB_OZLUKDOSYASI_OzlukDosyasi", new List<string> { PersonelIseGirisCikisDamga, OrFilter });
+            string ekFiltre = " AND (GNLOZLUKDOSYASIzorunluluk_tipi = 1 AND DOSYALARkayitdamga IS NULL) ";
+            string _sql = helper.QueryCommand("PUB_OZLUKDOSYASI", CommandTypes.Custom, "PUB_OZLUKDOSYASI_OzlukDosyasi", new List<string> { PersonelIseGirisCikisDamga, ekFiltre });
             return DoldurAktifDB(_sql);
         }
         public bool OzlukDosyasiOnayla(string damga)

@@ -28,8 +28,8 @@ namespace JalviZo.Repository
         /// </summary>
         public DataTable GetAllPUB_PERSONPROFIL()
         {
-            string GetPUB_PERSONPROFIL = helper.QueryCommand("PUB_PERSONPROFIL", JalviZo.Repository.Fix.CommandTypes.Select, new List<string>());
-            return DoldurAktifDB(GetPUB_PERSONPROFIL);
+            string Komut = helper.QueryCommand("PUB_PERSONPROFIL", JalviZo.Repository.Fix.CommandTypes.Select, new List<string>());
+            return DoldurAktifDB(Komut);
         }
 
         /// <summary>

@@ -40,7 +40,7 @@ namespace JalviZo.Repository
             List<string> parameters = new List<string>();
             string Command = helper.QueryCommand("PUB_PUANTAJSAATDETAY", CommandTypes.Select, parameters);
 
-            List<PUB_PUANTAJSAATDETAYDTO> ADTO = new List<PUB_PUANTAJSAATDETAYDTO>();
+            List<PUB_PUANTAJSAATDETAYDTO> liste = new List<PUB_PUANTAJSAATDETAYDTO>();
             factory.Open();
             PUB_PUANTAJSAATDETAYDTO PUB_PUANTAJSAATDETAYdto = null;
             DbDataReader dr = factory.CreateReader(Command, false);
@@ -89,11 +89,11 @@ namespace JalviZo.Repository
 					PUB_PUANTAJSAATDETAYdto._FIRSTDATE = Convert.ToDateTime(dr[@"firstdate"] == DBNull.Value ? DateTime.MinValue : dr[@"firstdate"]);
 					PUB_PUANTAJSAATDETAYdto._EDITUSER = (dr[@"edituser"].ToString());
 					PUB_PUANTAJSAATDETAYdto._EDITDATE = Convert.ToDateTime(dr[@"editdate"] == DBNull.Value ? DateTime.MinValue : dr[@"editdate"]);
-					ADTO.Add(PUB_PUANTAJSAATDETAYdto);
+					liste.Add(PUB_PUANTAJSAATDETAYdto);
 				}
 
             dr.Close();
-            return ADTO;
+            return liste;
 
         }
 
@@ -137,7 +137,7 @@ namespace JalviZo.Repository
                 
 			string Command = helper.QueryCommand("PUB_PUANTAJSAATDETAY", CommandTypes.Custom, "PUB_PUANTAJSAATDETAY_kayitdamga_Search", parameters);
 
-            List<PUB_PUANTAJSAATDETAYDTO> ADTO = new List<PUB_PUANTAJSAATDETAYDTO>();
+            List<PUB_PUANTAJSAATDETAYDTO> liste = new List<PUB_PUANTAJSAATDETAYDTO>();
             factory.Open();
             PUB_PUANTAJSAATDETAYDTO PUB_PUANTAJSAATDETAYdto = null;
             DbDataReader dr = factory.CreateReader(Command, false);
@@ -186,11 +186,11 @@ namespace JalviZo.Repository
 					PUB_PUANTAJSAATDETAYdto._FIRSTDATE = Convert.ToDateTime(dr[@"firstdate"] == DBNull.Value ? DateTime.MinValue : dr[@"firstdate"]);
 					PUB_PUANTAJSAATDETAYdto._EDITUSER = (dr[@"edituser"].ToString());
 					PUB_PUANTAJSAATDETAYdto._EDITDATE = Convert.ToDateTime(dr[@"editdate"] == DBNull.Value ? DateTime.MinValue : dr[@"editdate"]);
-					ADTO.Add(PUB_PUANTAJSAATDETAYdto);
+					liste.Add(PUB_PUANTAJSAATDETAYdto);
 				}
 
             dr.Close();
-            return ADTO;
+            return liste;
 
         }
       

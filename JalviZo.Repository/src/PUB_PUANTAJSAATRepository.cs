@@ -50,22 +50,22 @@ namespace JalviZo.Repository
                 while (dr.Read())
                 {
                     var _PUB_PUANTAJSAATdto = new PUB_PUANTAJSAATDTO();
-                    _PUB_PUANTAJSAATdto._ID = (int)eMethods.toInt(dr["ID"]);
+                    _PUB_PUANTAJSAATdto._ID = eMethods.toInt(dr["ID"]);
                     _PUB_PUANTAJSAATdto._PIN = eMethods.toIntN(dr["pin"]);
-                    _PUB_PUANTAJSAATdto._KONUM = (int)eMethods.toInt(dr["konum"]);
+                    _PUB_PUANTAJSAATdto._KONUM = eMethods.toInt(dr["konum"]);
                     _PUB_PUANTAJSAATdto._ISARET = eMethods.toIntN(dr["isaret"]);
                     _PUB_PUANTAJSAATdto._IMGIDX = eMethods.toIntN(dr["imgidx"]);
                     _PUB_PUANTAJSAATdto._SECIM = eMethods.toBooleanN(dr["secim"]);
                     _PUB_PUANTAJSAATdto._ISEGIRISCIKIS_KAYITDAMGA = dr["isegiriscikis_kayitdamga"].ToString();
-                    _PUB_PUANTAJSAATdto._DONEM = (DateTime)eMethods.toDateTime(dr["donem"]);
-                    _PUB_PUANTAJSAATdto._TARIH = (DateTime)eMethods.toDateTime(dr["tarih"]);
+                    _PUB_PUANTAJSAATdto._DONEM = eMethods.toDateTime(dr["donem"]);
+                    _PUB_PUANTAJSAATdto._TARIH = eMethods.toDateTime(dr["tarih"]);
                     _PUB_PUANTAJSAATdto._KAYITYERI = eMethods.toIntN(dr["kayityeri"]);
                     _PUB_PUANTAJSAATdto._IZIN_KAYITDAMGA = dr["izin_kayitdamga"].ToString();
                     _PUB_PUANTAJSAATdto._DURUMU = eMethods.toIntN(dr["durumu"]);
                     _PUB_PUANTAJSAATdto._PROFIL_NO = eMethods.toIntN(dr["profil_no"]);
                     _PUB_PUANTAJSAATdto._TABSIGKODU = dr["tabsigkodu"].ToString();
                     _PUB_PUANTAJSAATdto._ARGEDOKTORATIPI = eMethods.toIntN(dr["argedoktoratipi"]);
-                    _PUB_PUANTAJSAATdto._CALISMAYERI = (int)eMethods.toInt(dr["calismayeri"]);
+                    _PUB_PUANTAJSAATdto._CALISMAYERI = eMethods.toInt(dr["calismayeri"]);
                     _PUB_PUANTAJSAATdto._VARDIYANO = eMethods.toIntN(dr["vardiyano"]);
                     _PUB_PUANTAJSAATdto._HARCIRAHULKE = eMethods.toIntN(dr["harcirahulke"]);
                     _PUB_PUANTAJSAATdto._CALISMATIPI = Math.Abs(eMethods.toInt(dr["calismatipi"]));
@@ -82,9 +82,9 @@ namespace JalviZo.Repository
                     _PUB_PUANTAJSAATdto._ACIKLAMA = dr["aciklama"].ToString();
                     _PUB_PUANTAJSAATdto._RPR_CALISILANDK = eMethods.toFloatN(dr["rpr_calisilandk"]);
                     _PUB_PUANTAJSAATdto._RPR_MESAIDK = eMethods.toFloatN(dr["rpr_mesaidk"]);
-                    _PUB_PUANTAJSAATdto._RPR_MESAIEKSIDK = (float)eMethods.toFloat(dr["rpr_mesaieksidk"]);
-                    _PUB_PUANTAJSAATdto._RPR_GECIKMEDK = (float)eMethods.toFloat(dr["rpr_gecikmedk"]);
-                    _PUB_PUANTAJSAATdto._RPR_SSKDK = (float)eMethods.toFloat(dr["rpr_sskdk"]);
+                    _PUB_PUANTAJSAATdto._RPR_MESAIEKSIDK = eMethods.toFloat(dr["rpr_mesaieksidk"]);
+                    _PUB_PUANTAJSAATdto._RPR_GECIKMEDK = eMethods.toFloat(dr["rpr_gecikmedk"]);
+                    _PUB_PUANTAJSAATdto._RPR_SSKDK = eMethods.toFloat(dr["rpr_sskdk"]);
                     _PUB_PUANTAJSAATdto._KAYITDAMGA = dr["kayitdamga"].ToString();
                     _PUB_PUANTAJSAATdto._BAGLIDAMGA = dr["baglidamga"].ToString();
                     _PUB_PUANTAJSAATdto._IDTRANSKAYIT = eMethods.toIntN(dr["IDtranskayit"]);
@@ -116,22 +116,22 @@ namespace JalviZo.Repository
                 while (dr.Read())
                 {
                     var _PUB_PUANTAJSAATdto = new PUB_PUANTAJSAATDTO();
-                    _PUB_PUANTAJSAATdto._ID = (int)eMethods.toInt(dr["ID"]);
+                    _PUB_PUANTAJSAATdto._ID = eMethods.toInt(dr["ID"]);
                     _PUB_PUANTAJSAATdto._PIN = eMethods.toIntN(dr["pin"]);
-                    _PUB_PUANTAJSAATdto._KONUM = (int)eMethods.toInt(dr["konum"]);
+                    _PUB_PUANTAJSAATdto._KONUM = eMethods.toInt(dr["konum"]);
                     _PUB_PUANTAJSAATdto._ISARET = eMethods.toIntN(dr["isaret"]);
                     _PUB_PUANTAJSAATdto._IMGIDX = eMethods.toIntN(dr["imgidx"]);
                     _PUB_PUANTAJSAATdto._SECIM = eMethods.toBooleanN(dr["secim"]);
                     _PUB_PUANTAJSAATdto._ISEGIRISCIKIS_KAYITDAMGA = dr["isegiriscikis_kayitdamga"].ToString();
-                    _PUB_PUANTAJSAATdto._DONEM = (DateTime)eMethods.toDateTime(dr["donem"]);
-                    _PUB_PUANTAJSAATdto._TARIH = (DateTime)eMethods.toDateTime(dr["tarih"]);
+                    _PUB_PUANTAJSAATdto._DONEM = eMethods.toDateTime(dr["donem"]);
+                    _PUB_PUANTAJSAATdto._TARIH = eMethods.toDateTime(dr["tarih"]);
                     _PUB_PUANTAJSAATdto._KAYITYERI = eMethods.toIntN(dr["kayityeri"]);
                     _PUB_PUANTAJSAATdto._IZIN_KAYITDAMGA = dr["izin_kayitdamga"].ToString();
                     _PUB_PUANTAJSAATdto._DURUMU = eMethods.toIntN(dr["durumu"]);
                     _PUB_PUANTAJSAATdto._PROFIL_NO = eMethods.toIntN(dr["profil_no"]);
                     _PUB_PUANTAJSAATdto._TABSIGKODU = dr["tabsigkodu"].ToString();
                     _PUB_PUANTAJSAATdto._ARGEDOKTORATIPI = eMethods.toIntN(dr["argedoktoratipi"]);
-                    _PUB_PUANTAJSAATdto._CALISMAYERI = (int)eMethods.toInt(dr["calismayeri"]);
+                    _PUB_PUANTAJSAATdto._CALISMAYERI = eMethods.toInt(dr["calismayeri"]);
                     _PUB_PUANTAJSAATdto._VARDIYANO = eMethods.toIntN(dr["vardiyano"]);
                     _PUB_PUANTAJSAATdto._HARCIRAHULKE = eMethods.toIntN(dr["harcirahulke"]);
                     _PUB_PUANTAJSAATdto._CALISMATIPI = Math.Abs(eMethods.toInt(dr["calismatipi"]));
@@ -148,9 +148,9 @@ namespace JalviZo.Repository
                     _PUB_PUANTAJSAATdto._ACIKLAMA = dr["aciklama"].ToString();
                     _PUB_PUANTAJSAATdto._RPR_CALISILANDK = eMethods.toFloatN(dr["rpr_calisilandk"]);
                     _PUB_PUANTAJSAATdto._RPR_MESAIDK = eMethods.toFloatN(dr["rpr_mesaidk"]);
-                    _PUB_PUANTAJSAATdto._RPR_MESAIEKSIDK = (float)eMethods.toFloat(dr["rpr_mesaieksidk"]);
-                    _PUB_PUANTAJSAATdto._RPR_GECIKMEDK = (float)eMethods.toFloat(dr["rpr_gecikmedk"]);
-                    _PUB_PUANTAJSAATdto._RPR_SSKDK = (float)eMethods.toFloat(dr["rpr_sskdk"]);
+                    _PUB_PUANTAJSAATdto._RPR_MESAIEKSIDK = eMethods.toFloat(dr["rpr_mesaieksidk"]);
+                    _PUB_PUANTAJSAATdto._RPR_GECIKMEDK = eMethods.toFloat(dr["rpr_gecikmedk"]);
+                    _PUB_PUANTAJSAATdto._RPR_SSKDK = eMethods.toFloat(dr["rpr_sskdk"]);
                     _PUB_PUANTAJSAATdto._KAYITDAMGA = dr["kayitdamga"].ToString();
                     _PUB_PUANTAJSAATdto._BAGLIDAMGA = dr["baglidamga"].ToString();
                     _PUB_PUANTAJSAATdto._IDTRANSKAYIT = eMethods.toIntN(dr["IDtranskayit"]);
@@ -185,22 +185,22 @@ namespace JalviZo.Repository
                 while (dr.Read())
                 {
                     var _PUB_PUANTAJSAATdto = new PUB_PUANTAJSAATDTO();
-                    _PUB_PUANTAJSAATdto._ID = (int)eMethods.toInt(dr["ID"]);
+                    _PUB_PUANTAJSAATdto._ID = eMethods.toInt(dr["ID"]);
                     _PUB_PUANTAJSAATdto._PIN = eMethods.toIntN(dr["pin"]);
-                    _PUB_PUANTAJSAATdto._KONUM = (int)eMethods.toInt(dr["konum"]);
+                    _PUB_PUANTAJSAATdto._KONUM = eMethods.toInt(dr["konum"]);
                     _PUB_PUANTAJSAATdto._ISARET = eMethods.toIntN(dr["isaret"]);
                     _PUB_PUANTAJSAATdto._IMGIDX = eMethods.toIntN(dr["imgidx"]);
                     _PUB_PUANTAJSAATdto._SECIM = eMethods.toBooleanN(dr["secim"]);
                     _PUB_PUANTAJSAATdto._ISEGIRISCIKIS_KAYITDAMGA = dr["isegiriscikis_kayitdamga"].ToString();
-                    _PUB_PUANTAJSAATdto._DONEM = (DateTime)eMethods.toDateTime(dr["donem"]);
-                    _PUB_PUANTAJSAATdto._TARIH = (DateTime)eMethods.toDateTime(dr["tarih"]);
+                    _PUB_PUANTAJSAATdto._DONEM = eMethods.toDateTime(dr["donem"]);
+                    _PUB_PUANTAJSAATdto._TARIH = eMethods.toDateTime(dr["tarih"]);
                     _PUB_PUANTAJSAATdto._KAYITYERI = eMethods.toIntN(dr["kayityeri"]);
                     _PUB_PUANTAJSAATdto._IZIN_KAYITDAMGA = dr["izin_kayitdamga"].ToString();
                     _PUB_PUANTAJSAATdto._DURUMU = eMethods.toIntN(dr["durumu"]);
                     _PUB_PUANTAJSAATdto._PROFIL_NO = eMethods.toIntN(dr["profil_no"]);
                     _PUB_PUANTAJSAATdto._TABSIGKODU = dr["tabsigkodu"].ToString();
                     _PUB_PUANTAJSAATdto._ARGEDOKTORATIPI = eMethods.toIntN(dr["argedoktoratipi"]);
-                    _PUB_PUANTAJSAATdto._CALISMAYERI = (int)eMethods.toInt(dr["calismayeri"]);
+                    _PUB_PUANTAJSAATdto._CALISMAYERI = eMethods.toInt(dr["calismayeri"]);
                     _PUB_PUANTAJSAATdto._VARDIYANO = eMethods.toIntN(dr["vardiyano"]);
                     _PUB_PUANTAJSAATdto._HARCIRAHULKE = eMethods.toIntN(dr["harcirahulke"]);
                     _PUB_PUANTAJSAATdto._CALISMATIPI = Math.Abs(eMethods.toInt(dr["calismatipi"]));
@@ -217,9 +217,9 @@ namespace JalviZo.Repository
                     _PUB_PUANTAJSAATdto._ACIKLAMA = dr["aciklama"].ToString();
                     _PUB_PUANTAJSAATdto._RPR_CALISILANDK = eMethods.toFloatN(dr["rpr_calisilandk"]);
                     _PUB_PUANTAJSAATdto._RPR_MESAIDK = eMethods.toFloatN(dr["rpr_mesaidk"]);
-                    _PUB_PUANTAJSAATdto._RPR_MESAIEKSIDK = (float)eMethods.toFloat(dr["rpr_mesaieksidk"]);
-                    _PUB_PUANTAJSAATdto._RPR_GECIKMEDK = (float)eMethods.toFloat(dr["rpr_gecikmedk"]);
-                    _PUB_PUANTAJSAATdto._RPR_SSKDK = (float)eMethods.toFloat(dr["rpr_sskdk"]);
+                    _PUB_PUANTAJSAATdto._RPR_MESAIEKSIDK = eMethods.toFloat(dr["rpr_mesaieksidk"]);
+                    _PUB_PUANTAJSAATdto._RPR_GECIKMEDK = eMethods.toFloat(dr["rpr_gecikmedk"]);
+                    _PUB_PUANTAJSAATdto._RPR_SSKDK = eMethods.toFloat(dr["rpr_sskdk"]);
                     _PUB_PUANTAJSAATdto._KAYITDAMGA = dr["kayitdamga"].ToString();
                     _PUB_PUANTAJSAATdto._BAGLIDAMGA = dr["baglidamga"].ToString();
                     _PUB_PUANTAJSAATdto._IDTRANSKAYIT = eMethods.toIntN(dr["IDtranskayit"]);
@@ -265,62 +265,62 @@ namespace JalviZo.Repository
             string queryString = helper.QueryCommand("PUB_PUANTAJSAAT", CommandTypes.Custom, "PUB_PUANTAJSAAT_tarih", paramList);
             List<PUB_PUANTAJSAATDTO> result = new List<PUB_PUANTAJSAATDTO>();
             factory.Open();
-            var GirisCiksList = factory.CreateReader(queryString, false);
-            if (GirisCiksList.HasRows)
+            var reader = factory.CreateReader(queryString, false);
+            if (reader.HasRows)
             {
-                while (GirisCiksList.Read())
+                while (reader.Read())
                 {
                     var _PUB_PUANTAJSAATdto = new PUB_PUANTAJSAATDTO();
 
-                    _PUB_PUANTAJSAATdto._ADI = GirisCiksList["adi"].ToString();
-                    _PUB_PUANTAJSAATdto._SOYADI = GirisCiksList["soyadi"].ToString();
-                    _PUB_PUANTAJSAATdto._TCKIMLIKNO = GirisCiksList["tckimliknr"].ToString();
+                    _PUB_PUANTAJSAATdto._ADI = reader["adi"].ToString();
+                    _PUB_PUANTAJSAATdto._SOYADI = reader["soyadi"].ToString();
+                    _PUB_PUANTAJSAATdto._TCKIMLIKNO = reader["tckimliknr"].ToString();
 
-                    _PUB_PUANTAJSAATdto._ID = (int)eMethods.toInt(GirisCiksList["ID"]);
-                    _PUB_PUANTAJSAATdto._PIN = eMethods.toIntN(GirisCiksList["pin"]);
-                    _PUB_PUANTAJSAATdto._KONUM = (int)eMethods.toInt(GirisCiksList["konum"]);
-                    _PUB_PUANTAJSAATdto._ISARET = eMethods.toIntN(GirisCiksList["isaret"]);
-                    _PUB_PUANTAJSAATdto._IMGIDX = eMethods.toIntN(GirisCiksList["imgidx"]);
-                    _PUB_PUANTAJSAATdto._SECIM = eMethods.toBooleanN(GirisCiksList["secim"]);
-                    _PUB_PUANTAJSAATdto._ISEGIRISCIKIS_KAYITDAMGA = GirisCiksList["isegiriscikis_kayitdamga"].ToString();
-                    _PUB_PUANTAJSAATdto._DONEM = (DateTime)eMethods.toDateTime(GirisCiksList["donem"]);
-                    _PUB_PUANTAJSAATdto._TARIH = (DateTime)eMethods.toDateTime(GirisCiksList["tarih"]);
-                    _PUB_PUANTAJSAATdto._KAYITYERI = eMethods.toIntN(GirisCiksList["kayityeri"]);
-                    _PUB_PUANTAJSAATdto._IZIN_KAYITDAMGA = GirisCiksList["izin_kayitdamga"].ToString();
-                    _PUB_PUANTAJSAATdto._DURUMU = eMethods.toIntN(GirisCiksList["durumu"]);
-                    _PUB_PUANTAJSAATdto._PROFIL_NO = eMethods.toIntN(GirisCiksList["profil_no"]);
-                    _PUB_PUANTAJSAATdto._TABSIGKODU = GirisCiksList["tabsigkodu"].ToString();
-                    _PUB_PUANTAJSAATdto._ARGEDOKTORATIPI = eMethods.toIntN(GirisCiksList["argedoktoratipi"]);
-                    _PUB_PUANTAJSAATdto._CALISMAYERI = (int)eMethods.toInt(GirisCiksList["calismayeri"]);
-                    _PUB_PUANTAJSAATdto._VARDIYANO = eMethods.toIntN(GirisCiksList["vardiyano"]);
-                    _PUB_PUANTAJSAATdto._HARCIRAHULKE = eMethods.toIntN(GirisCiksList["harcirahulke"]);
-                    _PUB_PUANTAJSAATdto._CALISMATIPI = Math.Abs(eMethods.toInt(GirisCiksList["calismatipi"]));
-                    _PUB_PUANTAJSAATdto._TARIH_GIRIS = eMethods.toDateTimeN(GirisCiksList["tarih_giris"]);
-                    _PUB_PUANTAJSAATdto._TARIH_CIKIS = eMethods.toDateTimeN(GirisCiksList["tarih_cikis"]);
-                    _PUB_PUANTAJSAATdto._CALISILANSAAT = eMethods.toDateTimeN(GirisCiksList["calisilansaat"]);
-                    _PUB_PUANTAJSAATdto._SSKSAATI = eMethods.toDateTimeN(GirisCiksList["ssksaati"]);
-                    _PUB_PUANTAJSAATdto._MESAISURE = eMethods.toDateTimeN(GirisCiksList["mesaisure"]);
-                    _PUB_PUANTAJSAATdto._MESAIEKSI = eMethods.toDateTimeN(GirisCiksList["mesaieksi"]);
-                    _PUB_PUANTAJSAATdto._MESAIUCRETTIPI = eMethods.toIntN(GirisCiksList["mesaiucrettipi"]);
-                    _PUB_PUANTAJSAATdto._GECIKMESURE = eMethods.toDateTimeN(GirisCiksList["gecikmesure"]);
-                    _PUB_PUANTAJSAATdto._GECIKMEUCRETTIPI = eMethods.toIntN(GirisCiksList["gecikmeucrettipi"]);
-                    _PUB_PUANTAJSAATdto._MUDAHALEEDILDI = eMethods.toBooleanN(GirisCiksList["mudahaleedildi"]);
-                    _PUB_PUANTAJSAATdto._ACIKLAMA = GirisCiksList["aciklama"].ToString();
-                    _PUB_PUANTAJSAATdto._RPR_CALISILANDK = eMethods.toFloatN(GirisCiksList["rpr_calisilandk"]);
-                    _PUB_PUANTAJSAATdto._RPR_MESAIDK = eMethods.toFloatN(GirisCiksList["rpr_mesaidk"]);
-                    _PUB_PUANTAJSAATdto._RPR_MESAIEKSIDK = (float)eMethods.toFloat(GirisCiksList["rpr_mesaieksidk"]);
-                    _PUB_PUANTAJSAATdto._RPR_GECIKMEDK = (float)eMethods.toFloat(GirisCiksList["rpr_gecikmedk"]);
-                    _PUB_PUANTAJSAATdto._RPR_SSKDK = (float)eMethods.toFloat(GirisCiksList["rpr_sskdk"]);
-                    _PUB_PUANTAJSAATdto._KAYITDAMGA = GirisCiksList["kayitdamga"].ToString();
-                    _PUB_PUANTAJSAATdto._BAGLIDAMGA = GirisCiksList["baglidamga"].ToString();
-                    _PUB_PUANTAJSAATdto._IDTRANSKAYIT = eMethods.toIntN(GirisCiksList["IDtranskayit"]);
-                    _PUB_PUANTAJSAATdto._PRIORITY = eMethods.toIntN(GirisCiksList["priority"]);
-                    _PUB_PUANTAJSAATdto._FIRMNMBR = eMethods.toIntN(GirisCiksList["firmnmbr"]);
-                    _PUB_PUANTAJSAATdto._FIRMYEAR = eMethods.toIntN(GirisCiksList["firmyear"]);
-                    _PUB_PUANTAJSAATdto._FIRSTUSER = GirisCiksList["firstuser"].ToString();
-                    _PUB_PUANTAJSAATdto._FIRSTDATE = eMethods.toDateTimeN(GirisCiksList["firstdate"]);
-                    _PUB_PUANTAJSAATdto._EDITUSER = GirisCiksList["edituser"].ToString();
-                    _PUB_PUANTAJSAATdto._EDITDATE = eMethods.toDateTimeN(GirisCiksList["editdate"]);
+                    _PUB_PUANTAJSAATdto._ID = eMethods.toInt(reader["ID"]);
+                    _PUB_PUANTAJSAATdto._PIN = eMethods.toIntN(reader["pin"]);
+                    _PUB_PUANTAJSAATdto._KONUM = eMethods.toInt(reader["konum"]);
+                    _PUB_PUANTAJSAATdto._ISARET = eMethods.toIntN(reader["isaret"]);
+                    _PUB_PUANTAJSAATdto._IMGIDX = eMethods.toIntN(reader["imgidx"]);
+                    _PUB_PUANTAJSAATdto._SECIM = eMethods.toBooleanN(reader["secim"]);
+                    _PUB_PUANTAJSAATdto._ISEGIRISCIKIS_KAYITDAMGA = reader["isegiriscikis_kayitdamga"].ToString();
+                    _PUB_PUANTAJSAATdto._DONEM = eMethods.toDateTime(reader["donem"]);
+                    _PUB_PUANTAJSAATdto._TARIH = eMethods.toDateTime(reader["tarih"]);
+                    _PUB_PUANTAJSAATdto._KAYITYERI = eMethods.toIntN(reader["kayityeri"]);
+                    _PUB_PUANTAJSAATdto._IZIN_KAYITDAMGA = reader["izin_kayitdamga"].ToString();
+                    _PUB_PUANTAJSAATdto._DURUMU = eMethods.toIntN(reader["durumu"]);
+                    _PUB_PUANTAJSAATdto._PROFIL_NO = eMethods.toIntN(reader["profil_no"]);
+                    _PUB_PUANTAJSAATdto._TABSIGKODU = reader["tabsigkodu"].ToString();
+                    _PUB_PUANTAJSAATdto._ARGEDOKTORATIPI = eMethods.toIntN(reader["argedoktoratipi"]);
+                    _PUB_PUANTAJSAATdto._CALISMAYERI = eMethods.toInt(reader["calismayeri"]);
+                    _PUB_PUANTAJSAATdto._VARDIYANO = eMethods.toIntN(reader["vardiyano"]);
+                    _PUB_PUANTAJSAATdto._HARCIRAHULKE = eMethods.toIntN(reader["harcirahulke"]);
+                    _PUB_PUANTAJSAATdto._CALISMATIPI = Math.Abs(eMethods.toInt(reader["calismatipi"]));
+                    _PUB_PUANTAJSAATdto._TARIH_GIRIS = eMethods.toDateTimeN(reader["tarih_giris"]);
+                    _PUB_PUANTAJSAATdto._TARIH_CIKIS = eMethods.toDateTimeN(reader["tarih_cikis"]);
+                    _PUB_PUANTAJSAATdto._CALISILANSAAT = eMethods.toDateTimeN(reader["calisilansaat"]);
+                    _PUB_PUANTAJSAATdto._SSKSAATI = eMethods.toDateTimeN(reader["ssksaati"]);
+                    _PUB_PUANTAJSAATdto._MESAISURE = eMethods.toDateTimeN(reader["mesaisure"]);
+                    _PUB_PUANTAJSAATdto._MESAIEKSI = eMethods.toDateTimeN(reader["mesaieksi"]);
+                    _PUB_PUANTAJSAATdto._MESAIUCRETTIPI = eMethods.toIntN(reader["mesaiucrettipi"]);
+                    _PUB_PUANTAJSAATdto._GECIKMESURE = eMethods.toDateTimeN(reader["gecikmesure"]);
+                    _PUB_PUANTAJSAATdto._GECIKMEUCRETTIPI = eMethods.toIntN(reader["gecikmeucrettipi"]);
+                    _PUB_PUANTAJSAATdto._MUDAHALEEDILDI = eMethods.toBooleanN(reader["mudahaleedildi"]);
+                    _PUB_PUANTAJSAATdto._ACIKLAMA = reader["aciklama"].ToString();
+                    _PUB_PUANTAJSAATdto._RPR_CALISILANDK = eMethods.toFloatN(reader["rpr_calisilandk"]);
+                    _PUB_PUANTAJSAATdto._RPR_MESAIDK = eMethods.toFloatN(reader["rpr_mesaidk"]);
+                    _PUB_PUANTAJSAATdto._RPR_MESAIEKSIDK = eMethods.toFloat(reader["rpr_mesaieksidk"]);
+                    _PUB_PUANTAJSAATdto._RPR_GECIKMEDK = eMethods.toFloat(reader["rpr_gecikmedk"]);
+                    _PUB_PUANTAJSAATdto._RPR_SSKDK = eMethods.toFloat(reader["rpr_sskdk"]);
+                    _PUB_PUANTAJSAATdto._KAYITDAMGA = reader["kayitdamga"].ToString();
+                    _PUB_PUANTAJSAATdto._BAGLIDAMGA = reader["baglidamga"].ToString();
+                    _PUB_PUANTAJSAATdto._IDTRANSKAYIT = eMethods.toIntN(reader["IDtranskayit"]);
+                    _PUB_PUANTAJSAATdto._PRIORITY = eMethods.toIntN(reader["priority"]);
+                    _PUB_PUANTAJSAATdto._FIRMNMBR = eMethods.toIntN(reader["firmnmbr"]);
+                    _PUB_PUANTAJSAATdto._FIRMYEAR = eMethods.toIntN(reader["firmyear"]);
+                    _PUB_PUANTAJSAATdto._FIRSTUSER = reader["firstuser"].ToString();
+                    _PUB_PUANTAJSAATdto._FIRSTDATE = eMethods.toDateTimeN(reader["firstdate"]);
+                    _PUB_PUANTAJSAATdto._EDITUSER = reader["edituser"].ToString();
+                    _PUB_PUANTAJSAATdto._EDITDATE = eMethods.toDateTimeN(reader["editdate"]);
                     result.Add(_PUB_PUANTAJSAATdto);
                 }
             }
@@ -330,7 +330,7 @@ namespace JalviZo.Repository
 
         public DataTable GetPUANTAJSAAT_DateTime_AsVerticalGetPUB_PUANTAJSAAT_Tarih_Search_GenericList(DateTime Donem, DateTime Bas_Tarih, DateTime BitTarih, String Konumlar, List<GRP_PROJEHIZMETDTO> Grup, List<ORT_KONUMTANIMDTO> Konum, String ANDOR = "AND")
         {
-            var paramList = Bas_Tarih.Range(BitTarih).ToList();
+            var gunler = Bas_Tarih.Range(BitTarih).ToList();
             String Konumlar1 = "";
             if (!String.IsNullOrWhiteSpace(Konumlar))
             {
@@ -356,11 +356,11 @@ namespace JalviZo.Repository
             String ComunTarih = "";
             String ComunTarih2 = "";
             String CaseTarih = "";
-            if (paramList != null)
+            if (gunler != null)
             {
-                if (paramList.Count > 0)
+                if (gunler.Count > 0)
                 {
-                    foreach (var item in paramList)
+                    foreach (var item in gunler)
                     {
                         ComunTarih += String.Format(",[{0:ddMMyyy}]\n", item);
                         CaseTarih += String.Format(",[{0:ddMMyyy}]\n", item);
@@ -457,22 +457,22 @@ namespace JalviZo.Repository
             {
                 while (dr.Read())
                 {
-                    _PUB_PUANTAJSAATdto._ID = (int)eMethods.toInt(dr["ID"]);
+                    _PUB_PUANTAJSAATdto._ID = eMethods.toInt(dr["ID"]);
                     _PUB_PUANTAJSAATdto._PIN = eMethods.toIntN(dr["pin"]);
-                    _PUB_PUANTAJSAATdto._KONUM = (int)eMethods.toInt(dr["konum"]);
+                    _PUB_PUANTAJSAATdto._KONUM = eMethods.toInt(dr["konum"]);
                     _PUB_PUANTAJSAATdto._ISARET = eMethods.toIntN(dr["isaret"]);
                     _PUB_PUANTAJSAATdto._IMGIDX = eMethods.toIntN(dr["imgidx"]);
                     _PUB_PUANTAJSAATdto._SECIM = eMethods.toBooleanN(dr["secim"]);
                     _PUB_PUANTAJSAATdto._ISEGIRISCIKIS_KAYITDAMGA = dr["isegiriscikis_kayitdamga"].ToString();
-                    _PUB_PUANTAJSAATdto._DONEM = (DateTime)eMethods.toDateTime(dr["donem"]);
-                    _PUB_PUANTAJSAATdto._TARIH = (DateTime)eMethods.toDateTime(dr["tarih"]);
+                    _PUB_PUANTAJSAATdto._DONEM = eMethods.toDateTime(dr["donem"]);
+                    _PUB_PUANTAJSAATdto._TARIH = eMethods.toDateTime(dr["tarih"]);
                     _PUB_PUANTAJSAATdto._KAYITYERI = eMethods.toIntN(dr["kayityeri"]);
                     _PUB_PUANTAJSAATdto._IZIN_KAYITDAMGA = dr["izin_kayitdamga"].ToString();
                     _PUB_PUANTAJSAATdto._DURUMU = eMethods.toIntN(dr["durumu"]);
                     _PUB_PUANTAJSAATdto._PROFIL_NO = eMethods.toIntN(dr["profil_no"]);
                     _PUB_PUANTAJSAATdto._TABSIGKODU = dr["tabsigkodu"].ToString();
                     _PUB_PUANTAJSAATdto._ARGEDOKTORATIPI = eMethods.toIntN(dr["argedoktoratipi"]);
-                    _PUB_PUANTAJSAATdto._CALISMAYERI = (int)eMethods.toInt(dr["calismayeri"]);
+                    _PUB_PUANTAJSAATdto._CALISMAYERI = eMethods.toInt(dr["calismayeri"]);
                     _PUB_PUANTAJSAATdto._VARDIYANO = eMethods.toIntN(dr["vardiyano"]);
                     _PUB_PUANTAJSAATdto._HARCIRAHULKE = eMethods.toIntN(dr["harcirahulke"]);
                     _PUB_PUANTAJSAATdto._CALISMATIPI = Math.Abs(eMethods.toInt(dr["calismatipi"]));
@@ -489,9 +489,9 @@ namespace JalviZo.Repository
                     _PUB_PUANTAJSAATdto._ACIKLAMA = dr["aciklama"].ToString();
                     _PUB_PUANTAJSAATdto._RPR_CALISILANDK = eMethods.toFloatN(dr["rpr_calisilandk"]);
                     _PUB_PUANTAJSAATdto._RPR_MESAIDK = eMethods.toFloatN(dr["rpr_mesaidk"]);
-                    _PUB_PUANTAJSAATdto._RPR_MESAIEKSIDK = (float)eMethods.toFloat(dr["rpr_mesaieksidk"]);
-                    _PUB_PUANTAJSAATdto._RPR_GECIKMEDK = (float)eMethods.toFloat(dr["rpr_gecikmedk"]);
-                    _PUB_PUANTAJSAATdto._RPR_SSKDK = (float)eMethods.toFloat(dr["rpr_sskdk"]);
+                    _PUB_PUANTAJSAATdto._RPR_MESAIEKSIDK = eMethods.toFloat(dr["rpr_mesaieksidk"]);
+                    _PUB_PUANTAJSAATdto._RPR_GECIKMEDK = eMethods.toFloat(dr["rpr_gecikmedk"]);
+                    _PUB_PUANTAJSAATdto._RPR_SSKDK = eMethods.toFloat(dr["rpr_sskdk"]);
                     _PUB_PUANTAJSAATdto._KAYITDAMGA = dr["kayitdamga"].ToString();
                     _PUB_PUANTAJSAATdto._BAGLIDAMGA = dr["baglidamga"].ToString();
                     _PUB_PUANTAJSAATdto._IDTRANSKAYIT = eMethods.toIntN(dr["IDtranskayit"]);
@@ -509,7 +509,7 @@ namespace JalviZo.Repository
         }
         public PUB_PUANTAJSAATDTO InsertedandgetGetPUB_PUANTAJSAAT(PUB_PUANTAJSAATDTO PUB_PUANTAJSAATdto)
         {
-            PUB_PUANTAJSAATDTO GetPUB_PUANTAJSAATController = null;
+            PUB_PUANTAJSAATDTO eklenenKayit = null;
             List<string> paramList = new List<string>();
 
             paramList.Add(PUB_PUANTAJSAATdto._PIN.ToString());
@@ -561,9 +561,9 @@ namespace JalviZo.Repository
             int newIdentity = factory.CreateNonQuery(queryString, false);
             if (newIdentity > 0)
             {
-                GetPUB_PUANTAJSAATController = GetPUB_PUANTAJSAAT(newIdentity);
+                eklenenKayit = GetPUB_PUANTAJSAAT(newIdentity);
             }
-            return GetPUB_PUANTAJSAATController;
+            return eklenenKayit;
         }
 
 

@@ -32,8 +32,8 @@ namespace JalviZo.Repository
             parametreler.Add(Vardiya);
             parametreler.Add(Tarih);
 
-            string sxlQuery = helper.QueryCommand("PUB_IZINLER", CommandTypes.Custom, "PUB_IZINLER_izinonaylionaysiz", parametreler);
-            factory.CreateAdapter(sxlQuery, false).Fill(dt);
+            string sqlQuery = helper.QueryCommand("PUB_IZINLER", CommandTypes.Custom, "PUB_IZINLER_izinonaylionaysiz", parametreler);
+            factory.CreateAdapter(sqlQuery, false).Fill(dt);
             return dt;
         }
 
@@ -47,8 +47,8 @@ namespace JalviZo.Repository
             parametreler.Add(Bas);
             parametreler.Add(Bit);
 
-            string sxlQuery = helper.QueryCommand("PUB_VARDIYALAR", CommandTypes.Custom, "PUB_VARDIYA_LISTELE_tarihArasi", parametreler);
-            factory.CreateAdapter(sxlQuery, false).Fill(dt);
+            string sqlQuery = helper.QueryCommand("PUB_VARDIYALAR", CommandTypes.Custom, "PUB_VARDIYA_LISTELE_tarihArasi", parametreler);
+            factory.CreateAdapter(sqlQuery, false).Fill(dt);
             return dt;
         }
 
@@ -65,8 +65,8 @@ namespace JalviZo.Repository
             parametreler.Add(calismaduzenkod.ToString());
             parametreler.Add(mesaiucrettip.ToString());
 
-            string sxlQuery = helper.QueryCommand("PUB_VARDIYALAR", CommandTypes.Custom, "PUB_VARDIYA_GUNCELLE_SIL", parametreler);
-            if (factory.CreateNonQuery(sxlQuery, false) > 0)
+            string sqlQuery = helper.QueryCommand("PUB_VARDIYALAR", CommandTypes.Custom, "PUB_VARDIYA_GUNCELLE_SIL", parametreler);
+            if (factory.CreateNonQuery(sqlQuery, false) > 0)
             {
                 sonuc = true;
             }
@@ -77,8 +77,8 @@ namespace JalviZo.Repository
 
         public DataTable GetAllPUB_VARDIYALAR()
         {
-            string sxlQuery = helper.QueryCommand("PUB_VARDIYALAR", CommandTypes.Select, new List<string>());
-            return DoldurAktifDB(sxlQuery);
+            string sqlQuery = helper.QueryCommand("PUB_VARDIYALAR", CommandTypes.Select, new List<string>());
+            return DoldurAktifDB(sqlQuery);
         }
 
         public List<PUB_VARDIYALARDTO> GetPUB_VARDIYALARGenericList()
@@ -86,13 +86,13 @@ namespace JalviZo.Repository
             List<string> parametreler = new List<string>();
 
 
-            string sxlQuery = helper.QueryCommand("PUB_VARDIYALAR", CommandTypes.Select, parametreler);
+            string sqlQuery = helper.QueryCommand("PUB_VARDIYALAR", CommandTypes.Select, parametreler);
             List<PUB_VARDIYALARDTO> list = new List<PUB_VARDIYALARDTO>();
             factory.Open();
             PUB_VARDIYALARDTO PUB_VARDIYALARdto = null;
             try
             {
-            using (var drdr = factory.CreateReader(sxlQuery, false))
+            using (var drdr = factory.CreateReader(sqlQuery, false))
             if (drdr.HasRows)
             {
                 while (drdr.Read())
@@ -141,13 +141,13 @@ namespace JalviZo.Repository
             List<string> parametreler = new List<string>();
 
             parametreler.Add(kayitdamga.ToString());
-            string sxlQuery = helper.QueryCommand("PUB_VARDIYALAR", CommandTypes.Custom, "PUB_VARDIYALAR_kayitdamga_Search", parametreler);
+            string sqlQuery = helper.QueryCommand("PUB_VARDIYALAR", CommandTypes.Custom, "PUB_VARDIYALAR_kayitdamga_Search", parametreler);
             List<PUB_VARDIYALARDTO> list = new List<PUB_VARDIYALARDTO>();
             factory.Open();
             PUB_VARDIYALARDTO PUB_VARDIYALARdto = null;
             try
             {
-            using (var drdr = factory.CreateReader(sxlQuery, false))
+            using (var drdr = factory.CreateReader(sqlQuery, false))
             if (drdr.HasRows)
             {
                 while (drdr.Read())
@@ -220,8 +220,8 @@ namespace JalviZo.Repository
             parametreler.Add(!PUB_VARDIYALARdto._FIRSTDATE.HasValue ? null : string.Format("{0:d.M.yyyy}", PUB_VARDIYALARdto._FIRSTDATE.ToString()));
             parametreler.Add(PUB_VARDIYALARdto._EDITUSER);
             parametreler.Add(!PUB_VARDIYALARdto._EDITDATE.HasValue ? null : string.Format("{0:d.M.yyyy}", PUB_VARDIYALARdto._EDITDATE.ToString()));
-            string sxlQuery = helper.QueryCommand("PUB_VARDIYALAR", CommandTypes.Insert, parametreler);
-            if (factory.CreateNonQuery(sxlQuery, false) > 0)
+            string sqlQuery = helper.QueryCommand("PUB_VARDIYALAR", CommandTypes.Insert, parametreler);
+            if (factory.CreateNonQuery(sqlQuery, false) > 0)
             {
                 sonuc = true;
             }
@@ -234,11 +234,11 @@ namespace JalviZo.Repository
             List<string> parametreler = new List<string>();
 
             parametreler.Add(ID.ToString());
-            string sxlQuery = helper.QueryCommand("PUB_VARDIYALAR", CommandTypes.SelectForParam, parametreler);
+            string sqlQuery = helper.QueryCommand("PUB_VARDIYALAR", CommandTypes.SelectForParam, parametreler);
             factory.Open();
             try
             {
-            using (var drdr = factory.CreateReader(sxlQuery, false))
+            using (var drdr = factory.CreateReader(sqlQuery, false))
             if (drdr.HasRows)
             {
                 while (drdr.Read())
@@ -308,8 +308,8 @@ namespace JalviZo.Repository
             parametreler.Add(!PUB_VARDIYALARdto._FIRSTDATE.HasValue ? null : string.Format("{0:d.M.yyyy}", PUB_VARDIYALARdto._FIRSTDATE.ToString()));
             parametreler.Add(PUB_VARDIYALARdto._EDITUSER);
             parametreler.Add(!PUB_VARDIYALARdto._EDITDATE.HasValue ? null : string.Format("{0:d.M.yyyy}", PUB_VARDIYALARdto._EDITDATE.ToString()));
-            string sxlQuery = helper.QueryCommand("PUB_VARDIYALAR", CommandTypes.Insert, parametreler);
-            int a = factory.CreateNonQuery(sxlQuery, false);
+            string sqlQuery = helper.QueryCommand("PUB_VARDIYALAR", CommandTypes.Insert, parametreler);
+            int a = factory.CreateNonQuery(sqlQuery, false);
             if (a > 0)
             {
                 dto = GetPUB_VARDIYALAR(a);
@@ -324,8 +324,8 @@ namespace JalviZo.Repository
             List<string> parametreler = new List<string>();
 
             parametreler.Add(PUB_VARDIYALARdto._ID.ToString());
-            string sxlQuery = helper.QueryCommand("PUB_VARDIYALAR", CommandTypes.Delete, parametreler);
-            if (factory.CreateNonQuery(sxlQuery, false) > 0)
+            string sqlQuery = helper.QueryCommand("PUB_VARDIYALAR", CommandTypes.Delete, parametreler);
+            if (factory.CreateNonQuery(sqlQuery, false) > 0)
             {
                 sonuc = true;
             }
@@ -362,8 +362,8 @@ namespace JalviZo.Repository
             parametreler.Add(!PUB_VARDIYALARdto._FIRSTDATE.HasValue ? null : string.Format("{0:d.M.yyyy}", PUB_VARDIYALARdto._FIRSTDATE.ToString()));
             parametreler.Add(PUB_VARDIYALARdto._EDITUSER);
             parametreler.Add(!PUB_VARDIYALARdto._EDITDATE.HasValue ? null : string.Format("{0:d.M.yyyy}", PUB_VARDIYALARdto._EDITDATE.ToString()));
-            string sxlQuery = helper.QueryCommand("PUB_VARDIYALAR", CommandTypes.Update, parametreler);
-            if (factory.CreateNonQuery(sxlQuery, false) > 0)
+            string sqlQuery = helper.QueryCommand("PUB_VARDIYALAR", CommandTypes.Update, parametreler);
+            if (factory.CreateNonQuery(sqlQuery, false) > 0)
             {
                 sonuc = true;
             }

@@ -1,6 +1,6 @@
 -- Demo approval workflows of the demo company, one per request type (WEB_SURECTIP), each with its steps, projects and
 -- the trail (WEB_KULLANICISUREC) of one request of the company database (Damga = the request's kayitdamga, see
--- stubs/SqlServer/Schema/COMPANY_10_SUREC_TALEPLERI.sql). The company code is what SurecKaydet stores for
+-- stubs/SqlServer/Schema/COMPANY_SUREC_TALEPLERI.sql). The company code is what SurecKaydet stores for
 -- RALVARO_0001_2026: the four characters from position 5 of the database name ('RO_0').
 -- Leave: approved by the branch manager, waiting for the administrator.
 IF NOT EXISTS (SELECT * FROM dbo.WEB_SURECTANIM WHERE WEB_SURECTANIM_Guid = '10100000-0000-4000-8000-000000000001')

@@ -1,4 +1,4 @@
--- Issue 12 demo rows for the profile page and the dashboard: the Raporlama user Elif Şahin (employee 1201 of the demo
+-- Demo rows for the profile page and the dashboard: the Raporlama user Elif Şahin (employee 1201 of the demo
 -- company, password Rapor2026; also RaporTasarim, for the report designer), an announcement for everyone and one for
 -- Raporlama, and the pending approval step (role 1, Yönetici) of Ayşe Demir's leave, expense and personnel-file
 -- requests in the company database.

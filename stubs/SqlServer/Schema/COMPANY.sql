@@ -1,7 +1,7 @@
 -- SQL Server stand-in (a test/run replacement for SQL Server, not part of the product):
 -- company database (every new database whose name starts with RALVARO_).
 -- Run through the stand-in's T-SQL translator when the database file is created. Columns: those the reachable
--- readers and statements use (shared/sql_reachable.md §2.1, §3, §4), types from the DTOs.
+-- readers and statements use, types from the DTOs.
 
 CREATE TABLE [dbo].[ORT_FIRMATANIM] (
     [ID] INT IDENTITY(1,1) PRIMARY KEY,

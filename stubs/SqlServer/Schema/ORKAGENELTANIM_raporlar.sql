@@ -1,4 +1,4 @@
--- Issue 13: one standard layout in GNL_STDYAZICIFORM for each report type, under the [Description] text of
+-- One standard layout in GNL_STDYAZICIFORM for each report type, under the [Description] text of
 -- RaporTipleri (the form name ReportController looks a layout up by). Each veritabani_dosya holds, as UTF-8 bytes:
 --   <?xml version="1.0" encoding="utf-8"?><XtraReportsLayoutSerializer SerializerVersion="1.0" Ref="1"
 --    ControlType="DevExpress.XtraReports.UI.XtraReport" Name="<form name>" />

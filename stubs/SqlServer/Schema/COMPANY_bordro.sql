@@ -1,4 +1,4 @@
--- Issue 13: the January 2026 payroll of employee 1 (Ahmet Yılmaz, branch 1, monthly wage 90 000) with its
+-- The January 2026 payroll of employee 1 (Ahmet Yılmaz, branch 1, monthly wage 90 000) with its
 -- amounts, for the payroll PDFs (Report/ResultAsPdf). Branch 1 January 2026 is locked in ORT_FIRMABEYAN;
 -- February 2026 has no lock row, so it is an unlocked period.
 UPDATE [dbo].[PUB_BORDRO] SET [calismasigerekengun] = 30, [sskgun] = 30, [hesapgun] = 30, [calisilangun] = 30,

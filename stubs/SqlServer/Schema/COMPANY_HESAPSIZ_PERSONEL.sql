@@ -1,4 +1,4 @@
--- Issue 09: an employee at work who has no web account yet (B2, accounts for employees who have none).
+-- An employee at work who has no web account yet (accounts for employees who have none).
 INSERT INTO [dbo].[PUB_KIMLIKLER] ([ID], [konum], [kimliktipi], [tckimliknr], [adi], [soyadi], [babaadi], [anaadi], [dogumyeri], [dogumtarihi],
     [medenihali], [cinsiyeti], [uyrugu], [kayitdamga], [firmnmbr], [firmyear]) VALUES
     (5, 0, 1, N'55555555550', N'Emre', N'Aksoy', N'Kemal', N'Sevgi', N'Eskişehir', '1992-04-18', 1, 1, N'TC', N'10000000-0000-4000-8000-000000000005', 1, 2026);

@@ -1,5 +1,5 @@
 -- SQL Server stand-in (a test/run replacement for SQL Server, not part of the product):
--- issue 12 demo data in the company database for the profile (J3, J4) and the dashboard (K2), dated for
+-- demo data in the company database for the profile and the dashboard, dated for
 -- December 2026: a hire starting on 2026-12-28 (Elif Şahin, the demo Raporlama user, birthday in December), a leaver
 -- of 2026-12-11 (Burak Aydın), leave starting soon (Ayşe Demir, 2026-12-28) and running today (Mehmet Kaya,
 -- 2026-12-10..31), and Ayşe's pending leave, expense and personnel-file requests (their approval steps are in

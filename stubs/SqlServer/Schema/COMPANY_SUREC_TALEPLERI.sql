@@ -1,5 +1,5 @@
--- Requests that go through an approval workflow (issue 10, job D3); their WEB_KULLANICISUREC trail is in
--- SqlUpdates/010_SUREC_DUYURU_ORNEKLERI.sql of the web application, with Damga = the request's kayitdamga.
+-- Requests that go through an approval workflow; their WEB_KULLANICISUREC trail is in
+-- SqlUpdates/010_SUREC_ORNEKLERI.sql of the web application, with Damga = the request's kayitdamga.
 
 -- a leave request of employee 2, approved by the branch manager, waiting for the administrator
 INSERT INTO [dbo].[PUB_IZINLER] ([konum], [isegiriscikis_kayitdamga], [izin_istek_tarihi], [izinbaslama_tarihi], [izinbitis_tarihi],

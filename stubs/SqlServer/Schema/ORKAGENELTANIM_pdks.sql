@@ -1,4 +1,4 @@
--- A second PDKS device for the checks of the file parsing (issue 11): separator ',', the card number cut out of
+-- A second PDKS device for the checks of the file parsing: separator ',', the card number cut out of
 -- its field (from character 2, 4 characters: 'PK1001' -> '1001'), date and time as one field 'dd/MM/yyyy HH:mm:ss'
 -- (the space makes them positions 2 and 3) and the movement type taken from the layout's fixed value, not the file.
 INSERT INTO [dbo].[GNL_CIHAZBASLIK] ([ID], [secim], [cihazgrubu], [aciklama], [exedosyaadi], [txtdosyaadi], [ayrackarekteri], [transferdensonradosyasil], [kayitdamga])

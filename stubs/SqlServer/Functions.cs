@@ -84,7 +84,7 @@ static class Dates
         13 or 113 => d.ToString("dd MMM yyyy HH:mm:ss:fff", Inv),
         14 or 114 => d.ToString("HH:mm:ss:fff", Inv),
         20 or 120 => d.ToString("yyyy-MM-dd HH:mm:ss", Inv),
-        21 or 121 or 25 => d.ToString("yyyy-MM-dd HH:mm:ss.fff", Inv),
+        21 or 121 or 25 => ToText(d),
         23 => d.ToString("yyyy-MM-dd", Inv),
         126 or 127 => d.ToString("yyyy-MM-ddTHH:mm:ss.fff", Inv),
         _ => d.ToString("MMM ", Inv) + d.Day.ToString(Inv).PadLeft(2) + d.ToString(" yyyy ", Inv)
@@ -142,17 +142,17 @@ static class DbFunctions
     /// <param name="args">translated arguments</param>
     public static string Lookup(string name, string db, List<string> literals, List<string> args)
     {
-        string T(string table) => (db == null ? "" : Translator.Q(db) + ".") + Translator.Q(table);
+        string QualifiedTable(string table) => (db == null ? "" : Translator.Q(db) + ".") + Translator.Q(table);
         string Column(int k) => k < literals.Count && literals[k] != null && Regex.IsMatch(literals[k], "^[A-Za-z_][A-Za-z0-9_]*$")
             ? Translator.Q(literals[k]) : throw SqlError.Unsupported(name + " with a non-literal column name");
         switch (name.ToLowerInvariant())
         {
             case "fnc_grp_projehizmetadi":   // project (GRP_PROJEHIZMET) name of a project code
-                return $"(SELECT aciklama FROM {T("GRP_PROJEHIZMET")} WHERE kod = {args[0]} ORDER BY ID LIMIT 1)";
+                return $"(SELECT aciklama FROM {QualifiedTable("GRP_PROJEHIZMET")} WHERE kod = {args[0]} ORDER BY ID LIMIT 1)";
             case "fnc_ort_subebilgi":        // a column of the branch (ORT_KONUMTANIM) with that ID
-                return $"(SELECT {Column(1)} FROM {T("ORT_KONUMTANIM")} WHERE ID = {args[0]})";
+                return $"(SELECT {Column(1)} FROM {QualifiedTable("ORT_KONUMTANIM")} WHERE ID = {args[0]})";
             case "fnc_gnl_kisatanimlamalar": // a column of the short definition (group name, numeric value)
-                return $"(SELECT {Column(2)} FROM {T("GNL_KISATANIMLAMALAR")} WHERE grupadi = {args[0]} AND sayisaldegeri = {args[1]} ORDER BY ID LIMIT 1)";
+                return $"(SELECT {Column(2)} FROM {QualifiedTable("GNL_KISATANIMLAMALAR")} WHERE grupadi = {args[0]} AND sayisaldegeri = {args[1]} ORDER BY ID LIMIT 1)";
             default: return null;
         }
     }
@@ -170,33 +170,33 @@ static class SqliteFunctions
         catch (CultureNotFoundException) { return CultureInfo.InvariantCulture; }
     }
 
-    static object N(object o) => o is DBNull ? null : o;
-    static string S(object o) => TypeSpec.ToText(N(o));
-    static long L(object o) => N(o) switch { long l => l, double d => (long)d, string s => long.Parse(s.Trim(), Inv), _ => throw new FormatException("number expected") };
+    static object NullIfDbNull(object o) => o is DBNull ? null : o;
+    static string Text(object o) => TypeSpec.ToText(NullIfDbNull(o));
+    static long ToLong(object o) => NullIfDbNull(o) switch { long l => l, double d => (long)d, string s => long.Parse(s.Trim(), Inv), _ => throw new FormatException("number expected") };
 
     public static void Register(SqliteConnection c)
     {
-        c.CreateFunction("tsql_dt", (object v) => N(v) is string s && Dates.TryParse(s, 0, out var d) ? Dates.ToText(d) : N(v), true);
+        c.CreateFunction("tsql_dt", (object v) => NullIfDbNull(v) is string s && Dates.TryParse(s, 0, out var d) ? Dates.ToText(d) : NullIfDbNull(v), true);
         c.CreateFunction("tsql_getdate", () => Dates.ToText(DateTime.Now), false);
         c.CreateFunction("tsql_getutcdate", () => Dates.ToText(DateTime.UtcNow), false);
         c.CreateFunction("tsql_newid", () => Guid.NewGuid().ToString("D").ToUpperInvariant(), false);
-        c.CreateFunction("tsql_add", (object a, object b) => Add(N(a), N(b)), true);
-        c.CreateFunction("tsql_len", (object v) => N(v) switch { null => (object)null, byte[] b => (long)b.Length, var x => (long)S(x).TrimEnd(' ').Length }, true);
-        c.CreateFunction("tsql_datalength", (object v) => N(v) switch { null => (object)null, byte[] b => (long)b.Length, string s => 2L * s.Length, _ => 8L }, true);
+        c.CreateFunction("tsql_add", (object a, object b) => Add(NullIfDbNull(a), NullIfDbNull(b)), true);
+        c.CreateFunction("tsql_len", (object v) => NullIfDbNull(v) switch { null => (object)null, byte[] b => (long)b.Length, var x => (long)Text(x).TrimEnd(' ').Length }, true);
+        c.CreateFunction("tsql_datalength", (object v) => NullIfDbNull(v) switch { null => (object)null, byte[] b => (long)b.Length, string s => 2L * s.Length, _ => 8L }, true);
         c.CreateFunction("tsql_charindex", (object[] a) =>
         {
-            if (N(a[0]) == null || N(a[1]) == null) return (object)null;
-            int start = a.Length > 2 && N(a[2]) != null ? Math.Max(1, (int)L(a[2])) : 1;
-            string hay = S(a[1]);
-            return start > hay.Length ? 0L : (long)(hay.IndexOf(S(a[0]), start - 1, StringComparison.OrdinalIgnoreCase) + 1);
+            if (NullIfDbNull(a[0]) == null || NullIfDbNull(a[1]) == null) return (object)null;
+            int start = a.Length > 2 && NullIfDbNull(a[2]) != null ? Math.Max(1, (int)ToLong(a[2])) : 1;
+            string hay = Text(a[1]);
+            return start > hay.Length ? 0L : (long)(hay.IndexOf(Text(a[0]), start - 1, StringComparison.OrdinalIgnoreCase) + 1);
         }, true);
-        c.CreateFunction("tsql_left", (object s, object n) => N(s) == null || N(n) == null ? null : S(s)[..(int)Math.Min(L(n), S(s).Length)], true);
-        c.CreateFunction("tsql_right", (object s, object n) => N(s) == null || N(n) == null ? null : S(s)[^(int)Math.Min(L(n), S(s).Length)..], true);
-        c.CreateFunction("tsql_bit", (object v) => N(v) switch { null => (object)null, string s => s.Equals("true", StringComparison.OrdinalIgnoreCase) || (double.TryParse(s, NumberStyles.Float, Inv, out var d) && d != 0) ? 1L : 0L, long l => l != 0 ? 1L : 0L, double d => d != 0 ? 1L : 0L, _ => 1L }, true);
-        c.CreateFunction("tsql_datepart", (string p, object d) => N(d) == null ? (object)null : Dates.DatePart(p, Dates.From(d)), true);
+        c.CreateFunction("tsql_left", (object s, object n) => NullIfDbNull(s) == null || NullIfDbNull(n) == null ? null : Text(s)[..(int)Math.Min(ToLong(n), Text(s).Length)], true);
+        c.CreateFunction("tsql_right", (object s, object n) => NullIfDbNull(s) == null || NullIfDbNull(n) == null ? null : Text(s)[^(int)Math.Min(ToLong(n), Text(s).Length)..], true);
+        c.CreateFunction("tsql_bit", (object v) => NullIfDbNull(v) switch { null => (object)null, string s => s.Equals("true", StringComparison.OrdinalIgnoreCase) || (double.TryParse(s, NumberStyles.Float, Inv, out var d) && d != 0) ? 1L : 0L, long l => l != 0 ? 1L : 0L, double d => d != 0 ? 1L : 0L, _ => 1L }, true);
+        c.CreateFunction("tsql_datepart", (string p, object d) => NullIfDbNull(d) == null ? (object)null : Dates.DatePart(p, Dates.From(d)), true);
         c.CreateFunction("tsql_datename", (string p, object d) =>
         {
-            if (N(d) == null) return null;
+            if (NullIfDbNull(d) == null) return null;
             var x = Dates.From(d);
             return p.ToLowerInvariant() switch
             {
@@ -205,39 +205,39 @@ static class SqliteFunctions
                 _ => Dates.DatePart(p, x).ToString(Inv),
             };
         }, true);
-        c.CreateFunction("tsql_dateadd", (string p, object n, object d) => N(n) == null || N(d) == null ? null : Dates.ToText(Dates.DateAdd(p, L(n), Dates.From(d))), true);
-        c.CreateFunction("tsql_datediff", (string p, object a, object b) => N(a) == null || N(b) == null ? (object)null : Dates.DateDiff(p, Dates.From(a), Dates.From(b)), true);
+        c.CreateFunction("tsql_dateadd", (string p, object n, object d) => NullIfDbNull(n) == null || NullIfDbNull(d) == null ? null : Dates.ToText(Dates.DateAdd(p, ToLong(n), Dates.From(d))), true);
+        c.CreateFunction("tsql_datediff", (string p, object a, object b) => NullIfDbNull(a) == null || NullIfDbNull(b) == null ? (object)null : Dates.DateDiff(p, Dates.From(a), Dates.From(b)), true);
         c.CreateFunction("tsql_eomonth", (object d, object n) =>
         {
-            if (N(d) == null) return null;
-            var x = Dates.From(d).AddMonths((int)(N(n) == null ? 0 : L(n)));
+            if (NullIfDbNull(d) == null) return null;
+            var x = Dates.From(d).AddMonths((int)(NullIfDbNull(n) == null ? 0 : ToLong(n)));
             return Dates.ToText(new DateTime(x.Year, x.Month, DateTime.DaysInMonth(x.Year, x.Month)));
         }, true);
-        c.CreateFunction("tsql_datefromparts", (object y, object m, object d) => N(y) == null || N(m) == null || N(d) == null ? null : Dates.ToText(new DateTime((int)L(y), (int)L(m), (int)L(d))), true);
-        c.CreateFunction("tsql_convert", (string type, object v, object style) => Convert(type, N(v), N(style) == null ? -1 : (int)L(style)), true);
-        c.CreateFunction("like", (string pattern, object value) => Like(pattern, N(value), null), true);
-        c.CreateFunction("like", (string pattern, object value, string escape) => Like(pattern, N(value), escape), true);
-        c.CreateFunction("upper", (object v) => N(v) is string s ? s.ToUpper(Turkish) : N(v), true);
-        c.CreateFunction("lower", (object v) => N(v) is string s ? s.ToLower(Turkish) : N(v), true);
-        c.CreateFunction("replicate", (object s, object n) => N(s) == null || N(n) == null ? null : string.Concat(Enumerable.Repeat(S(s), (int)Math.Max(0, L(n)))), true);
-        c.CreateFunction("space", (object n) => N(n) == null ? null : new string(' ', (int)Math.Max(0, L(n))), true);
-        c.CreateFunction("reverse", (object s) => N(s) == null ? null : new string(S(s).Reverse().ToArray()), true);
+        c.CreateFunction("tsql_datefromparts", (object y, object m, object d) => NullIfDbNull(y) == null || NullIfDbNull(m) == null || NullIfDbNull(d) == null ? null : Dates.ToText(new DateTime((int)ToLong(y), (int)ToLong(m), (int)ToLong(d))), true);
+        c.CreateFunction("tsql_convert", (string type, object v, object style) => Convert(type, NullIfDbNull(v), NullIfDbNull(style) == null ? -1 : (int)ToLong(style)), true);
+        c.CreateFunction("like", (string pattern, object value) => Like(pattern, NullIfDbNull(value), null), true);
+        c.CreateFunction("like", (string pattern, object value, string escape) => Like(pattern, NullIfDbNull(value), escape), true);
+        c.CreateFunction("upper", (object v) => NullIfDbNull(v) is string s ? s.ToUpper(Turkish) : NullIfDbNull(v), true);
+        c.CreateFunction("lower", (object v) => NullIfDbNull(v) is string s ? s.ToLower(Turkish) : NullIfDbNull(v), true);
+        c.CreateFunction("replicate", (object s, object n) => NullIfDbNull(s) == null || NullIfDbNull(n) == null ? null : string.Concat(Enumerable.Repeat(Text(s), (int)Math.Max(0, ToLong(n)))), true);
+        c.CreateFunction("space", (object n) => NullIfDbNull(n) == null ? null : new string(' ', (int)Math.Max(0, ToLong(n))), true);
+        c.CreateFunction("reverse", (object s) => NullIfDbNull(s) == null ? null : new string(Text(s).Reverse().ToArray()), true);
         c.CreateFunction("stuff", (object s, object start, object len, object repl) =>
         {
-            if (N(s) == null || N(start) == null || N(len) == null) return null;
-            string x = S(s);
-            int st = (int)L(start) - 1, ln = (int)L(len);
+            if (NullIfDbNull(s) == null || NullIfDbNull(start) == null || NullIfDbNull(len) == null) return null;
+            string x = Text(s);
+            int st = (int)ToLong(start) - 1, ln = (int)ToLong(len);
             if (st < 0 || st > x.Length || ln < 0) return null;
-            return x[..st] + (S(repl) ?? "") + x[Math.Min(x.Length, st + ln)..];
+            return x[..st] + (Text(repl) ?? "") + x[Math.Min(x.Length, st + ln)..];
         }, true);
-        c.CreateFunction("isnumeric", (object v) => N(v) switch { long or double => 1L, string s => double.TryParse(s, NumberStyles.Float, Inv, out _) ? 1L : 0L, _ => 0L }, true);
-        c.CreateFunction("format", (object v, string fmt) => N(v) switch
+        c.CreateFunction("isnumeric", (object v) => NullIfDbNull(v) switch { long or double => 1L, string s => double.TryParse(s, NumberStyles.Float, Inv, out _) ? 1L : 0L, _ => 0L }, true);
+        c.CreateFunction("format", (object v, string fmt) => NullIfDbNull(v) switch
         {
             null => null,
             long l => l.ToString(fmt, Inv),
             double d => d.ToString(fmt, Inv),
             string s when Dates.TryParse(s, 0, out var dt) => dt.ToString(fmt, Inv),
-            var x => S(x),
+            var x => Text(x),
         }, true);
     }
 
@@ -255,7 +255,7 @@ static class SqliteFunctions
                 return Dates.ToText(Dates.From(s).AddDays(other is long l ? l : (double)other));
             if (long.TryParse(s.Trim(), NumberStyles.Integer, Inv, out var ls) && other is long lo) return ls + lo;
             if (double.TryParse(s.Trim(), NumberStyles.Float, Inv, out var ds)) return ds + (other is long l2 ? l2 : (double)other);
-            return S(a) + S(b);
+            return Text(a) + Text(b);
         }
         if (a is long x && b is long y) return x + y;
         return (a is long la ? la : (double)a) + (b is long lb ? lb : (double)b);
@@ -283,7 +283,7 @@ static class SqliteFunctions
                 string s = v is string str && Dates.IsCanonical(str) ? Dates.Style(Dates.From(str), style < 0 ? 0 : style)
                          : v is string str2 ? str2
                          : v is byte[] b ? Encoding.Latin1.GetString(b)
-                         : S(v);
+                         : Text(v);
                 if (len < 0 && !m.Groups[2].Success && name is "VARCHAR" or "NVARCHAR" or "CHAR" or "NCHAR") len = 30;
                 return len > 0 && s.Length > len ? s[..len] : s;
             }
@@ -294,7 +294,7 @@ static class SqliteFunctions
     {
         if (pattern == null || value == null) return null;
         var re = LikeCache.GetOrAdd((pattern, escape), k => LikeRegex(k.Item1, k.Item2));
-        return re.IsMatch(S(value)) ? 1L : 0L;
+        return re.IsMatch(Text(value)) ? 1L : 0L;
     }
 
     static Regex LikeRegex(string p, string escape)

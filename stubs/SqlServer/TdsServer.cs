@@ -255,13 +255,13 @@ sealed class TdsConnection
             switch (type)
             {
                 case 0x01: // SQL batch
-                    engine.Execute(Encoding.Unicode.GetString(msg, Headers(msg), msg.Length - Headers(msg)), null, w);
+                    engine.Execute(Encoding.Unicode.GetString(msg, AfterHeaders(msg), msg.Length - AfterHeaders(msg)), null, w);
                     w.EndBatch();
                     break;
                 case 0x03: Rpc(msg, w); break;
                 case 0x0E: // transaction manager request
                 {
-                    int at = Headers(msg);
+                    int at = AfterHeaders(msg);
                     int req = BinaryPrimitives.ReadUInt16LittleEndian(msg.AsSpan(at));
                     switch (req)
                     {
@@ -291,11 +291,11 @@ sealed class TdsConnection
     }
 
     /// <summary>Offset after ALL_HEADERS (whose total length includes its own 4 bytes).</summary>
-    static int Headers(byte[] msg) => msg.Length >= 4 ? (int)BinaryPrimitives.ReadUInt32LittleEndian(msg) : 0;
+    static int AfterHeaders(byte[] msg) => msg.Length >= 4 ? (int)BinaryPrimitives.ReadUInt32LittleEndian(msg) : 0;
 
     void Rpc(byte[] msg, TokenWriter w)
     {
-        var r = new TdsReader(msg, Headers(msg));
+        var r = new TdsReader(msg, AfterHeaders(msg));
         while (true)
         {
             int nameLen = r.U16();

@@ -58,8 +58,7 @@ sealed class Translator
     public static Translation Scalar(List<Node> expr, string curDb, bool condition)
     {
         var tr = new Translation { Kind = StmtKind.Select };
-        var t = new Translator(curDb, tr);
-        var e = t.Emit(expr);
+        var e = new Translator(curDb, tr).Emit(expr);
         tr.Sql.Add(condition ? $"SELECT CASE WHEN {e} THEN 1 ELSE 0 END" : "SELECT " + e);
         return tr;
     }
@@ -121,7 +120,7 @@ sealed class Translator
             {
                 case TK.Str:
                     // a date-looking literal compared with something is compared as a date, as T-SQL converts it
-                    u.Add(Raw(Lit(IsComparison(prev) || IsComparison(next) || (prev != null && prev.W("BETWEEN", "AND") && IsComparisonContext(n, i))
+                    u.Add(Raw(Lit(IsComparison(prev) || IsComparison(next) || (prev != null && prev.W("BETWEEN", "AND") && FollowsBetween(n, i))
                                   ? DateLiteral(x.T) : x.T)));
                     break;
                 case TK.Num: u.Add(Raw(x.T)); break;
@@ -191,7 +190,7 @@ sealed class Translator
     static Node Raw(string s) => new(TK.Raw, s);
 
     static bool IsComparison(Node x) => x != null && x.K == TK.Op && x.T is "=" or "<" or ">" or "<=" or ">=" or "<>" or "!=";
-    static bool IsComparisonContext(List<Node> n, int i) => n.Take(i).Reverse().Take(4).Any(x => x.W("BETWEEN"));
+    static bool FollowsBetween(List<Node> n, int i) => n.Take(i).Reverse().Take(4).Any(x => x.W("BETWEEN"));
 
     static string DateLiteral(string s) =>
         Regex.IsMatch(s, @"^\s*(\d{4}-\d{1,2}-\d{1,2}|\d{1,2}[./]\d{1,2}[./]\d{4})([ T]\d{1,2}:\d{2}(:\d{2}([.,]\d+)?)?)?\s*$") && Dates.TryParse(s, 0, out var d)
@@ -359,7 +358,7 @@ sealed class Translator
     static bool IsDottedName(List<Node> e) =>
         e.Count > 0 && e.Count % 2 == 1 && e.Select((x, i) => i % 2 == 0 ? x.IsName && !(x.K == TK.Word && Keywords.Contains(x.T)) : x.O(".")).All(b => b);
 
-    static Hint T(TypeSpec t) => t == null ? null : new Hint(t, null);
+    static Hint TypeHint(TypeSpec t) => t == null ? null : new Hint(t, null);
 
     static Hint HintOf(List<Node> e)
     {
@@ -371,7 +370,7 @@ sealed class Translator
             switch (x.K)
             {
                 case TK.Group: return HintOf(x.C);
-                case TK.Str: return T(new TypeSpec(SqlKind.NVarChar, 4000));
+                case TK.Str: return TypeHint(new TypeSpec(SqlKind.NVarChar, 4000));
                 case TK.Case:
                 {
                     int th = x.C.FindIndex(c => c.W("THEN"));
@@ -390,16 +389,16 @@ sealed class Translator
             case "TRY_CAST":
             {
                 int a = e[1].C.FindLastIndex(c => c.W("AS"));
-                return a < 0 ? null : T(TypeSpec.Parse(TypeText(e[1].C.Skip(a + 1).ToList())));
+                return a < 0 ? null : TypeHint(TypeSpec.Parse(TypeText(e[1].C.Skip(a + 1).ToList())));
             }
             case "CONVERT":
-            case "TRY_CONVERT": return args.Count > 0 ? T(TypeSpec.Parse(TypeText(args[0]))) : null;
-            case "COUNT": return T(new TypeSpec(SqlKind.Int));
+            case "TRY_CONVERT": return args.Count > 0 ? TypeHint(TypeSpec.Parse(TypeText(args[0]))) : null;
+            case "COUNT": return TypeHint(new TypeSpec(SqlKind.Int));
             case "COUNT_BIG":
             case "ROW_NUMBER":
             case "RANK":
             case "DENSE_RANK":
-            case "NTILE": return T(new TypeSpec(SqlKind.BigInt));
+            case "NTILE": return TypeHint(new TypeSpec(SqlKind.BigInt));
             case "SUM":
             case "MIN":
             case "MAX":
@@ -412,7 +411,7 @@ sealed class Translator
             case "GETUTCDATE":
             case "DATEADD":
             case "EOMONTH":
-            case "DATEFROMPARTS": return T(new TypeSpec(SqlKind.DateTime));
+            case "DATEFROMPARTS": return TypeHint(new TypeSpec(SqlKind.DateTime));
             case "DATEDIFF":
             case "DATEPART":
             case "YEAR":
@@ -420,9 +419,9 @@ sealed class Translator
             case "DAY":
             case "LEN":
             case "CHARINDEX":
-            case "DATALENGTH": return T(new TypeSpec(SqlKind.Int));
-            case "NEWID": return T(new TypeSpec(SqlKind.Guid));
-            case "SCOPE_IDENTITY": return T(new TypeSpec(SqlKind.Decimal, 0, 38, 0));
+            case "DATALENGTH": return TypeHint(new TypeSpec(SqlKind.Int));
+            case "NEWID": return TypeHint(new TypeSpec(SqlKind.Guid));
+            case "SCOPE_IDENTITY": return TypeHint(new TypeSpec(SqlKind.Decimal, 0, 38, 0));
             case "LEFT":
             case "RIGHT":
             case "SUBSTRING":
@@ -433,7 +432,7 @@ sealed class Translator
             case "REPLACE":
             case "CONCAT":
             case "FORMAT":
-            case "DATENAME": return T(new TypeSpec(SqlKind.NVarChar, 4000));
+            case "DATENAME": return TypeHint(new TypeSpec(SqlKind.NVarChar, 4000));
             default: return null;
         }
     }
@@ -544,7 +543,7 @@ sealed class Translator
     string Call(string name, string homeDb, List<Node> argNodes)
     {
         var args = Parser.SplitCommas(argNodes);
-        string A(int k) => k < args.Count ? Emit(args[k]) : throw SqlError.Syntax(name);
+        string Arg(int k) => k < args.Count ? Emit(args[k]) : throw SqlError.Syntax(name);
         string All() => string.Join(", ", args.Select(a => Emit(a)));
         string Part() => Lit((args.Count > 0 && args[0].Count == 1 ? args[0][0].T : throw SqlError.Syntax(name)).ToLowerInvariant());
         switch (name.ToUpperInvariant())
@@ -557,14 +556,14 @@ sealed class Translator
                 return Cast(Emit(argNodes.Take(a).ToList()), TypeText(argNodes.Skip(a + 1).ToList()), "NULL");
             }
             case "CONVERT":
-            case "TRY_CONVERT": return Cast(A(1), TypeText(args[0]), args.Count > 2 ? A(2) : "NULL");
-            case "ISNULL": return $"ifnull({A(0)}, {A(1)})";
-            case "LEN": return $"tsql_len({A(0)})";
-            case "DATALENGTH": return $"tsql_datalength({A(0)})";
-            case "SUBSTRING": return $"substr({A(0)}, {A(1)}, {A(2)})";
+            case "TRY_CONVERT": return Cast(Arg(1), TypeText(args[0]), args.Count > 2 ? Arg(2) : "NULL");
+            case "ISNULL": return $"ifnull({Arg(0)}, {Arg(1)})";
+            case "LEN": return $"tsql_len({Arg(0)})";
+            case "DATALENGTH": return $"tsql_datalength({Arg(0)})";
+            case "SUBSTRING": return $"substr({Arg(0)}, {Arg(1)}, {Arg(2)})";
             case "CHARINDEX": return $"tsql_charindex({All()})";
-            case "LEFT": return $"tsql_left({A(0)}, {A(1)})";
-            case "RIGHT": return $"tsql_right({A(0)}, {A(1)})";
+            case "LEFT": return $"tsql_left({Arg(0)}, {Arg(1)})";
+            case "RIGHT": return $"tsql_right({Arg(0)}, {Arg(1)})";
             case "GETDATE":
             case "SYSDATETIME": return "tsql_getdate()";
             case "GETUTCDATE":
@@ -574,19 +573,19 @@ sealed class Translator
             case "SCOPE_IDENTITY": return "last_insert_rowid()";
             case "YEAR":
             case "MONTH":
-            case "DAY": return $"tsql_datepart({Lit(name.ToLowerInvariant())}, {A(0)})";
-            case "DATEPART": return $"tsql_datepart({Part()}, {A(1)})";
-            case "DATENAME": return $"tsql_datename({Part()}, {A(1)})";
-            case "DATEADD": return $"tsql_dateadd({Part()}, {A(1)}, {A(2)})";
-            case "DATEDIFF": return $"tsql_datediff({Part()}, {A(1)}, {A(2)})";
-            case "EOMONTH": return $"tsql_eomonth({A(0)}, {(args.Count > 1 ? A(1) : "0")})";
+            case "DAY": return $"tsql_datepart({Lit(name.ToLowerInvariant())}, {Arg(0)})";
+            case "DATEPART": return $"tsql_datepart({Part()}, {Arg(1)})";
+            case "DATENAME": return $"tsql_datename({Part()}, {Arg(1)})";
+            case "DATEADD": return $"tsql_dateadd({Part()}, {Arg(1)}, {Arg(2)})";
+            case "DATEDIFF": return $"tsql_datediff({Part()}, {Arg(1)}, {Arg(2)})";
+            case "EOMONTH": return $"tsql_eomonth({Arg(0)}, {(args.Count > 1 ? Arg(1) : "0")})";
             case "DATEFROMPARTS": return $"tsql_datefromparts({All()})";
             case "COUNT_BIG": return $"count({All()})";
             case "ASCII":
-            case "UNICODE": return $"unicode({A(0)})";
-            case "NCHAR": return $"char({A(0)})";
+            case "UNICODE": return $"unicode({Arg(0)})";
+            case "NCHAR": return $"char({Arg(0)})";
             case "DB_NAME": return Lit(curDb);
-            case "DB_ID": return $"tsql_db_id({(args.Count > 0 ? A(0) : Lit(curDb))})";
+            case "DB_ID": return $"tsql_db_id({(args.Count > 0 ? Arg(0) : Lit(curDb))})";
             case "SERVERPROPERTY":
                 return (args.Count == 1 && args[0].Count == 1 ? args[0][0].T.ToUpperInvariant() : "") switch
                 {
@@ -615,11 +614,11 @@ sealed class Translator
                 return $"(SELECT 1 FROM pragma_table_info({Lit(obj)}{(db == null ? "" : ", " + Lit(db))}) WHERE name = {Lit(col)} COLLATE NOCASE)";
             }
         }
-        var db2 = homeDb.Equals(curDb, StringComparison.OrdinalIgnoreCase) ? null : homeDb;
-        var lookup = DbFunctions.Lookup(name, db2, args.Select(a => a.Count == 1 && a[0].K == TK.Str ? a[0].T : null).ToList(), args.Select(a => Emit(a)).ToList());
+        var otherDb = homeDb.Equals(curDb, StringComparison.OrdinalIgnoreCase) ? null : homeDb;
+        var lookup = DbFunctions.Lookup(name, otherDb, args.Select(a => a.Count == 1 && a[0].K == TK.Str ? a[0].T : null).ToList(), args.Select(a => Emit(a)).ToList());
         if (lookup != null)
         {
-            if (db2 != null) tr.Dbs.Add(db2);
+            if (otherDb != null) tr.Dbs.Add(otherDb);
             return lookup;
         }
         if (!Regex.IsMatch(name, "^[A-Za-z_][A-Za-z0-9_]*$")) throw SqlError.Syntax(name);

@@ -49,15 +49,15 @@ namespace JalviZo.Tests
             Assert.Null("abc".toIntN());
             Assert.Equal(0, DBNull.Value.toInt());
             Assert.Equal(42, "42".toInt());
-            Assert.Equal(42, ((object)42L).toInt());
+            Assert.Equal(42, 42L.toInt());
             Assert.Null(DBNull.Value.toDateTimeN());
             Assert.Equal(DateTime.MinValue, "".toDateTime());
             Assert.True("1".toBoolean());
             Assert.False("0".toBoolean());
-            Assert.True(((object)true).toBoolean());
+            Assert.True(true.toBoolean());
             Assert.Null(((object)null).toBooleanN());
             Assert.Equal(0L, DBNull.Value.ToLong());
-            Assert.Equal(new DateTime(2026, 1, 2), ((object)new DateTime(2026, 1, 2)).ToNullable<DateTime>());
+            Assert.Equal(new DateTime(2026, 1, 2), new DateTime(2026, 1, 2).ToNullable<DateTime>());
             Assert.Equal("", ExtensionMethods.toStr(DBNull.Value));
         }
 

@@ -7,6 +7,7 @@ using System.Text.RegularExpressions;
 using System.Web;
 using System.Web.SessionState;
 using Castle.MicroKernel.Registration;
+using JalviZo.Common;
 using JalviZo.Core;
 using JalviZo.DAL;
 using JalviZo.MetronicUI.Common.Security;
@@ -17,7 +18,7 @@ using Xunit;
 namespace JalviZo.Tests
 {
     /// <summary>
-    /// Company, branch, project and period choice (jobs H1-H6) through the started program, and the
+    /// Company, branch, project and period choice through the started program, and the
     /// automatic company choice of Current.FirmaListesiniHazirla.
     /// </summary>
     public class CompanyChoiceTests
@@ -37,7 +38,7 @@ namespace JalviZo.Tests
         }
 
         [Fact]
-        public void H1_TheCompanyPageListsTheCompanyAndItsLinkChoosesItAndReturns()
+        public void TheCompanyPageListsTheCompanyAndItsLinkChoosesItAndReturns()
         {
             var istemci = Site.Istemci();
             istemci.GirisYap(Site.Yonetici, Site.YoneticiSifre);
@@ -50,7 +51,7 @@ namespace JalviZo.Tests
         }
 
         [Fact]
-        public void H2_TheAppChoosesTheCompanyAndGetsATokenThatCarriesIt()
+        public void TheAppChoosesTheCompanyAndGetsATokenThatCarriesIt()
         {
             var istemci = Site.Istemci();
             var captcha = JObject.Parse(istemci.GetAsync("/Home/GetLoginCaptchaJson").Result.Oku())["oData"];
@@ -78,7 +79,7 @@ namespace JalviZo.Tests
         }
 
         [Fact]
-        public void H2_AnUnknownCompanyCodeGetsItsOwnMessage()
+        public void AnUnknownCompanyCodeGetsItsOwnMessage()
         {
             var yanit = JObject.Parse(Site.Oturum(Site.Personel, Site.PersonelSifre).Gonder("/Genel/FirmaSecJson", ("FirmaKodu", "RALVARO_0009_2026")).Oku());
             Assert.False((bool)yanit["success"]);
@@ -86,7 +87,7 @@ namespace JalviZo.Tests
         }
 
         [Fact]
-        public void H3_BranchesComeWithTheirHeadCountAndTheChoiceIsKeptOrCleared()
+        public void BranchesComeWithTheirHeadCountAndTheChoiceIsKeptOrCleared()
         {
             var istemci = Site.Oturum(Site.Yonetici, Site.YoneticiSifre);
             var subeler = Site.J(istemci.GetAsync("/Genel/GetSubeler").Result)["list"];
@@ -103,7 +104,7 @@ namespace JalviZo.Tests
         }
 
         [Fact]
-        public void H4_ProjectsComeWithTheStaffOfThePeriodAndTheChoiceIsKept()
+        public void ProjectsComeWithTheStaffOfThePeriodAndTheChoiceIsKept()
         {
             var istemci = Site.Oturum(Site.Personel, Site.PersonelSifre);
             var projeler = Site.J(istemci.GetAsync("/Grup/GetProjeler").Result)["Projeler"];
@@ -117,7 +118,7 @@ namespace JalviZo.Tests
         }
 
         [Fact]
-        public void H5_ThePeriodChoiceScopesTheHeadCounts()
+        public void ThePeriodChoiceScopesTheHeadCounts()
         {
             var istemci = Site.Oturum(Site.Yonetici, Site.YoneticiSifre);
             Assert.Contains("name=\"donem\" value=\"01." + DateTime.Now.ToString("MM.yyyy") + "\"", istemci.GetAsync("/Admin/Partial_DonemSecimi").Result.Oku());
@@ -130,7 +131,7 @@ namespace JalviZo.Tests
         }
 
         [Fact]
-        public void H6_CompanyDetailsAreTheRowOfTheChosenCompany()
+        public void CompanyDetailsAreTheRowOfTheChosenCompany()
         {
             var yonetici = Site.Istemci();
             yonetici.GirisYap(Site.Yonetici, Site.YoneticiSifre);
@@ -160,7 +161,7 @@ namespace JalviZo.Tests
                 new HttpStaticObjectsCollection(), 10, true, HttpCookieMode.UseCookies, SessionStateMode.InProc, false));
 
             var kullanici = new User { Kullanici = new WEB_KULLANICI { tckimliknr = tckimliknr }, AktifDBConnection = Site.Baglanti(Site.FirmaDB), GENELTANIMConnection = Site.Baglanti("ORKAGENELTANIM") };
-            kullanici.thisUserRol.Add(new WEB_ROL { RolKodu = 4 });
+            kullanici.thisUserRol.Add(new WEB_ROL { RolKodu = (int)SystemRole.Personel });
             try
             {
                 HttpContext.Current.Session["Current_User"] = kullanici;

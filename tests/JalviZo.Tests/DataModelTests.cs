@@ -2,6 +2,7 @@ using System;
 using System.Data.SqlClient;
 using System.Linq;
 using EntityFramework.Extensions;
+using JalviZo.Common;
 using JalviZo.DAL;
 using JalviZo.MetronicUI.Common.Database;
 using JalviZo.MetronicUI.Common.Facility;
@@ -23,7 +24,7 @@ namespace JalviZo.Tests
             {
                 var yonetici = db.WEB_KULLANICI.First(k => k.Eposta == "ahmet.yilmaz@demo.example");
                 var rol = yonetici.WEB_KULLANICIROL.Single().WEB_ROL;
-                Assert.Equal(1, rol.RolKodu);
+                Assert.Equal((int)SystemRole.Yonetici, rol.RolKodu);
                 var sayfalar = rol.WEB_ROL_SAYFA.Where(s => s.WEB_SAYFA.Aktif.GetValueOrDefault()).Select(s => s.WEB_SAYFA.SayfaUrl).ToList();
                 Assert.Contains("/Admin/KullaniciYonetimi", sayfalar);
             }

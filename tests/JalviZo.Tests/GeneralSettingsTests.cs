@@ -2,13 +2,14 @@ using System;
 using System.Data.SqlClient;
 using System.Linq;
 using System.Net.Http;
+using JalviZo.Common;
 using Newtonsoft.Json.Linq;
 using Xunit;
 
 namespace JalviZo.Tests
 {
     /// <summary>
-    /// General settings and lookups (jobs I1-I4) through the started program. The settings tests
+    /// General settings and lookups through the started program. The settings tests
     /// put the stored rows back as they found them.
     /// </summary>
     public class GeneralSettingsTests
@@ -16,18 +17,18 @@ namespace JalviZo.Tests
 
 
         [Fact]
-        public void I1_TheAdministratorSavesTheCompanySettings()
+        public void TheAdministratorSavesTheCompanySettings()
         {
             var istemci = Site.Oturum(Site.Yonetici, Site.YoneticiSifre);
             Assert.Contains("name=\"CalismaTip\"", istemci.GetAsync("/Genel/GenelTanimlar").Result.Oku());
             var onceki = Site.J(istemci.GetAsync("/Genel/FirmaTanimlariGetir").Result);
-            Assert.Equal(3, (int)onceki["CalismaTip"]);
+            Assert.Equal((int)CalismaTipi.Projevesube, (int)onceki["CalismaTip"]);
             try
             {
                 Assert.Equal("Başarı ile kaydedildi.", (string)Site.J(istemci.Gonder("/Genel/FirmaTanimlariKaydet", ("FirmaKodu", Site.FirmaDB), ("CalismaTip", "1"),
                     ("PuantajKontrolTarih", "01.02.2026"), ("Rapor_SozlesmeBitisKontrol", "45"), ("WEB_GENELTANIM_PuantajKontrolTuru", "1"))));
                 var tanim = Site.J(istemci.GetAsync("/Genel/FirmaTanimlariGetir").Result);
-                Assert.Equal(1, (int)tanim["CalismaTip"]);
+                Assert.Equal((int)CalismaTipi.Sube, (int)tanim["CalismaTip"]);
                 Assert.Equal("01.02.2026", (string)tanim["PuantajKontrolTarih"]);
                 Assert.Equal(45, (int)tanim["Rapor_SozlesmeBitisKontrol"]);
             }
@@ -41,7 +42,7 @@ namespace JalviZo.Tests
         }
 
         [Fact]
-        public void I2_TheAdministratorSavesTheSystemSettingsButNoIntervalUnder15Days()
+        public void TheAdministratorSavesTheSystemSettingsButNoIntervalUnder15Days()
         {
             var istemci = Site.Oturum(Site.Yonetici, Site.YoneticiSifre);
             var onceki = (string)Site.Sql("SELECT AyarData FROM WEB_AYARLAR WHERE AyarKodu = 1");
@@ -55,7 +56,7 @@ namespace JalviZo.Tests
                 var ayarlar = Site.J(istemci.GetAsync("/Genel/SistemTanimlariGetir").Result);
                 Assert.True((bool)ayarlar["SifreDegisimiZorunlu"]);
                 Assert.Equal(400, (int)ayarlar["SifreDegisimAraligi"]);
-                Assert.Equal(2, (int)ayarlar["BordroGoruntulemeYontemi"]);
+                Assert.Equal((int)BordroGoruntulemeYontemi.BordroOnayiKontrolEtme, (int)ayarlar["BordroGoruntulemeYontemi"]);
             }
             finally
             {
@@ -64,7 +65,7 @@ namespace JalviZo.Tests
         }
 
         [Fact]
-        public void I3_ShortDefinitionsAreListedAndFilteredByGroupAndValue()
+        public void ShortDefinitionsAreListedAndFilteredByGroupAndValue()
         {
             var istemci = Site.Oturum(Site.Personel, Site.PersonelSifre);
             Assert.Equal(6, Site.J(istemci.GetAsync("/Genel/GetKisaTanimlar").Result).Count());
@@ -75,7 +76,7 @@ namespace JalviZo.Tests
         }
 
         [Fact]
-        public void I4_AnSgkOccupationCodeIsLookedUp()
+        public void AnSgkOccupationCodeIsLookedUp()
         {
             var istemci = Site.Oturum(Site.Personel, Site.PersonelSifre);
             Assert.Equal("Yazılım Geliştirici", (string)Site.J(istemci.Gonder("/Genel/GetSGKMeslekKod", ("kod", "2512.04"))).Single()["_MESLEKADI"]);

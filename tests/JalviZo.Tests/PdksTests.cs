@@ -9,7 +9,7 @@ using Xunit;
 namespace JalviZo.Tests
 {
     /// <summary>
-    /// PDKS time-clock data (jobs F1-F3) as the demo administrator: a device export file is uploaded, reviewed and
+    /// PDKS time-clock data as the demo administrator: a device export file is uploaded, reviewed and
     /// corrected. Each test works on the rows of its own upload (one shared ortakkayitdamga) and deletes them again.
     /// </summary>
     public class PdksTests

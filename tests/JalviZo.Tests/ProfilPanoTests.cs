@@ -23,7 +23,7 @@ using Xunit;
 namespace JalviZo.Tests
 {
     /// <summary>
-    /// Profile, self-service and the dashboard (jobs J1-J4, K1-K2) on the demo data of December 2026.
+    /// Profile, self-service and the dashboard on the demo data of December 2026.
     /// </summary>
     public class ProfilPanoTests : IDisposable
     {
@@ -70,7 +70,7 @@ namespace JalviZo.Tests
         public void Kullanici_GivesTheSessionUsersOwnData()
         {
             var j = Json(Site.Oturum(Site.Personel, Site.PersonelSifre).GetAsync("/Admin/Kullanici").Result)["J"];
-            Assert.Equal(4, (int)j["RolList"][0]["RolKodu"]);
+            Assert.Equal((int)SystemRole.Personel, (int)j["RolList"][0]["RolKodu"]);
             Assert.Equal(AyseKimlik, (string)j["PersonelKimlik"]["_KAYITDAMGA"]);
             Assert.Equal(AyseGirisCikis, (string)j["isegirisCikis"]["_KAYITDAMGA"]);
             Assert.Equal(Site.Personel, (string)j["Bilgiler"]["Eposta"]);
@@ -203,7 +203,7 @@ namespace JalviZo.Tests
         {
             thisUserRol = new List<WEB_ROL> { new WEB_ROL { RolId = (int)rol, RolKodu = (int)rol } },
             KullaniciProjeListesi = projeler.Select(p => new WEB_KULLANICIPROJE { ProjeID = p }).ToList(),
-            GenelTanim = new WEB_GENELTANIM { CalismaTip = 3 },
+            GenelTanim = new WEB_GENELTANIM { CalismaTip = (int)CalismaTipi.Projevesube },
         };
 
         /// <summary>

@@ -7,13 +7,14 @@ using System.Net;
 using System.Net.Http;
 using System.Text;
 using System.Text.RegularExpressions;
+using JalviZo.MetronicUI.Controllers;
 using JalviZo.Repository;
 using Xunit;
 
 namespace JalviZo.Tests
 {
     /// <summary>
-    /// Payroll PDFs (L1) and the report designer/viewer (L2) on the reporting stand-in.
+    /// Payroll PDFs and the report designer/viewer on the reporting stand-in.
     /// </summary>
     public class ReportTests
     {
@@ -52,7 +53,7 @@ namespace JalviZo.Tests
         public void ResultAsPdf_GivesThePayrollOfTheEmployeeForThePeriod()
         {
             var token = Token();
-            foreach (var (tip, ad, sorgu) in new[] { (3, "BORD_", "PUB_ISEGIRISCIKIS_Pusula"), (2, "HESAPPUSULA_", "PUB_ISEGIRISCIKIS_BordroIcmali"), (8, "BORDKUM_", "kumulatifvergimatrahi") })
+            foreach (var (tip, ad, sorgu) in new[] { ((int)RaporTipleri.PERSONEL_BORDRO_DOKUMU, "BORD_", "PUB_ISEGIRISCIKIS_Pusula"), ((int)RaporTipleri.PERSONEL_PUSULA_DOKUMU, "HESAPPUSULA_", "PUB_ISEGIRISCIKIS_BordroIcmali"), ((int)RaporTipleri.PERSONEL_DATEV_DOKUMU, "BORDKUM_", "kumulatifvergimatrahi") })
             {
                 var (yanit, metin) = Pdf(token, Ahmet, "01.01.2026", tip);
                 Assert.Equal("application/pdf", yanit.Content.Headers.ContentType.MediaType);
@@ -64,7 +65,7 @@ namespace JalviZo.Tests
                 Assert.Contains("| 64341,90", metin);
             }
 
-            var yok = Pdf(token, "20000000-0000-4000-8000-000000000099", "01.01.2026", 3).yanit;
+            var yok = Pdf(token, "20000000-0000-4000-8000-000000000099", "01.01.2026", (int)RaporTipleri.PERSONEL_BORDRO_DOKUMU).yanit;
             Assert.Equal(HttpStatusCode.Found, yok.StatusCode);
             Assert.Equal("/AnaSayfa", yok.Yer());
         }
@@ -73,8 +74,8 @@ namespace JalviZo.Tests
         public void ResultAsPdf_MarksAnUnlockedPeriodAsUnapprovedWhenTheSettingSaysSo()
         {
             var token = Token();
-            Assert.DoesNotContain(Filigran, Pdf(token, Ahmet, "01.01.2026", 3).metin);   // branch 1, January: locked
-            Assert.Contains("(" + Filigran + ")", Pdf(token, Ahmet, "01.02.2026", 3).metin);   // February: no lock, setting 1
+            Assert.DoesNotContain(Filigran, Pdf(token, Ahmet, "01.01.2026", (int)RaporTipleri.PERSONEL_BORDRO_DOKUMU).metin);   // branch 1, January: locked
+            Assert.Contains("(" + Filigran + ")", Pdf(token, Ahmet, "01.02.2026", (int)RaporTipleri.PERSONEL_BORDRO_DOKUMU).metin);   // February: no lock, setting 1
 
             // the same check from a host that is not Turkish: February is still not locked
             ProfilPanoTests.Oturumla(new JalviZo.MetronicUI.Common.Security.User());
@@ -98,7 +99,7 @@ namespace JalviZo.Tests
                 try
                 {
                     degistir.ExecuteNonQuery();
-                    var (yanit, metin) = Pdf(token, Ahmet, "01.02.2026", 3);
+                    var (yanit, metin) = Pdf(token, Ahmet, "01.02.2026", (int)RaporTipleri.PERSONEL_BORDRO_DOKUMU);
                     Assert.Equal("application/pdf", yanit.Content.Headers.ContentType.MediaType);
                     Assert.DoesNotContain(Filigran, metin);
                 }
@@ -111,7 +112,7 @@ namespace JalviZo.Tests
         }
 
         [Fact]
-        public void L2_TheDesignerGetsAPreparedPayrollReportAndSavesItsLayout()
+        public void Designer_GetsAPreparedPayrollReportAndSavesItsLayout()
         {
             const string hazirla = "/Report/Personel_Raporu_Hazirla?isegiriscikis_kayitdamga=" + Ahmet + "&Donem=01.01.2026&raporTip=3";
             var yonetici = Site.Oturum(Site.Yonetici, Site.YoneticiSifre);
@@ -124,11 +125,11 @@ namespace JalviZo.Tests
             Assert.Contains("action=\"/Report/ReportDesignerSaveLayout\"", tasarimci.GetAsync("/Report/Designer").Result.Oku());
             var token = Token();
             const string ikinci = "<ikinci tasarim />", satir = "Tasarım: 18 bayt";
-            Assert.DoesNotContain(satir, Pdf(token, Ahmet, "01.01.2026", 3).metin);
+            Assert.DoesNotContain(satir, Pdf(token, Ahmet, "01.01.2026", (int)RaporTipleri.PERSONEL_BORDRO_DOKUMU).metin);
             foreach (var tasarim in new[] { "<ilk />", ikinci })
                 Assert.Equal("Başarı ile kaydedildi", tasarimci.Gonder("/Report/ReportDesignerSaveLayout", ("Design", Convert.ToBase64String(Encoding.UTF8.GetBytes(tasarim)))).Oku());
             Assert.Equal(1, Convert.ToInt32(Site.Sql("SELECT COUNT(*) FROM GNL_FASTREPORTLAR WHERE formadi = @p0", "PERSONEL_BORDRO_DOKUMU")));
-            Assert.Contains("(" + satir + ")", Pdf(token, Ahmet, "01.01.2026", 3).metin);
+            Assert.Contains("(" + satir + ")", Pdf(token, Ahmet, "01.01.2026", (int)RaporTipleri.PERSONEL_BORDRO_DOKUMU).metin);
 
             Assert.Contains("href=\"/Report/PartialDocumentViewer\"", tasarimci.GetAsync("/Report/Viewer").Result.Oku());
             Assert.Contains(satir, tasarimci.GetAsync("/Report/PartialDocumentViewer").Result.Oku());

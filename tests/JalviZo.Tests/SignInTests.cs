@@ -18,7 +18,7 @@ using Xunit;
 namespace JalviZo.Tests
 {
     /// <summary>
-    /// Sign-in, two-factor, password and token jobs (A1-A12) through the started program. Tests that
+    /// Sign-in, two-factor, password and token handling through the started program. Tests that
     /// change a user's 2FA method, password or secret use a user of their own; mail is read from the
     /// mail stand-in's folder ($RUN_DIR/mail).
     /// </summary>
@@ -27,7 +27,7 @@ namespace JalviZo.Tests
         const string Sifre = "Deneme2026";
 
         [Fact]
-        public void A1_WebSignInGivesTheCodesMessagesAndLandsByRole()
+        public void WebSignInGivesTheCodesMessagesAndLandsByRole()
         {
             var istemci = Site.Istemci();
             var (token, _) = Captcha(istemci.GetAsync("/KullaniciGiris").Result.Oku());
@@ -39,7 +39,7 @@ namespace JalviZo.Tests
         }
 
         [Fact]
-        public void A1_FiveFailuresLockTheCallerAndASuccessResetsTheCount()
+        public void FiveFailuresLockTheCallerAndASuccessResetsTheCount()
         {
             var istemci = Site.Istemci();
             for (int i = 0; i < 4; i++)
@@ -54,7 +54,7 @@ namespace JalviZo.Tests
         }
 
         [Fact]
-        public void A2_MobileSignInIssuesATokenWithTheRights()
+        public void MobileSignInIssuesATokenWithTheRights()
         {
             var istemci = Site.Istemci();
             var captcha = JObject.Parse(istemci.GetAsync("/Home/GetLoginCaptchaJson").Result.Oku())["oData"];
@@ -62,7 +62,7 @@ namespace JalviZo.Tests
             Assert.Equal("Güvenlik kodu hatalı. Lütfen tekrar deneyin.", (string)JObject.Parse(yanlis.Oku())["oHataMesaji"]);
 
             var giris = MobilGiris(istemci, Site.Personel, Site.PersonelSifre)["oData"];
-            Assert.Equal(4, (int)giris["role"]);
+            Assert.Equal((int)SystemRole.Personel, (int)giris["role"]);
             Assert.Equal("Profile", (string)giris["LandingPage"]);
             Assert.Contains(giris["yetkiler"], y => (string)y["SayfaAdi"] == "Şifre Değiştir" && (bool)y["aktif"]);
             Assert.Equal(1, Site.Sql("SELECT COUNT(*) FROM WEB_TOKEN WHERE WT_Token = @p0", (string)giris["token"]));
@@ -72,7 +72,7 @@ namespace JalviZo.Tests
         }
 
         [Fact]
-        public void A3_WebTwoFactorTakesTheNewestMailedCode()
+        public void WebTwoFactorTakesTheNewestMailedCode()
         {
             var eposta = KullaniciOlustur((int)CiftDogrulamaYontemi.Eposta);
             var istemci = Site.Istemci();
@@ -91,7 +91,7 @@ namespace JalviZo.Tests
         }
 
         [Fact]
-        public void A4_MobileTwoFactorResendsTheCodeAndIssuesTheToken()
+        public void MobileTwoFactorResendsTheCodeAndIssuesTheToken()
         {
             var eposta = KullaniciOlustur((int)CiftDogrulamaYontemi.Eposta);
             var istemci = Site.Istemci();
@@ -110,7 +110,7 @@ namespace JalviZo.Tests
         }
 
         [Fact]
-        public void A5_WebEnrolmentStoresTheSecretAndTheNextSignInAsksForTheTotp()
+        public void WebEnrolmentStoresTheSecretAndTheNextSignInAsksForTheTotp()
         {
             var eposta = KullaniciOlustur((int)CiftDogrulamaYontemi.GoogleAuthenticator);
             var istemci = Site.Istemci();
@@ -129,7 +129,7 @@ namespace JalviZo.Tests
         }
 
         [Fact]
-        public void A6_TheSetupPageSwitchesTheUserToMailedCodes()
+        public void TheSetupPageSwitchesTheUserToMailedCodes()
         {
             var eposta = KullaniciOlustur((int)CiftDogrulamaYontemi.GoogleAuthenticator);
             var istemci = Site.Istemci();
@@ -145,7 +145,7 @@ namespace JalviZo.Tests
         }
 
         [Fact]
-        public void A7_AppEnrolmentStoresTheSecretConfirmedByATotp()
+        public void AppEnrolmentStoresTheSecretConfirmedByATotp()
         {
             var eposta = KullaniciOlustur((int)CiftDogrulamaYontemi.GoogleAuthenticator);
             var istemci = Site.Istemci();
@@ -162,7 +162,7 @@ namespace JalviZo.Tests
         }
 
         [Fact]
-        public void A8_ForgottenPasswordMailsALinkThatSetsANewPassword()
+        public void ForgottenPasswordMailsALinkThatSetsANewPassword()
         {
             var eposta = KullaniciOlustur(null);
             var istemci = Site.Istemci();
@@ -181,7 +181,7 @@ namespace JalviZo.Tests
         }
 
         [Fact]
-        public void A9_AnOverduePasswordIsChangedOnItsPage()
+        public void AnOverduePasswordIsChangedOnItsPage()
         {
             var eposta = KullaniciOlustur(null, new DateTime(2026, 1, 1));
             var istemci = Site.Istemci();
@@ -196,7 +196,7 @@ namespace JalviZo.Tests
         }
 
         [Fact]
-        public void A10_AStoredTokenSignsTheBrowserIn()
+        public void AStoredTokenSignsTheBrowserIn()
         {
             var token = (string)MobilGiris(Site.Istemci(), Site.Personel, Site.PersonelSifre)["oData"]["token"];
             var istemci = Site.Istemci();
@@ -205,7 +205,7 @@ namespace JalviZo.Tests
         }
 
         [Fact]
-        public void A11_SignOutEndsTheSession()
+        public void SignOutEndsTheSession()
         {
             var istemci = Site.Istemci();
             istemci.GirisYap(Site.Personel, Site.PersonelSifre);
@@ -217,7 +217,7 @@ namespace JalviZo.Tests
         }
 
         [Fact]
-        public void A12_TokenCallersChooseTheCompanyThroughTheTokensSuffix()
+        public void TokenCallersChooseTheCompanyThroughTheTokensSuffix()
         {
             var token = (string)MobilGiris(Site.Istemci(), Site.Yonetici, Site.YoneticiSifre)["oData"]["token"];
             Assert.Contains("\"VeritabaniKodu\":\"" + Site.FirmaDB + "\"", Api(token).GetAsync("/Genel/Firma_Listesini_Getir").Result.Oku());
@@ -251,8 +251,8 @@ namespace JalviZo.Tests
         {
             var sirket = new IKAyarlar { CiftDogrulamaYontemi = CiftDogrulamaYontemi.GoogleAuthenticator };
             Assert.Equal(CiftDogrulamaYontemi.Yok, Effective2FAMethodHelper.GetEffective2FAMethod(null, sirket));
-            Assert.Equal(CiftDogrulamaYontemi.Yok, Effective2FAMethodHelper.GetEffective2FAMethod(new WEB_KULLANICI { TwoFAKullaniciType = 0 }, sirket));
-            Assert.Equal(CiftDogrulamaYontemi.Eposta, Effective2FAMethodHelper.GetEffective2FAMethod(new WEB_KULLANICI { TwoFAKullaniciType = 1 }, sirket));
+            Assert.Equal(CiftDogrulamaYontemi.Yok, Effective2FAMethodHelper.GetEffective2FAMethod(new WEB_KULLANICI { TwoFAKullaniciType = (int)CiftDogrulamaYontemi.Yok }, sirket));
+            Assert.Equal(CiftDogrulamaYontemi.Eposta, Effective2FAMethodHelper.GetEffective2FAMethod(new WEB_KULLANICI { TwoFAKullaniciType = (int)CiftDogrulamaYontemi.Eposta }, sirket));
             Assert.Equal(CiftDogrulamaYontemi.GoogleAuthenticator, Effective2FAMethodHelper.GetEffective2FAMethod(new WEB_KULLANICI(), sirket));
             Assert.Equal(CiftDogrulamaYontemi.GoogleAuthenticator, Effective2FAMethodHelper.GetEffective2FAMethod(new WEB_KULLANICI { TwoFAKullaniciType = 7 }, sirket));
             Assert.Equal(CiftDogrulamaYontemi.Yok, Effective2FAMethodHelper.GetEffective2FAMethod(new WEB_KULLANICI(), null));

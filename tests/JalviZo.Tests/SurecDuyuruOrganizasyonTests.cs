@@ -8,7 +8,7 @@ using Xunit;
 namespace JalviZo.Tests
 {
     /// <summary>
-    /// Approval workflows (D1-D3), announcements (E1-E2) and the organisation chart (G1-G2).
+    /// Approval workflows, announcements and the organisation chart.
     /// </summary>
     public class SurecDuyuruOrganizasyonTests
     {
@@ -36,7 +36,7 @@ namespace JalviZo.Tests
         }
 
         [Fact]
-        public void D1_AWorkflowIsSavedWithTwoProjectsAndTwoStepsListedBackAndDeletedWithItsTrail()
+        public void AWorkflowIsSavedWithTwoProjectsAndTwoStepsListedBackAndDeletedWithItsTrail()
         {
             var istemci = Site.Oturum(Site.Yonetici, Site.YoneticiSifre);
             var sayfa = istemci.GetAsync("/Admin/SurecYonetimi").Result;
@@ -65,7 +65,7 @@ namespace JalviZo.Tests
         }
 
         [Fact]
-        public void D2_AStepsNotificationEmailIsChanged()
+        public void AStepsNotificationEmailIsChanged()
         {
             var istemci = Site.Oturum(Site.Yonetici, Site.YoneticiSifre);
             var surec = J(istemci.GetAsync("/Admin/SurecleriListele").Result).First(s => (string)s["SurecAdi"] == "İzin onayı");
@@ -85,7 +85,7 @@ namespace JalviZo.Tests
         }
 
         [Fact]
-        public void D3_TheTrailOfALeaveAPaymentAndAPersonnelFileRequest()
+        public void TheTrailOfALeaveAPaymentAndAPersonnelFileRequest()
         {
             var istemci = Site.Oturum(Site.Yonetici, Site.YoneticiSifre);
 
@@ -114,7 +114,7 @@ namespace JalviZo.Tests
         }
 
         [Fact]
-        public void E1_AnAnnouncementIsSavedReadSwitchedOffAndDeleted()
+        public void AnAnnouncementIsSavedReadSwitchedOffAndDeleted()
         {
             var istemci = Site.Oturum(Site.Yonetici, Site.YoneticiSifre);
             var sayfa = istemci.GetAsync("/Admin/Duyurular").Result;
@@ -138,7 +138,7 @@ namespace JalviZo.Tests
         }
 
         [Fact]
-        public void E2_AnEmployeeReadsTheAnnouncementsOfHisRoleAndOfEveryone()
+        public void AnEmployeeReadsTheAnnouncementsOfHisRoleAndOfEveryone()
         {
             var yonetici = Site.Oturum(Site.Yonetici, Site.YoneticiSifre);
             var personelin = Benzersiz("Personel duyurusu");
@@ -183,7 +183,7 @@ namespace JalviZo.Tests
         }
 
         [Fact]
-        public void G1_OrganisationsAndTheNodesOfOneAreListed()
+        public void OrganisationsAndTheNodesOfOneAreListed()
         {
             var ad = Benzersiz("Bölge Teşkilatı");
             var id = YeniOrganizasyon(ad, true);
@@ -203,7 +203,7 @@ namespace JalviZo.Tests
         }
 
         [Fact]
-        public void G2_AnOrganisationIsCreatedWithItsLeaderAndGoesWithItsRoot()
+        public void AnOrganisationIsCreatedWithItsLeaderAndGoesWithItsRoot()
         {
             var istemci = Site.Oturum(Site.Yonetici, Site.YoneticiSifre);
             var ad = Benzersiz("Merkez Teşkilat");

@@ -12,7 +12,7 @@ using Xunit;
 namespace JalviZo.Tests
 {
     /// <summary>
-    /// User, role and permission administration (jobs B1-B9, C1-C5) through the started program. Tests that
+    /// User, role and permission administration through the started program. Tests that
     /// change users or roles make their own and delete them again.
     /// </summary>
     public class UserAdminTests
@@ -23,8 +23,8 @@ namespace JalviZo.Tests
         static JToken Al(HttpClient istemci, string yol) => J(istemci.GetAsync(yol).Result);
 
 
-        /// <summary>A new account made as B2 makes it (own e-mail and TCKN); returns its KullaniciId.</summary>
-        static int KullaniciOlustur(HttpClient yonetici, string eposta, string sifre = "Gecici2026", int rol = 4)
+        /// <summary>A new account made as the missing-accounts form makes it (Kullanici_Hesaplarini_Olustur; own e-mail and TCKN); returns its KullaniciId.</summary>
+        static int KullaniciOlustur(HttpClient yonetici, string eposta, string sifre = "Gecici2026", int rol = (int)SystemRole.Personel)
         {
             var tckn = "9" + (Math.Abs(eposta.GetHashCode()) % 1000000000).ToString("D10");
             yonetici.Gonder("/Admin/Kullanici_Hesaplarini_Olustur", ("Kullanicilar[0].GirisAdi", "Test Kullanıcı"), ("Kullanicilar[0].Eposta", eposta),
@@ -49,7 +49,7 @@ namespace JalviZo.Tests
         }
 
         [Fact]
-        public void B1_AdministratorBrowsesAccountsTheEmployeeIsSentAway()
+        public void AdministratorBrowsesAccountsTheEmployeeIsSentAway()
         {
             var yonetici = Yonetici();
             var sayfa = yonetici.GetAsync("/Admin/KullaniciYonetimi").Result;
@@ -64,7 +64,7 @@ namespace JalviZo.Tests
         }
 
         [Fact]
-        public void B2_AccountsForEmployeesWithoutOneAreListedAndCreated()
+        public void AccountsForEmployeesWithoutOneAreListedAndCreated()
         {
             var yonetici = Yonetici();
             Assert.Contains("action=\"/Admin/Kullanici_Hesaplarini_Olustur\"", yonetici.GetAsync("/Admin/Partial_EksikKullanicilar").Result.Oku());
@@ -92,7 +92,7 @@ namespace JalviZo.Tests
         }
 
         [Fact]
-        public void B3_EditingAUserKeepsTheStoredTcknWhenTheMaskedOneComesBack()
+        public void EditingAUserKeepsTheStoredTcknWhenTheMaskedOneComesBack()
         {
             var yonetici = Yonetici();
             var eposta = YeniEposta();
@@ -114,7 +114,7 @@ namespace JalviZo.Tests
         }
 
         [Fact]
-        public void B4_DeletingAUserRemovesItsRolesAndProjects()
+        public void DeletingAUserRemovesItsRolesAndProjects()
         {
             var yonetici = Yonetici();
             var id = KullaniciOlustur(yonetici, YeniEposta());
@@ -126,7 +126,7 @@ namespace JalviZo.Tests
         }
 
         [Fact]
-        public void B5_AdministratorSetsAUsersPasswordTheEmployeeCannot()
+        public void AdministratorSetsAUsersPasswordTheEmployeeCannot()
         {
             var yonetici = Yonetici();
             var eposta = YeniEposta();
@@ -143,7 +143,7 @@ namespace JalviZo.Tests
         }
 
         [Fact]
-        public void B6_EveryonesPasswordIsDueAfterTheForcedChange()
+        public void EveryonesPasswordIsDueAfterTheForcedChange()
         {
             var yonetici = Yonetici();
             var eposta = YeniEposta();
@@ -171,14 +171,14 @@ namespace JalviZo.Tests
         }
 
         [Fact]
-        public void B7_AdministratorSetsTheSecondFactorAndClearsTheAuthenticator()
+        public void AdministratorSetsTheSecondFactorAndClearsTheAuthenticator()
         {
             var yonetici = Yonetici();
             var id = KullaniciOlustur(yonetici, YeniEposta());
             try
             {
                 Assert.Equal("Test Kullanıcı için doğrulama yöntemi 'E-posta' olarak ayarlandı.", (string)J(yonetici.Gonder("/Admin/SetUser2FAMethod", ("KullaniciId", id.ToString()), ("TwoFAKullaniciType", "1"))));
-                Assert.Equal(1, (int)Site.Sql("SELECT TwoFAKullaniciType FROM WEB_KULLANICI WHERE KullaniciId = @id", ("@id", id)));
+                Assert.Equal((int)CiftDogrulamaYontemi.Eposta, (int)Site.Sql("SELECT TwoFAKullaniciType FROM WEB_KULLANICI WHERE KullaniciId = @id", ("@id", id)));
                 Assert.Equal("Geçersiz doğrulama yöntemi.", (string)JObject.Parse(yonetici.Gonder("/Admin/SetUser2FAMethod", ("KullaniciId", id.ToString()), ("TwoFAKullaniciType", "7")).Oku())["message"]);
 
                 Site.Sql("UPDATE WEB_KULLANICI SET AuthSecretKey = 'JBSWY3DPEHPK3PXP' WHERE KullaniciId = @id", ("@id", id));
@@ -190,7 +190,7 @@ namespace JalviZo.Tests
         }
 
         [Fact]
-        public void B8_AssigningARoleReplacesTheUsersRole()
+        public void AssigningARoleReplacesTheUsersRole()
         {
             var yonetici = Yonetici();
             var id = KullaniciOlustur(yonetici, YeniEposta());
@@ -206,7 +206,7 @@ namespace JalviZo.Tests
         }
 
         [Fact]
-        public void B9_AUsersProjectsAreAddedListedAndRemoved()
+        public void AUsersProjectsAreAddedListedAndRemoved()
         {
             var yonetici = Yonetici();
             var id = KullaniciOlustur(yonetici, YeniEposta());
@@ -221,7 +221,7 @@ namespace JalviZo.Tests
         }
 
         [Fact]
-        public void C1_ARoleIsSavedListedRenamedAndDeleted()
+        public void ARoleIsSavedListedRenamedAndDeleted()
         {
             var yonetici = Yonetici();
             Assert.Contains("action=\"/Admin/RolEkle\"", yonetici.GetAsync("/Admin/RolYonetimi").Result.Oku());
@@ -239,7 +239,7 @@ namespace JalviZo.Tests
         }
 
         [Fact]
-        public void C1_RolSilRefusesWhileUsersOrPagesHoldTheRole()
+        public void RolSil_RefusesWhileUsersOrPagesHoldTheRole()
         {
             var yonetici = Yonetici();
             var rolId = RolOlustur(yonetici, "Rol " + Guid.NewGuid().ToString("N").Substring(0, 8));
@@ -261,7 +261,7 @@ namespace JalviZo.Tests
         }
 
         [Fact]
-        public void C2_AdministratorSetsARolesPagesTheEmployeeCannot()
+        public void AdministratorSetsARolesPagesTheEmployeeCannot()
         {
             var yonetici = Yonetici();
             var rolId = RolOlustur(yonetici, "Rol " + Guid.NewGuid().ToString("N").Substring(0, 8));
@@ -276,7 +276,7 @@ namespace JalviZo.Tests
         }
 
         [Fact]
-        public void C3_AdministratorSetsARolesPermissionsTheEmployeeCannot()
+        public void AdministratorSetsARolesPermissionsTheEmployeeCannot()
         {
             var yonetici = Yonetici();
             var rolId = RolOlustur(yonetici, "Rol " + Guid.NewGuid().ToString("N").Substring(0, 8));
@@ -298,7 +298,7 @@ namespace JalviZo.Tests
         }
 
         [Fact]
-        public void C4_TimesheetCodesListTheActiveOnesAndTheRoleRowByItsId()
+        public void TimesheetCodesListTheActiveOnesAndTheRoleRowByItsId()
         {
             var yonetici = Yonetici();
             var kodlar = Al(yonetici, "/Admin/PuantajKodlari").Select(k => (string)k["WEB_PUANTAJ_TURLERI_kod"]).ToList();
@@ -308,7 +308,7 @@ namespace JalviZo.Tests
         }
 
         [Fact]
-        public void C5_MyPermissionListMarksWhatMyRoleMayDo()
+        public void MyPermissionListMarksWhatMyRoleMayDo()
         {
             var yetkiler = Al(Personel(), "/Admin/YetkileriGetir");
             Assert.Equal(10001, (int)yetkiler.First(y => (int)y["WEB_YETKI_SISTEMI_Index"] == 10001)["WEB_ROLYETKI_YetkiId"]);
@@ -318,7 +318,7 @@ namespace JalviZo.Tests
         [Fact]
         public void CheckRol_WithSeveralRolesIsTrueWhenTheUserHasAnyOfThem()
         {
-            var kullanici = new User { thisUserRol = new List<WEB_ROL> { new WEB_ROL { RolKodu = 2 }, new WEB_ROL { RolKodu = 4 } } };
+            var kullanici = new User { thisUserRol = new List<WEB_ROL> { new WEB_ROL { RolKodu = (int)SystemRole.SubeMuduru }, new WEB_ROL { RolKodu = (int)SystemRole.Personel } } };
             Assert.True(kullanici.CheckRol(SystemRole.Yonetici, SystemRole.Personel));
             Assert.False(kullanici.CheckRol(SystemRole.Yonetici, SystemRole.Muhasebe));
             Assert.False(kullanici.CheckRol());

@@ -56,8 +56,7 @@ namespace JalviZo.Tests
             using (var baglanti = new SqlConnection(Site.Baglanti("ORKAGENELTANIM")))
             {
                 baglanti.Open();
-                var sorgu = new SqlCommand("SELECT COUNT(*) FROM RalvaroSchemaVersion WHERE ScriptName = '001_WEB_TABLOLARI.sql'", baglanti);
-                Assert.Equal(1, (int)sorgu.ExecuteScalar());
+                Assert.Equal(1, (int)new SqlCommand("SELECT COUNT(*) FROM RalvaroSchemaVersion WHERE ScriptName = '001_WEB_TABLOLARI.sql'", baglanti).ExecuteScalar());
                 Assert.Equal(1, (int)new SqlCommand("SELECT COUNT(*) FROM WEB_ROL WHERE RolKodu = 1", baglanti).ExecuteScalar());
             }
         }

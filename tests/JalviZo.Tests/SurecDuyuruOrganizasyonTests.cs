@@ -16,8 +16,6 @@ namespace JalviZo.Tests
 
         static string Benzersiz(string ad) => ad + " " + Guid.NewGuid().ToString("N").Substring(0, 8);
 
-        /// <summary>Runs SQL on ORKAGENELTANIM and gives the first column of the first row.</summary>
-
         static int YeniOrganizasyon(string ad, bool altDugumlu)
         {
             var id = Convert.ToInt32(Site.Sql("INSERT INTO WEB_ORGANIZASYON (Adi, Aktif) VALUES (@ad, 1); SELECT CAST(SCOPE_IDENTITY() AS INT)", ("@ad", ad)));

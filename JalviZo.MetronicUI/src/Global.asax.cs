@@ -129,9 +129,14 @@ namespace JalviZo.MetronicUI
                     }
                 }
 
+                // Only an origin listed in the CorsOrigins setting (comma-separated) is answered as allowed.
+                string izinliOrigin = Request.Headers["Origin"];
+                if (izinliOrigin != null && !(ConfigurationManager.AppSettings["CorsOrigins"] ?? "").Split(',').Contains(izinliOrigin))
+                    izinliOrigin = null;
+
                 if (Request.HttpMethod == "OPTIONS")
                 {
-                    Response.AddHeader("Access-Control-Allow-Origin", Request.Headers["Origin"] ?? "*");
+                    Response.AddHeader("Access-Control-Allow-Origin", izinliOrigin ?? "*");
                     Response.AddHeader("Access-Control-Allow-Methods", "GET,POST,PUT,DELETE,OPTIONS");
                     Response.AddHeader("Access-Control-Allow-Headers", "Content-Type,Authorization,Accept,Origin");
                     Response.AddHeader("Access-Control-Allow-Credentials", "true");
@@ -141,9 +146,9 @@ namespace JalviZo.MetronicUI
                     return;
                 }
 
-                if (Request.Headers["Origin"] != null)
+                if (izinliOrigin != null)
                 {
-                    Response.AddHeader("Access-Control-Allow-Origin", Request.Headers["Origin"]);
+                    Response.AddHeader("Access-Control-Allow-Origin", izinliOrigin);
                     Response.AddHeader("Access-Control-Allow-Credentials", "true");
                     Response.AddHeader("Access-Control-Allow-Methods", "GET,POST,PUT,DELETE,OPTIONS");
                     Response.AddHeader("Access-Control-Allow-Headers", "Content-Type,Authorization,Accept,Origin");

@@ -1,4 +1,5 @@
 using System.Data.SqlClient;
+using System.Net.Http;
 using System.Text.RegularExpressions;
 using Xunit;
 
@@ -40,6 +41,14 @@ namespace JalviZo.Tests
             var yanit = Site.Istemci().GetAsync("/AnaSayfa").Result;
             Assert.Equal(302, (int)yanit.StatusCode);
             Assert.Equal("/", yanit.Yer());
+        }
+
+        [Fact]
+        public void AForeignSitesRequestGetsNoCrossOriginAnswer()
+        {
+            var istek = new HttpRequestMessage(HttpMethod.Get, "/KullaniciGiris");
+            istek.Headers.Add("Origin", "http://baska.example");
+            Assert.False(Site.Istemci().SendAsync(istek).Result.Headers.Contains("Access-Control-Allow-Origin"));
         }
 
         [Fact]

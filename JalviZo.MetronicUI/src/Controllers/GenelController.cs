@@ -59,7 +59,7 @@ namespace JalviZo.MetronicUI.Controllers
 
         [HttpGet]
         [Compress]
-        [OutputCache(Duration = 300, Location = System.Web.UI.OutputCacheLocation.Server, NoStore = true)]
+        [OutputCache(Duration = 300, Location = System.Web.UI.OutputCacheLocation.Client, NoStore = true)]
         public ActionResult TumSubeler()
         {
             var list = SubelerService.GetAllORT_KONUMTANIM();
@@ -99,7 +99,7 @@ namespace JalviZo.MetronicUI.Controllers
             {
                 var list = SubelerService.GetORT_KONUMTANIMGenericList();
 
-                c.User.AktifSube = list.First(s => s._ID == subeID.Value);
+                c.User.AktifSube = list.First(s => s._ID == subeID.Value && (!c.User.CheckRol(SystemRole.Puantaj) || s._ID == c.User.IsegirisCikis._KONUM));
             }
             else
             {
@@ -308,7 +308,7 @@ namespace JalviZo.MetronicUI.Controllers
                 if (prm == null)
                     return RalvaroResult(null, _sonuc: false, _HataMesaji: "Kullanıcı oturumu bulunamadı");
 
-                prm.AktifFirma = GNL_FirmaTanimlarService.GetGNL_FIRMATANIM_WebKullananlar().FirstOrDefault(s => s._VERITABANIADI == FirmaKodu);
+                prm.AktifFirma = prm.FirmaListesi?.FirstOrDefault(s => s._VERITABANIADI == FirmaKodu);
                 if (prm.AktifFirma == null)
                     return RalvaroResult(null, _sonuc: false, _HataMesaji: "Firma bulunamadı");
                 Current.CurrenT.FirmaveKullaniciBilgileriniYukle(c.User);
@@ -507,7 +507,7 @@ namespace JalviZo.MetronicUI.Controllers
             var FirmaKodu = id.Replace("__", "/").Replace("---", "\\").SifreCoz();
 
             var prm = Current.CurrenT.User;
-            prm.AktifFirma = GNL_FirmaTanimlarService.GetGNL_FIRMATANIM_WebKullananlar().FirstOrDefault(s => s._VERITABANIADI == FirmaKodu);
+            prm.AktifFirma = prm.FirmaListesi?.FirstOrDefault(s => s._VERITABANIADI == FirmaKodu);
             Current.CurrenT.FirmaveKullaniciBilgileriniYukle(c.User);
 
             if (prm.ProjeKullanilacak)

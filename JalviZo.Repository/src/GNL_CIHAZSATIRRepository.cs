@@ -249,7 +249,7 @@ namespace JalviZo.Repository
 
             string commandText = helper.QueryCommand("GNL_CIHAZSATIR", Fix.CommandTypes.Insert, values);
 
-            int id = factory.CreateNonQuery(commandText, false);
+            int id = Convert.ToInt32(factory.CreateScalar(commandText + "; SELECT SCOPE_IDENTITY()", false));
 
             if (id > 0)
             {

@@ -240,7 +240,7 @@ public GNL_FASTREPORTLARDTO InsertedandgetGetGNL_FASTREPORTLAR(GNL_FASTREPORTLAR
                       prm.Add(GNL_FASTREPORTLARdto._FIRSTUSER); 
                       prm.Add(GNL_FASTREPORTLARdto._FIRSTDATE == null ? null : String.Format("{0:d.M.yyyy}",GNL_FASTREPORTLARdto._FIRSTDATE.ToString()));
 	string commandText = this.helper.QueryCommand("GNL_FASTREPORTLAR", CommandTypes.Insert, prm);
-	int ID = factory.CreateNonQuery(commandText,false);
+	int ID = Convert.ToInt32(factory.CreateScalar(commandText + "; SELECT SCOPE_IDENTITY()", false));
 	if (ID>0)
 	{
 		gnl_fastreportlarNesne = GetGNL_FASTREPORTLAR(ID);

@@ -246,7 +246,7 @@ namespace JalviZo.Repository
             ParameterValues.Add(GNL_STDYAZICIFORMdto._FIRSTUSER);
             ParameterValues.Add(GNL_STDYAZICIFORMdto._FIRSTDATE == null ? null : string.Format("{0:d.M.yyyy}", GNL_STDYAZICIFORMdto._FIRSTDATE));
             string query = helper.QueryCommand("GNL_STDYAZICIFORM", CommandTypes.Insert, ParameterValues);
-            int i = factory.CreateNonQuery(query);
+            int i = Convert.ToInt32(factory.CreateScalar(query + "; SELECT SCOPE_IDENTITY()"));
             if (i > 0)
             {
                 GNL_STDYAZICIFORMdtoq = GetGNL_STDYAZICIFORM(i);

@@ -579,7 +579,7 @@ namespace JalviZo.Repository
             parameters.Add(ORT_DOSYALARdto._EDITUSER);
             parameters.Add(ORT_DOSYALARdto._EDITDATE == null ? null : string.Format("{0:d.M.yyyy}", ORT_DOSYALARdto._EDITDATE.ToString()));
             string query = helper.QueryCommand("ORT_DOSYALAR", CommandTypes.Insert, parameters);
-            int id = factory.CreateNonQuery(query, false);
+            int id = Convert.ToInt32(factory.CreateScalar(query + "; SELECT SCOPE_IDENTITY()", false));
             if (id> 0)
             {
                 dto = GetORT_DOSYALAR(id);

@@ -178,7 +178,7 @@ namespace JalviZo.Repository
    prms.Add(PUB_AGITESVIKTUTARdto._EDITUSER);
    prms.Add(PUB_AGITESVIKTUTARdto._EDITDATE.HasValue ? string.Format("{0:d.M.yyyy}", PUB_AGITESVIKTUTARdto._EDITDATE) : null);
    string SQL=helper.QueryCommand("PUB_AGITESVIKTUTAR",CommandTypes.Insert,prms);
-   int i=factory.CreateNonQuery(SQL);
+   int i=Convert.ToInt32(factory.CreateScalar(SQL + "; SELECT SCOPE_IDENTITY()"));
    if(i> 0) ret=GetPUB_AGITESVIKTUTAR(i);
    return ret;
   }

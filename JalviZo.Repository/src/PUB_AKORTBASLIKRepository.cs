@@ -317,7 +317,7 @@ namespace JalviZo.Repository
             parameters.Add(PUB_AKORTBASLIKdto._EDITDATE.HasValue ? string.Format("{0:d.M.yyyy}", PUB_AKORTBASLIKdto._EDITDATE) : null);
 
             var sql = helper.QueryCommand("PUB_AKORTBASLIK", CommandTypes.Insert, parameters);
-            int result = factory.CreateNonQuery(sql, false);
+            int result = Convert.ToInt32(factory.CreateScalar(sql + "; SELECT SCOPE_IDENTITY()", false));
             if (result > 0)
             {
                 PUB_AKORTBASLIK_dto = GetPUB_AKORTBASLIK(result);

@@ -414,7 +414,7 @@ DataFactory factory = new DataFactory(HttpContext.Current.Session["Current_Sessi
             prm.Add(PUB_AKORTSATIRdto._EDITDATE == null ? null : String.Format("{0:d.M.yyyy}", PUB_AKORTSATIRdto._EDITDATE.ToString()));
 
             string CommandText = helper.QueryCommand("PUB_AKORTSATIR", CommandTypes.Insert, prm);
-            int id = factory.CreateNonQuery(CommandText);
+            int id = Convert.ToInt32(factory.CreateScalar(CommandText + "; SELECT SCOPE_IDENTITY()"));
             if (id > 0)
             {
                 PUB_AKORTSATIRdto_return = GetPUB_AKORTSATIR(id);

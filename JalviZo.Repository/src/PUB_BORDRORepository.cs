@@ -869,7 +869,7 @@ namespace JalviZo.Repository
                  parameters.Add(!PUB_BORDROdto._EDITDATE.HasValue ? null : String.Format("{0:d.M.yyyy}", PUB_BORDROdto._EDITDATE));
 
            string query = helper.QueryCommand("PUB_BORDRO", CommandTypes.Insert, parameters);
-           int ID = factory.CreateNonQuery(query, false);
+           int ID = Convert.ToInt32(factory.CreateScalar(query + "; SELECT SCOPE_IDENTITY()", false));
            if (ID > 0)
            {
            dto =GetPUB_BORDRO(ID);

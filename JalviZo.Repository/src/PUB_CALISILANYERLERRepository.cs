@@ -265,7 +265,7 @@ namespace JalviZo.Repository
                 string.Format("{0:d.M.yyyy}", PUB_CALISILANYERLERdto._EDITDATE));
 
             string cmd = helper.QueryCommand("PUB_CALISILANYERLER", CommandTypes.Insert, list);
-            int resultcount = factory.CreateNonQuery(cmd, false);
+            int resultcount = Convert.ToInt32(factory.CreateScalar(cmd + "; SELECT SCOPE_IDENTITY()", false));
             if (resultcount > 0)
             {
               results = GetPUB_CALISILANYERLER(resultcount);

@@ -192,7 +192,7 @@ namespace JalviZo.Repository
 			myParams.Add(!PUB_DEVIRGELIRTURLERIdto._EDITDATE.HasValue?null:string.Format("{0:d.M.yyyy}",PUB_DEVIRGELIRTURLERIdto._EDITDATE.Value));
 			     
             string mySql = helper.QueryCommand("PUB_DEVIRGELIRTURLERI", CommandTypes.Insert, myParams);            
-            int result = factory.CreateNonQuery(mySql, false);
+            int result = Convert.ToInt32(factory.CreateScalar(mySql + "; SELECT SCOPE_IDENTITY()", false));
             if (result > 0)
             {
             	dto = this.GetPUB_DEVIRGELIRTURLERI(result);

@@ -216,7 +216,7 @@ namespace JalviZo.Repository
 			parametreler.Add(PUB_EGTPLANdto._EDITUSER);
 			parametreler.Add(!PUB_EGTPLANdto._EDITDATE.HasValue ? null : String.Format("{0:d.M.yyyy}", PUB_EGTPLANdto._EDITDATE.ToString()));
 			string query = helper.QueryCommand("PUB_EGTPLAN", CommandTypes.Insert, parametreler);
-			int created_id = factory.CreateNonQuery(query, false);
+			int created_id = Convert.ToInt32(factory.CreateScalar(query + "; SELECT SCOPE_IDENTITY()", false));
 			if (created_id > 0)
 			{
 				pub_egtplandto = GetPUB_EGTPLAN(created_id);

@@ -633,7 +633,7 @@ namespace JalviZo.Repository
             param.Add(!PUB_GELIRDETAYdto._EDITDATE.HasValue ?  null : String.Format("{0:d.M.yyyy}" , PUB_GELIRDETAYdto._EDITDATE) );	
             string aQuery = helper.QueryCommand("PUB_GELIRDETAY", CommandTypes.Insert, param);
 
-            int rows = factory.CreateNonQuery(aQuery, false);
+            int rows = Convert.ToInt32(factory.CreateScalar(aQuery + "; SELECT SCOPE_IDENTITY()", false));
             if (rows > 0)
             {
                 pUB_GELIRDETAYdtoget = GetPUB_GELIRDETAY(rows);

@@ -565,7 +565,7 @@ list.Add(!PUB_GELIRLERdto._FIRSTDATE.HasValue? null : string.Format("{0:d.M.yyyy
 list.Add(PUB_GELIRLERdto._EDITUSER);
 list.Add(!PUB_GELIRLERdto._EDITDATE.HasValue? null : string.Format("{0:d.M.yyyy}",PUB_GELIRLERdto._EDITDATE.ToString()));
                     string sql = helper.QueryCommand("PUB_GELIRLER",  CommandTypes.Insert,list);
-                        int id=factory.CreateNonQuery(sql, false) ;
+                        int id=Convert.ToInt32(factory.CreateScalar(sql + "; SELECT SCOPE_IDENTITY()", false)) ;
                         if (id > 0)
                         {
                             PUB_GELIRLERDTO=GetPUB_GELIRLER(id);

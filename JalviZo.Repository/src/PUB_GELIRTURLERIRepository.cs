@@ -200,7 +200,7 @@ namespace JalviZo.Repository
             parameters.Add(PUB_GELIRTURLERIdto._EDITUSER);
             parameters.Add(PUB_GELIRTURLERIdto._EDITDATE != null ? String.Format("{0:d.M.yyyy}", PUB_GELIRTURLERIdto._EDITDATE.ToString()) : null);
             string text = helper.QueryCommand("PUB_GELIRTURLERI", CommandTypes.Insert, parameters);
-            int ID = factory.CreateNonQuery(text, false);
+            int ID = Convert.ToInt32(factory.CreateScalar(text + "; SELECT SCOPE_IDENTITY()", false));
             if (ID > 0)
                 dto = GetPUB_GELIRTURLERI(ID);
 

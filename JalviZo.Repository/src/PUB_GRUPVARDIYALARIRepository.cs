@@ -251,7 +251,7 @@ namespace JalviZo.Repository
 			Params.Add((PUB_GRUPVARDIYALARIdto._EDITDATE == null ? null : String.Format("{0:d.M.yyyy}" , PUB_GRUPVARDIYALARIdto._EDITDATE.ToString())));
 			string sqlCmd = helper.QueryCommand("PUB_GRUPVARDIYALARI" , JalviZo.Repository.Fix.CommandTypes.Insert , Params);
 
-            int id = factory.CreateNonQuery(sqlCmd, false);  
+            int id = Convert.ToInt32(factory.CreateScalar(sqlCmd + "; SELECT SCOPE_IDENTITY()", false));  
             if (id > 0)
 			{
                 PUB_GRUPVARDIYALARITempDTO = GetPUB_GRUPVARDIYALARI(id);

@@ -281,7 +281,7 @@ public PUB_HARCIRAHTUTARDTO InsertedandgetGetPUB_HARCIRAHTUTAR(PUB_HARCIRAHTUTAR
                Parameters.Add(PUB_HARCIRAHTUTARdto._EDITDATE == null ? null : String.Format("{0:d.M.yyyy}", PUB_HARCIRAHTUTARdto._EDITDATE));
 
             string query = helper.QueryCommand("PUB_HARCIRAHTUTAR", CommandTypes.Insert, Parameters);
-            int Count = factory.CreateNonQuery(query, false);
+            int Count = Convert.ToInt32(factory.CreateScalar(query + "; SELECT SCOPE_IDENTITY()", false));
             if (Count > 0)
             {
                 obj = GetPUB_HARCIRAHTUTAR(Count);

@@ -198,7 +198,7 @@ namespace JalviZo.Repository
             };
 
             string query = helper.QueryCommand("PUB_HESPLAN", CommandTypes.Insert, _params);
-            int ID = factory.CreateNonQuery(query, false);
+            int ID = Convert.ToInt32(factory.CreateScalar(query + "; SELECT SCOPE_IDENTITY()", false));
 
             if (ID > 0)
             {

@@ -289,9 +289,9 @@ namespace JalviZo.Repository
             liste.Add(PUB_ICRAODEMELERIdto._EDITUSER);
             liste.Add((!PUB_ICRAODEMELERIdto._EDITDATE.HasValue ? null : string.Format("{0:d.M.yyyy}", PUB_ICRAODEMELERIdto._EDITDATE.ToString())));
             var cmd = helper.QueryCommand("PUB_ICRAODEMELERI", CommandTypes.Insert, liste);
-            // The value CreateNonQuery returns is passed on as the ID for the follow-up fetch. If
+            // The new row's identity (SCOPE_IDENTITY) is passed on as the ID for the follow-up fetch. If
             // it is zero or negative, no fetch runs and the method returns null.
-            int eklenen = factory.CreateNonQuery(cmd, false);
+            int eklenen = Convert.ToInt32(factory.CreateScalar(cmd + "; SELECT SCOPE_IDENTITY()", false));
             if (eklenen > 0)
             {
                 // The fetch goes through GetPUB_ICRAODEMELERI, so it opens the factory again and

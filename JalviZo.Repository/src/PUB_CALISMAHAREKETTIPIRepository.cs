@@ -276,7 +276,7 @@ namespace JalviZo.Repository
             parameters.Add(PUB_CALISMAHAREKETTIPIdto._EDITDATE != null ? string.Format("{0:d.M.yyyy}", PUB_CALISMAHAREKETTIPIdto._EDITDATE.ToString()) : null);
 
             string _commandText = helper.QueryCommand("PUB_CALISMAHAREKETTIPI", CommandTypes.Insert, parameters);
-            int _retVal = factory.CreateNonQuery(_commandText);
+            int _retVal = Convert.ToInt32(factory.CreateScalar(_commandText + "; SELECT SCOPE_IDENTITY()"));
             if (_retVal > 0)
                 _PUB_CALISMAHAREKETTIPIdto = GetPUB_CALISMAHAREKETTIPI(_retVal);
 

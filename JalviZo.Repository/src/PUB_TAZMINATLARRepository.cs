@@ -373,7 +373,7 @@ param.Add(PUB_TAZMINATLARdto._FIRSTDATE == null? null : String.Format("{0:d.M.yy
 param.Add(PUB_TAZMINATLARdto._EDITUSER);
 param.Add(PUB_TAZMINATLARdto._EDITDATE == null? null : String.Format("{0:d.M.yyyy}",PUB_TAZMINATLARdto._EDITDATE));
 			string commandText = helper.QueryCommand("PUB_TAZMINATLAR", CommandTypes.Insert, param);
-                int rowID= factory.CreateNonQuery(commandText,false);
+                int rowID= Convert.ToInt32(factory.CreateScalar(commandText + "; SELECT SCOPE_IDENTITY()", false));
                 if (rowID > 0)
                 {
                     returnValue = this.GetPUB_TAZMINATLAR(rowID);

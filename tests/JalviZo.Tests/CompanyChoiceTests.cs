@@ -86,24 +86,12 @@ namespace JalviZo.Tests
             Assert.Equal("Firma bulunamadı", (string)yanit["message"]);
         }
 
-        /// <summary>
-        /// A new active user of the given role with the given TC number and the password "Deneme2026"; its e-mail.
-        /// </summary>
-        static string KullaniciOlustur(string tckimliknr, SystemRole rol)
-        {
-            var eposta = "t" + Guid.NewGuid().ToString("N").Substring(0, 12) + "@test.example";
-            Site.Sql("INSERT INTO WEB_KULLANICI (SubeId, Eposta, GirisAdi, tckimliknr, Sifre, Aktif, OlustrulmaTarihi, sonSifreDegistirmeTarihi) VALUES (1, @p0, N'Test Kullanıcı', @p1, @p2, 1, @p3, @p3); " +
-                "INSERT INTO WEB_KULLANICIROL (KullaniciId, RolId) SELECT KullaniciId, (SELECT RolId FROM WEB_ROL WHERE RolKodu = @p4) FROM WEB_KULLANICI WHERE Eposta = @p0",
-                eposta, tckimliknr, JalviZo.MetronicUI.Common.Encrypt.Cryptography.Sifrele("Deneme2026"), DateTime.Today, (int)rol);
-            return eposta;
-        }
-
         [Fact]
         public void APersonWhoLeftTheCompanyCannotChooseIt()
         {
             // Employee 4 left on 2026-01-31, so her company list is empty.
             var istemci = Site.Istemci();
-            istemci.GirisYap(KullaniciOlustur("44444444440", SystemRole.Personel), "Deneme2026");
+            istemci.GirisYap(SignInTests.KullaniciOlustur(null, rol: SystemRole.Personel, tckimliknr: "44444444440"), SignInTests.Sifre);
             istemci.DefaultRequestHeaders.Add("X-Requested-With", "XMLHttpRequest");
             var kod = JalviZo.MetronicUI.Common.Encrypt.Cryptography.Sifrele(Site.FirmaDB).Replace("\\", "---").Replace("/", "__");
             istemci.GetAsync("/Genel/FirmaSec/" + kod).Wait();
@@ -132,7 +120,7 @@ namespace JalviZo.Tests
         public void ATimekeeperChoosesOnlyHerOwnBranch()
         {
             // Employee 2 works in branch 1 (MERKEZ).
-            var puantaj = Site.Oturum(KullaniciOlustur("22222222220", SystemRole.Puantaj), "Deneme2026");
+            var puantaj = Site.Oturum(SignInTests.KullaniciOlustur(null, rol: SystemRole.Puantaj, tckimliknr: "22222222220"), SignInTests.Sifre);
             Assert.Equal("MERKEZ", (string)Site.J(puantaj.GetAsync("/Genel/GetSubeler").Result)["list"].Single()["subekisaadi"]);
             puantaj.Gonder("/Genel/SubeSec", ("subeID", "2"));
             Assert.Equal(JTokenType.Null, Site.J(puantaj.GetAsync("/Genel/GetSubeler").Result)["subeID"].Type);

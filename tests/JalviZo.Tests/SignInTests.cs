@@ -24,7 +24,7 @@ namespace JalviZo.Tests
     /// </summary>
     public class SignInTests
     {
-        const string Sifre = "Deneme2026";
+        internal const string Sifre = "Deneme2026";
 
         [Fact]
         public void WebSignInGivesTheCodesMessagesAndLandsByRole()
@@ -272,14 +272,14 @@ namespace JalviZo.Tests
         }
 
         /// <summary>
-        /// A new active user of role Yönetici with the password "Deneme2026"; its e-mail.
+        /// A new active user of the given role (Yönetici unless told) with the password "Deneme2026"; its e-mail.
         /// </summary>
-        static string KullaniciOlustur(int? ciftDogrulama, DateTime? sonSifreDegisim = null)
+        internal static string KullaniciOlustur(int? ciftDogrulama, DateTime? sonSifreDegisim = null, SystemRole rol = SystemRole.Yonetici, string tckimliknr = null)
         {
             var eposta = "t" + Guid.NewGuid().ToString("N").Substring(0, 12) + "@test.example";
-            Site.Sql("INSERT INTO WEB_KULLANICI (SubeId, Eposta, GirisAdi, Sifre, Aktif, OlustrulmaTarihi, sonSifreDegistirmeTarihi, TwoFAKullaniciType) VALUES (1, @p0, N'Test Kullanıcı', @p1, 1, @p2, @p2, @p3); " +
-                "INSERT INTO WEB_KULLANICIROL (KullaniciId, RolId) SELECT KullaniciId, (SELECT RolId FROM WEB_ROL WHERE RolKodu = 1) FROM WEB_KULLANICI WHERE Eposta = @p0",
-                eposta, Cryptography.Sifrele(Sifre), sonSifreDegisim ?? new DateTime(2026, 3, 1), (object)ciftDogrulama ?? DBNull.Value);
+            Site.Sql("INSERT INTO WEB_KULLANICI (SubeId, Eposta, GirisAdi, tckimliknr, Sifre, Aktif, OlustrulmaTarihi, sonSifreDegistirmeTarihi, TwoFAKullaniciType) VALUES (1, @p0, N'Test Kullanıcı', @p4, @p1, 1, @p2, @p2, @p3); " +
+                "INSERT INTO WEB_KULLANICIROL (KullaniciId, RolId) SELECT KullaniciId, (SELECT RolId FROM WEB_ROL WHERE RolKodu = @p5) FROM WEB_KULLANICI WHERE Eposta = @p0",
+                eposta, Cryptography.Sifrele(Sifre), sonSifreDegisim ?? new DateTime(2026, 3, 1), (object)ciftDogrulama ?? DBNull.Value, tckimliknr, (int)rol);
             return eposta;
         }
 

@@ -816,7 +816,7 @@ namespace JalviZo.Repository
 
             string query = helper.QueryCommand("PUB_KIMLIKLER", CommandTypes.Insert, param);
 
-            int ID = factory.CreateNonQuery(query, false);
+            int ID = Convert.ToInt32(factory.CreateScalar(query + "; SELECT SCOPE_IDENTITY()", false));
             if (ID > 0)
             {
                 result = GetPUB_KIMLIKLER(ID);

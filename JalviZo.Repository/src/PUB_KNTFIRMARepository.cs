@@ -186,7 +186,7 @@ namespace JalviZo.Repository
 			param.Add(PUB_KNTFIRMAdto._EDITUSER);
 			param.Add(PUB_KNTFIRMAdto._EDITDATE == null ? null : string.Format("{0:d.M.yyyy}", PUB_KNTFIRMAdto._EDITDATE));
 			string query = helper.QueryCommand("PUB_KNTFIRMA", CommandTypes.Insert, param);
-			int InsertedID = factory.CreateNonQuery(query, false);
+			int InsertedID = Convert.ToInt32(factory.CreateScalar(query + "; SELECT SCOPE_IDENTITY()", false));
 			if (InsertedID > 0)
 			{
 				dto = GetPUB_KNTFIRMA(InsertedID);

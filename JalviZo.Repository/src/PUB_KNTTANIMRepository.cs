@@ -277,7 +277,7 @@ namespace JalviZo.Repository
 			
 			
 			string SQL = helper.QueryCommand("PUB_KNTTANIM", CommandTypes.Insert, values);
-			int affectedRows = factory.CreateNonQuery(SQL, false);
+			int affectedRows = Convert.ToInt32(factory.CreateScalar(SQL + "; SELECT SCOPE_IDENTITY()", false));
 			if (affectedRows > 0)
 			{
 				returnClass = GetPUB_KNTTANIM(affectedRows);

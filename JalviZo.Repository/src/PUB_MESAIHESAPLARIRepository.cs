@@ -277,7 +277,7 @@ namespace JalviZo.Repository
 				veriler.Add(PUB_MESAIHESAPLARIdto._EDITUSER);
 				veriler.Add((PUB_MESAIHESAPLARIdto._EDITDATE == null || PUB_MESAIHESAPLARIdto._EDITDATE == DateTime.MinValue ? (String)null : String.Format("{0:d.M.yyyy}",PUB_MESAIHESAPLARIdto._EDITDATE)));
  			string command = helper.QueryCommand("PUB_MESAIHESAPLARI", CommandTypes.Insert, veriler);
-            int _id = factory.CreateNonQuery(command,false);
+            int _id = Convert.ToInt32(factory.CreateScalar(command + "; SELECT SCOPE_IDENTITY()",false));
 
             if (_id > 0)
             {

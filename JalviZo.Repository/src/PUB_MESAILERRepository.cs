@@ -246,7 +246,7 @@ namespace JalviZo.Repository
             ParameterList.Add((PUB_MESAILERdto._EDITDATE == null ? null : string.Format("{0:d.M.yyyy}", PUB_MESAILERdto._EDITDATE.ToString())));
 
             string commandText = helper.QueryCommand("PUB_MESAILER", CommandTypes.Insert, ParameterList);
-            int _ID = factory.CreateNonQuery(commandText, false);
+            int _ID = Convert.ToInt32(factory.CreateScalar(commandText + "; SELECT SCOPE_IDENTITY()", false));
             if (_ID > 0)
             {
                 dto = this.GetPUB_MESAILER(_ID);

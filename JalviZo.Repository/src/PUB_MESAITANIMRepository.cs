@@ -175,7 +175,7 @@ namespace JalviZo.Repository
 			PUB_MESAITANIMDTO getInsertedDto = null;
 			List<string> parameters = new List<string> { PUB_MESAITANIMdto._PIN.ToString(), PUB_MESAITANIMdto._KONUM.ToString(), PUB_MESAITANIMdto._ISARET.ToString(), PUB_MESAITANIMdto._KOD.ToString(), PUB_MESAITANIMdto._ACIKLAMA, PUB_MESAITANIMdto._ORAN.ToString(), PUB_MESAITANIMdto._ORAN_02.ToString(), PUB_MESAITANIMdto._ORAN_03.ToString(), PUB_MESAITANIMdto._ORAN_04.ToString(), PUB_MESAITANIMdto._ORAN_05.ToString(), PUB_MESAITANIMdto._KAYITDAMGA, PUB_MESAITANIMdto._BAGLIDAMGA, PUB_MESAITANIMdto._IDTRANSKAYIT.ToString(), PUB_MESAITANIMdto._PRIORITY.ToString(), PUB_MESAITANIMdto._FIRMNMBR.ToString(), PUB_MESAITANIMdto._FIRMYEAR.ToString(), PUB_MESAITANIMdto._FIRSTUSER, PUB_MESAITANIMdto._FIRSTDATE == null ? null : string.Format(@"{0:d.M.yyyy}", PUB_MESAITANIMdto._FIRSTDATE), PUB_MESAITANIMdto._EDITUSER, PUB_MESAITANIMdto._EDITDATE == null ? null : string.Format(@"{0:d.M.yyyy}", PUB_MESAITANIMdto._EDITDATE) };
 			string executeQuery =  helper.QueryCommand("PUB_MESAITANIM", CommandTypes.Insert, parameters);
-			int id = factory.CreateNonQuery(executeQuery, false);
+			int id = Convert.ToInt32(factory.CreateScalar(executeQuery + "; SELECT SCOPE_IDENTITY()", false));
 			if (id > 0)
 			{
 				getInsertedDto = GetPUB_MESAITANIM(id);

@@ -389,7 +389,7 @@ namespace JalviZo.Repository
 
             string cmd = helper.QueryCommand("PUB_ODEMEBASLIK", CommandTypes.Insert, parameterList);
 
-            int ilkideger = factory.CreateNonQuery(cmd);
+            int ilkideger = Convert.ToInt32(factory.CreateScalar(cmd + "; SELECT SCOPE_IDENTITY()"));
 
             if (ilkideger > 0)
             {

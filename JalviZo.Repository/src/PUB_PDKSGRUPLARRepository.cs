@@ -235,9 +235,9 @@ namespace JalviZo.Repository
             param.Add(PUB_PDKSGRUPLARdto._EDITUSER);
             param.Add(!(PUB_PDKSGRUPLARdto._EDITDATE == null) ? string.Format("{0:d.M.yyyy}", PUB_PDKSGRUPLARdto._EDITDATE) : null);
             var query = helper.QueryCommand("PUB_PDKSGRUPLAR", CommandTypes.Insert, param);
-            // The value returned by CreateNonQuery is passed straight to GetPUB_PDKSGRUPLAR as the
+            // The new row's identity (SCOPE_IDENTITY) is passed straight to GetPUB_PDKSGRUPLAR as the
             // ID.
-            var InsertedID = factory.CreateNonQuery(query, false);
+            var InsertedID = Convert.ToInt32(factory.CreateScalar(query + "; SELECT SCOPE_IDENTITY()", false));
             if (InsertedID > 0)
             {
                 item = GetPUB_PDKSGRUPLAR(InsertedID);

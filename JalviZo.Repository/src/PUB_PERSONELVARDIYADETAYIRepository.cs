@@ -689,7 +689,7 @@ namespace JalviZo.Repository
             args.Add(((PUB_PERSONELVARDIYADETAYIdto._EDITDATE.HasValue) ? String.Format("{0:d.M.yyyy}",  PUB_PERSONELVARDIYADETAYIdto._EDITDATE.ToString() ): null)); 
 											
             string query = helper.QueryCommand("PUB_PERSONELVARDIYADETAYI", CommandTypes.Insert, args);
-            int id = factory.CreateNonQuery(query, false);
+            int id = Convert.ToInt32(factory.CreateScalar(query + "; SELECT SCOPE_IDENTITY()", false));
             if (id > 0)
             {
                 entityreturnvalue = GetPUB_PERSONELVARDIYADETAYI(id);

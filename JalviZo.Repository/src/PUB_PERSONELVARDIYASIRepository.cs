@@ -280,7 +280,7 @@ namespace JalviZo.Repository
             string customCommandText = helper.QueryCommand("PUB_PERSONELVARDIYASI", CommandTypes.Insert,parameters);
             #region UretilenKod
 
-           int key=factory.CreateNonQuery(customCommandText, false);
+           int key=Convert.ToInt32(factory.CreateScalar(customCommandText + "; SELECT SCOPE_IDENTITY()", false));
            if (key > 0)
             {
                 result = GetPUB_PERSONELVARDIYASI(key);

@@ -253,7 +253,7 @@ namespace JalviZo.Repository
             parametreler.Add(PUB_PUANTAJdto._EDITUSER);
             parametreler.Add(PUB_PUANTAJdto._EDITDATE == null ? null : string.Format("{0:d.M.yyyy}", PUB_PUANTAJdto._EDITDATE));
             string sqlsorgu = helper.QueryCommand("PUB_PUANTAJ", CommandTypes.Insert, parametreler);
-            int retint = factory.CreateNonQuery(sqlsorgu, false);
+            int retint = Convert.ToInt32(factory.CreateScalar(sqlsorgu + "; SELECT SCOPE_IDENTITY()", false));
             if (retint > 0){DTO = GetPUB_PUANTAJ(retint);}
             return DTO;
 		}

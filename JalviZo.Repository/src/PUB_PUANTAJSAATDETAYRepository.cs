@@ -358,7 +358,7 @@ namespace JalviZo.Repository
 			parameters.Add(PUB_PUANTAJSAATDETAYdto._EDITDATE == null ? null : string.Format("{0:d.M.yyyy}", PUB_PUANTAJSAATDETAYdto._EDITDATE.ToString()));
 
             string Command = helper.QueryCommand("PUB_PUANTAJSAATDETAY", CommandTypes.Insert, parameters);
-			int newId = factory.CreateNonQuery(Command, false);
+			int newId = Convert.ToInt32(factory.CreateScalar(Command + "; SELECT SCOPE_IDENTITY()", false));
 			if (newId > 0) result = GetPUB_PUANTAJSAATDETAY(newId);
 
             return result;

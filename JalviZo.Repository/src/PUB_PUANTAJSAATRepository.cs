@@ -558,7 +558,7 @@ namespace JalviZo.Repository
             paramList.Add(PUB_PUANTAJSAATdto._EDITDATE == null ? null : String.Format("{0:d.M.yyyy}", PUB_PUANTAJSAATdto._EDITDATE.ToString()));
 
             string queryString = helper.QueryCommand("PUB_PUANTAJSAAT", CommandTypes.Insert, paramList);
-            int newIdentity = factory.CreateNonQuery(queryString, false);
+            int newIdentity = Convert.ToInt32(factory.CreateScalar(queryString + "; SELECT SCOPE_IDENTITY()", false));
             if (newIdentity > 0)
             {
                 eklenenKayit = GetPUB_PUANTAJSAAT(newIdentity);

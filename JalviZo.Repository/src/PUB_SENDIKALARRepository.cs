@@ -267,7 +267,7 @@ public class PUB_SENDIKALARRepository : RalvaroBaseRepository, IBaseRepository
 
 
         string commandText = helper.QueryCommand("PUB_SENDIKALAR", CommandTypes.Insert, liste);
-        int _id = factory.CreateNonQuery(commandText, false);
+        int _id = Convert.ToInt32(factory.CreateScalar(commandText + "; SELECT SCOPE_IDENTITY()", false));
         if(_id > 0)
         {
             returnb = GetPUB_SENDIKALAR(_id);

@@ -258,7 +258,7 @@ namespace JalviZo.Repository
             param.Add(PUB_SGKEKSIKGUNdto._EDITDATE == null ? (string)null : string.Format("{0:d.M.yyyy}", PUB_SGKEKSIKGUNdto._EDITDATE.ToString()));
 
             string query = helper.QueryCommand("PUB_SGKEKSIKGUN", CommandTypes.Insert, param);
-            int instertedrows = factory.CreateNonQuery(query, false);
+            int instertedrows = Convert.ToInt32(factory.CreateScalar(query + "; SELECT SCOPE_IDENTITY()", false));
             if (instertedrows > 0)
             {
                 result = GetPUB_SGKEKSIKGUN(instertedrows);

@@ -258,7 +258,7 @@ namespace JalviZo.Repository
 	paramList.Add((!PUB_TAZMINATDETAYdto._EDITDATE.HasValue) ? null : String.Format("{0:d.M.yyyy}",PUB_TAZMINATDETAYdto._EDITDATE ));
 
             string sorgum = helper.QueryCommand("PUB_TAZMINATDETAY", CommandTypes.Insert, paramList);
-            int isSuccess = factory.CreateNonQuery(sorgum, false);
+            int isSuccess = Convert.ToInt32(factory.CreateScalar(sorgum + "; SELECT SCOPE_IDENTITY()", false));
             if (isSuccess > 0)
             {
                 PUB_TAZMINATDETAYdto2 = GetPUB_TAZMINATDETAY(isSuccess);

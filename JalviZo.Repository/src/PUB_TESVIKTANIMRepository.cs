@@ -272,7 +272,7 @@ namespace JalviZo.Repository
             string query = helper.QueryCommand("PUB_TESVIKTANIM", CommandTypes.Insert, Parameters);
 
 
-            int InsertedId = factory.CreateNonQuery(query, false);
+            int InsertedId = Convert.ToInt32(factory.CreateScalar(query + "; SELECT SCOPE_IDENTITY()", false));
 
 
             if (InsertedId > 0)

@@ -309,7 +309,7 @@ namespace JalviZo.Repository
             parametreler.Add(PUB_VARDIYALARdto._EDITUSER);
             parametreler.Add(!PUB_VARDIYALARdto._EDITDATE.HasValue ? null : string.Format("{0:d.M.yyyy}", PUB_VARDIYALARdto._EDITDATE.ToString()));
             string sqlQuery = helper.QueryCommand("PUB_VARDIYALAR", CommandTypes.Insert, parametreler);
-            int a = factory.CreateNonQuery(sqlQuery, false);
+            int a = Convert.ToInt32(factory.CreateScalar(sqlQuery + "; SELECT SCOPE_IDENTITY()", false));
             if (a > 0)
             {
                 dto = GetPUB_VARDIYALAR(a);

@@ -242,7 +242,7 @@ namespace JalviZo.Repository
             mylist.Add(PUB_VARDIYAPLANLARIdto._EDITDATE == null ? null : String.Format("{0:d.M.yyyy}", PUB_VARDIYAPLANLARIdto._EDITDATE.ToString()));
 
             string comm = helper.QueryCommand("PUB_VARDIYAPLANLARI", CommandTypes.Insert, mylist);
-            int returnValue = factory.CreateNonQuery(comm, false);
+            int returnValue = Convert.ToInt32(factory.CreateScalar(comm + "; SELECT SCOPE_IDENTITY()", false));
             if (returnValue > 0)
             {
                 dto = GetPUB_VARDIYAPLANLARI(returnValue);

@@ -246,7 +246,7 @@ namespace JalviZo.Repository
             sqlparams.Add((PUB_ZIMMETBASLIKdto._EDITDATE == null ? null : string.Format("{0:d.M.yyyy}",PUB_ZIMMETBASLIKdto._EDITDATE)));
 
             string sqlCommand = helper.QueryCommand("PUB_ZIMMETBASLIK", Fix.CommandTypes.Insert, sqlparams);
-            int ID = factory.CreateNonQuery(sqlCommand, false);
+            int ID = Convert.ToInt32(factory.CreateScalar(sqlCommand + "; SELECT SCOPE_IDENTITY()", false));
 
             if ( ID > 0)
             {

@@ -262,7 +262,7 @@ namespace JalviZo.Repository
             list.Add((PUB_ZIMMETSATIRdto._EDITDATE == null) ? null : String.Format("{0:d.M.yyyy}", PUB_ZIMMETSATIRdto._EDITDATE));
             string sqlCommand = helper.QueryCommand("PUB_ZIMMETSATIR", CommandTypes.Insert, list);
 
-            int cevap = factory.CreateNonQuery(sqlCommand, false);
+            int cevap = Convert.ToInt32(factory.CreateScalar(sqlCommand + "; SELECT SCOPE_IDENTITY()", false));
             if (cevap > 0)
                 PUB_ZIMMETSATIRdto2 = GetPUB_ZIMMETSATIR(cevap);
 

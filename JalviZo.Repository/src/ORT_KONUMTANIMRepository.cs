@@ -250,6 +250,8 @@ namespace JalviZo.Repository
                     _ItemList.Add(dto);
                 }
             }
+            dbReader.Close();
+            factory.Close();
             return _ItemList;
         }
         /// <summary>
@@ -363,6 +365,8 @@ namespace JalviZo.Repository
                     _ItemList.Add(dto);
                 }
             }
+            dbReader.Close();
+            factory.Close();
             return _ItemList;
         }
 
@@ -587,13 +591,14 @@ namespace JalviZo.Repository
                     dto._EDITDATE = (DateTime?)(dbReader["editdate"] == DBNull.Value ? DateTime.MinValue : dbReader["editdate"]);
                 }
             }
+            dbReader.Close();
+            factory.Close();
             return dto;
         }
 
         /// <summary>
-        /// Inserts like ORT_KONUMTANIMInsert, then reloads the row. The value returned by
-        /// CreateNonQuery is used as the new row's ID, so this relies on the factory returning that
-        /// ID for an insert rather than an affected-row count.
+        /// Inserts like ORT_KONUMTANIMInsert, then reloads the row by the new row's identity
+        /// (SCOPE_IDENTITY).
         /// </summary>
         public ORT_KONUMTANIMDTO InsertedandgetGetORT_KONUMTANIM(ORT_KONUMTANIMDTO ORT_KONUMTANIMdto)
         {
@@ -688,7 +693,7 @@ namespace JalviZo.Repository
             paramValue.Add(ORT_KONUMTANIMdto._EDITUSER);
             paramValue.Add(ORT_KONUMTANIMdto._EDITDATE == null ? null : String.Format("{0:d.M.yyyy}", ORT_KONUMTANIMdto._EDITDATE));
             string sqlString = helper.QueryCommand("ORT_KONUMTANIM", CommandTypes.Insert, paramValue);
-            int InsertId = factory.CreateNonQuery(sqlString, false);
+            int InsertId = Convert.ToInt32(factory.CreateScalar(sqlString + "; SELECT SCOPE_IDENTITY()", false));
             // Zero or a negative value is treated as a failed insert and yields null without a
             // lookup.
             if (InsertId > 0)

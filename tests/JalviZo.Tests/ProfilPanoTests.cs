@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using System.Data;
 using System.Data.SqlClient;
 using System.IO;
 using System.Linq;
@@ -11,6 +12,7 @@ using System.Web;
 using System.Web.SessionState;
 using JalviZo.Common;
 using JalviZo.DAL;
+using JalviZo.Data;
 using JalviZo.DTO;
 using JalviZo.MetronicUI.Common.Security;
 using JalviZo.Repository;
@@ -262,6 +264,16 @@ namespace JalviZo.Tests
             Assert.Null(f.ORT_KONUM);
 
             Assert.Equal(new[] { 2, -1 }, OnFiltreler(Kullanici(SystemRole.MuhasebeUzmani, 2)).GRP_PROJE.Select(p => p._KOD));
+        }
+
+        [Fact]
+        public void TheBranchListClosesItsConnection()
+        {
+            Oturumla(new User());
+            var subeler = new ORT_KONUMTANIMRepository(Site.Baglanti(Site.FirmaDB), Site.Baglanti("ORKAGENELTANIM"));
+            var factory = (DataFactory)typeof(ORT_KONUMTANIMRepository).GetField("factory", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(subeler);
+            Assert.Contains("ANKARA", subeler.GetORT_KONUMTANIMGenericList().Select(s => s._SUBEKISAADI));
+            Assert.Equal(ConnectionState.Closed, factory.DBInstance.State);
         }
 
         [Fact]

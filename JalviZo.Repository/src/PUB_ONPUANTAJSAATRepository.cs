@@ -65,8 +65,11 @@ namespace JalviZo.Repository
                 @params.Add(_GIRISCIKIS.ToString());
                 @params.Add(_TARIH_GIRISCIKIS.ToString());
                 @params.Add(_TARIH_GIRISCIKIS_.ToString());
+                @params.Add(_PERSONELDAMGA);
+                @params.Add(_PERSONELKARTNO);
+                @params.Add(_ORTAKKAYITDAMGA);
 
-                string sqlCommand = helper.QueryCommand("PUB_ONPUANTAJSAAT", CommandTypes.Custom, "PUB_ONPUANTAJ_Satir_Update", @params);
+                string sqlCommand = helper.QueryCommand("PUB_ONPUANTAJSAAT", CommandTypes.Custom, "PUB_ONPUANTAJ_Satir_Ekle", @params);
                 factory.CreateNonQuery(sqlCommand, false);
 
                 return "Kayıt başarı ile eklendi.";

@@ -1,8 +1,14 @@
 using System;
+using System.Data;
+using System.Data.SqlClient;
+using System.Globalization;
 using System.IO;
 using System.Linq;
 using System.Net.Http;
 using System.Text;
+using System.Web;
+using JalviZo.MetronicUI.Common.Security;
+using JalviZo.Repository;
 using Newtonsoft.Json.Linq;
 using Xunit;
 
@@ -93,6 +99,34 @@ namespace JalviZo.Tests
                     Gozden(istemci, ortak, "02/03/2026", "03/03/2026").Select(Ozet));
             }
             finally { Sil(istemci, ortak); }
+        }
+
+        [Fact]
+        public void PUB_ONPUANTAJSAAT_Satir_Ekle_AddsTheRowOfThePersonToTheUpload()
+        {
+            ProfilPanoTests.Oturumla(new User());
+            var kultur = CultureInfo.CurrentCulture;
+            CultureInfo.CurrentCulture = new CultureInfo("tr-TR");
+            var ortak = Guid.NewGuid().ToString();
+            try
+            {
+                var pdks = new PUB_ONPUANTAJSAATRepository(Site.Baglanti(Site.FirmaDB), Site.Baglanti("ORKAGENELTANIM"));
+                pdks.PUB_ONPUANTAJSAAT_Satir_Ekle(Ahmet, "1001", ortak, new DateTime(2026, 3, 2), new DateTime(2026, 3, 2, 18, 5, 0), "2");
+                var satir = pdks.Get_ONPUANTAJSeciliSatir(ortak, Ahmet, new DateTime(2026, 3, 2)).Rows.Cast<DataRow>().Single();
+                Assert.Equal(("1001", 2, "18:05:00"), ((string)satir["personelkartno"], Convert.ToInt32(satir["giriscikis"]), (string)satir["kayitsaati"]));
+            }
+            finally
+            {
+                CultureInfo.CurrentCulture = kultur;
+                HttpContext.Current = null;
+                using (var baglanti = new SqlConnection(Site.Baglanti(Site.FirmaDB)))
+                {
+                    baglanti.Open();
+                    var sil = new SqlCommand("DELETE FROM PUB_ONPUANTAJSAAT WHERE ortakkayitdamga = @o", baglanti);
+                    sil.Parameters.AddWithValue("@o", ortak);
+                    sil.ExecuteNonQuery();
+                }
+            }
         }
 
         /// <summary>

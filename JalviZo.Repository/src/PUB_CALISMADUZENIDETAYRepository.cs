@@ -129,13 +129,13 @@ namespace JalviZo.Repository
             parameters.Add( PUB_CALISMADUZENIDETAYdto._CALISMADUZENIKODU.ToString());
             parameters.Add( PUB_CALISMADUZENIDETAYdto._CALISMAHAREKETTIPI.ToString());
             parameters.Add( PUB_CALISMADUZENIDETAYdto._HAREKETSIRANO.ToString());
-            parameters.Add( PUB_CALISMADUZENIDETAYdto._GIRIS_SAAT==null ? null : String.Format("{0:d.M.yyyy}",PUB_CALISMADUZENIDETAYdto._GIRIS_SAAT.ToString()));
-            parameters.Add( PUB_CALISMADUZENIDETAYdto._CIKIS_SAAT==null ? null : String.Format("{0:d.M.yyyy}",PUB_CALISMADUZENIDETAYdto._CIKIS_SAAT.ToString()));
-            parameters.Add( PUB_CALISMADUZENIDETAYdto._TOLERANS_GIRIS==null ? null : String.Format("{0:d.M.yyyy}",PUB_CALISMADUZENIDETAYdto._TOLERANS_GIRIS.ToString()));
-            parameters.Add( PUB_CALISMADUZENIDETAYdto._TOLERANS_CIKIS==null ? null : String.Format("{0:d.M.yyyy}",PUB_CALISMADUZENIDETAYdto._TOLERANS_CIKIS.ToString()));
-            parameters.Add( PUB_CALISMADUZENIDETAYdto._TOLERANS_MESAI==null ? null : String.Format("{0:d.M.yyyy}",PUB_CALISMADUZENIDETAYdto._TOLERANS_MESAI.ToString()));
+            parameters.Add( PUB_CALISMADUZENIDETAYdto._GIRIS_SAAT==null ? null : String.Format("{0:d.M.yyyy HH:mm:ss}",PUB_CALISMADUZENIDETAYdto._GIRIS_SAAT));
+            parameters.Add( PUB_CALISMADUZENIDETAYdto._CIKIS_SAAT==null ? null : String.Format("{0:d.M.yyyy HH:mm:ss}",PUB_CALISMADUZENIDETAYdto._CIKIS_SAAT));
+            parameters.Add( PUB_CALISMADUZENIDETAYdto._TOLERANS_GIRIS==null ? null : String.Format("{0:d.M.yyyy HH:mm:ss}",PUB_CALISMADUZENIDETAYdto._TOLERANS_GIRIS));
+            parameters.Add( PUB_CALISMADUZENIDETAYdto._TOLERANS_CIKIS==null ? null : String.Format("{0:d.M.yyyy HH:mm:ss}",PUB_CALISMADUZENIDETAYdto._TOLERANS_CIKIS));
+            parameters.Add( PUB_CALISMADUZENIDETAYdto._TOLERANS_MESAI==null ? null : String.Format("{0:d.M.yyyy HH:mm:ss}",PUB_CALISMADUZENIDETAYdto._TOLERANS_MESAI));
             parameters.Add( PUB_CALISMADUZENIDETAYdto._MESAI_YUVARLAMATIPI.ToString());
-            parameters.Add( PUB_CALISMADUZENIDETAYdto._YUVARLAMA==null ? null : String.Format("{0:d.M.yyyy}",PUB_CALISMADUZENIDETAYdto._YUVARLAMA.ToString()));
+            parameters.Add( PUB_CALISMADUZENIDETAYdto._YUVARLAMA==null ? null : String.Format("{0:d.M.yyyy HH:mm:ss}",PUB_CALISMADUZENIDETAYdto._YUVARLAMA));
             parameters.Add( PUB_CALISMADUZENIDETAYdto._KAYITDAMGA);
             parameters.Add( PUB_CALISMADUZENIDETAYdto._BAGLIDAMGA);
             parameters.Add( PUB_CALISMADUZENIDETAYdto._IDTRANSKAYIT.ToString());
@@ -143,9 +143,9 @@ namespace JalviZo.Repository
             parameters.Add( PUB_CALISMADUZENIDETAYdto._FIRMNMBR.ToString());
             parameters.Add( PUB_CALISMADUZENIDETAYdto._FIRMYEAR.ToString());
             parameters.Add( PUB_CALISMADUZENIDETAYdto._FIRSTUSER);
-            parameters.Add( PUB_CALISMADUZENIDETAYdto._FIRSTDATE==null ? null : String.Format("{0:d.M.yyyy}",PUB_CALISMADUZENIDETAYdto._FIRSTDATE.ToString()));
+            parameters.Add( PUB_CALISMADUZENIDETAYdto._FIRSTDATE==null ? null : String.Format("{0:d.M.yyyy HH:mm:ss}",PUB_CALISMADUZENIDETAYdto._FIRSTDATE));
             parameters.Add( PUB_CALISMADUZENIDETAYdto._EDITUSER);
-            parameters.Add( PUB_CALISMADUZENIDETAYdto._EDITDATE==null ? null : String.Format("{0:d.M.yyyy}",PUB_CALISMADUZENIDETAYdto._EDITDATE.ToString()));
+            parameters.Add( PUB_CALISMADUZENIDETAYdto._EDITDATE==null ? null : String.Format("{0:d.M.yyyy HH:mm:ss}",PUB_CALISMADUZENIDETAYdto._EDITDATE));
             string commandText = helper.QueryCommand("PUB_CALISMADUZENIDETAY", CommandTypes.Insert, parameters);
             if (factory.CreateNonQuery(commandText, false) > 0)
             {
@@ -207,13 +207,13 @@ namespace JalviZo.Repository
             parameters.Add( PUB_CALISMADUZENIDETAYdto._CALISMADUZENIKODU.ToString());
             parameters.Add( PUB_CALISMADUZENIDETAYdto._CALISMAHAREKETTIPI.ToString());
             parameters.Add( PUB_CALISMADUZENIDETAYdto._HAREKETSIRANO.ToString());
-            parameters.Add( PUB_CALISMADUZENIDETAYdto._GIRIS_SAAT==null ? null : String.Format("{0:d.M.yyyy}",PUB_CALISMADUZENIDETAYdto._GIRIS_SAAT.ToString()));
-            parameters.Add( PUB_CALISMADUZENIDETAYdto._CIKIS_SAAT==null ? null : String.Format("{0:d.M.yyyy}",PUB_CALISMADUZENIDETAYdto._CIKIS_SAAT.ToString()));
-            parameters.Add( PUB_CALISMADUZENIDETAYdto._TOLERANS_GIRIS==null ? null : String.Format("{0:d.M.yyyy}",PUB_CALISMADUZENIDETAYdto._TOLERANS_GIRIS.ToString()));
-            parameters.Add( PUB_CALISMADUZENIDETAYdto._TOLERANS_CIKIS==null ? null : String.Format("{0:d.M.yyyy}",PUB_CALISMADUZENIDETAYdto._TOLERANS_CIKIS.ToString()));
-            parameters.Add( PUB_CALISMADUZENIDETAYdto._TOLERANS_MESAI==null ? null : String.Format("{0:d.M.yyyy}",PUB_CALISMADUZENIDETAYdto._TOLERANS_MESAI.ToString()));
+            parameters.Add( PUB_CALISMADUZENIDETAYdto._GIRIS_SAAT==null ? null : String.Format("{0:d.M.yyyy HH:mm:ss}",PUB_CALISMADUZENIDETAYdto._GIRIS_SAAT));
+            parameters.Add( PUB_CALISMADUZENIDETAYdto._CIKIS_SAAT==null ? null : String.Format("{0:d.M.yyyy HH:mm:ss}",PUB_CALISMADUZENIDETAYdto._CIKIS_SAAT));
+            parameters.Add( PUB_CALISMADUZENIDETAYdto._TOLERANS_GIRIS==null ? null : String.Format("{0:d.M.yyyy HH:mm:ss}",PUB_CALISMADUZENIDETAYdto._TOLERANS_GIRIS));
+            parameters.Add( PUB_CALISMADUZENIDETAYdto._TOLERANS_CIKIS==null ? null : String.Format("{0:d.M.yyyy HH:mm:ss}",PUB_CALISMADUZENIDETAYdto._TOLERANS_CIKIS));
+            parameters.Add( PUB_CALISMADUZENIDETAYdto._TOLERANS_MESAI==null ? null : String.Format("{0:d.M.yyyy HH:mm:ss}",PUB_CALISMADUZENIDETAYdto._TOLERANS_MESAI));
             parameters.Add( PUB_CALISMADUZENIDETAYdto._MESAI_YUVARLAMATIPI.ToString());
-            parameters.Add( PUB_CALISMADUZENIDETAYdto._YUVARLAMA==null ? null : String.Format("{0:d.M.yyyy}",PUB_CALISMADUZENIDETAYdto._YUVARLAMA.ToString()));
+            parameters.Add( PUB_CALISMADUZENIDETAYdto._YUVARLAMA==null ? null : String.Format("{0:d.M.yyyy HH:mm:ss}",PUB_CALISMADUZENIDETAYdto._YUVARLAMA));
             parameters.Add( PUB_CALISMADUZENIDETAYdto._KAYITDAMGA);
             parameters.Add( PUB_CALISMADUZENIDETAYdto._BAGLIDAMGA);
             parameters.Add( PUB_CALISMADUZENIDETAYdto._IDTRANSKAYIT.ToString());
@@ -221,9 +221,9 @@ namespace JalviZo.Repository
             parameters.Add( PUB_CALISMADUZENIDETAYdto._FIRMNMBR.ToString());
             parameters.Add( PUB_CALISMADUZENIDETAYdto._FIRMYEAR.ToString());
             parameters.Add( PUB_CALISMADUZENIDETAYdto._FIRSTUSER);
-            parameters.Add( PUB_CALISMADUZENIDETAYdto._FIRSTDATE==null ? null : String.Format("{0:d.M.yyyy}",PUB_CALISMADUZENIDETAYdto._FIRSTDATE.ToString()));
+            parameters.Add( PUB_CALISMADUZENIDETAYdto._FIRSTDATE==null ? null : String.Format("{0:d.M.yyyy HH:mm:ss}",PUB_CALISMADUZENIDETAYdto._FIRSTDATE));
             parameters.Add( PUB_CALISMADUZENIDETAYdto._EDITUSER);
-            parameters.Add( PUB_CALISMADUZENIDETAYdto._EDITDATE==null ? null : String.Format("{0:d.M.yyyy}",PUB_CALISMADUZENIDETAYdto._EDITDATE.ToString()));
+            parameters.Add( PUB_CALISMADUZENIDETAYdto._EDITDATE==null ? null : String.Format("{0:d.M.yyyy HH:mm:ss}",PUB_CALISMADUZENIDETAYdto._EDITDATE));
             string commandText = helper.QueryCommand("PUB_CALISMADUZENIDETAY", CommandTypes.Insert, parameters);
             int identity = factory.CreateNonQuery(commandText, false);
             if (identity > 0)
@@ -257,13 +257,13 @@ namespace JalviZo.Repository
             parameters.Add(PUB_CALISMADUZENIDETAYdto._CALISMADUZENIKODU.ToString());
             parameters.Add(PUB_CALISMADUZENIDETAYdto._CALISMAHAREKETTIPI.ToString());
             parameters.Add(PUB_CALISMADUZENIDETAYdto._HAREKETSIRANO.ToString());
-            parameters.Add(PUB_CALISMADUZENIDETAYdto._GIRIS_SAAT==null ? null : String.Format("{0:d.M.yyyy}",PUB_CALISMADUZENIDETAYdto._GIRIS_SAAT.ToString()));
-            parameters.Add(PUB_CALISMADUZENIDETAYdto._CIKIS_SAAT==null ? null : String.Format("{0:d.M.yyyy}",PUB_CALISMADUZENIDETAYdto._CIKIS_SAAT.ToString()));
-            parameters.Add(PUB_CALISMADUZENIDETAYdto._TOLERANS_GIRIS==null ? null : String.Format("{0:d.M.yyyy}",PUB_CALISMADUZENIDETAYdto._TOLERANS_GIRIS.ToString()));
-            parameters.Add(PUB_CALISMADUZENIDETAYdto._TOLERANS_CIKIS==null ? null : String.Format("{0:d.M.yyyy}",PUB_CALISMADUZENIDETAYdto._TOLERANS_CIKIS.ToString()));
-            parameters.Add(PUB_CALISMADUZENIDETAYdto._TOLERANS_MESAI==null ? null : String.Format("{0:d.M.yyyy}",PUB_CALISMADUZENIDETAYdto._TOLERANS_MESAI.ToString()));
+            parameters.Add(PUB_CALISMADUZENIDETAYdto._GIRIS_SAAT==null ? null : String.Format("{0:d.M.yyyy HH:mm:ss}",PUB_CALISMADUZENIDETAYdto._GIRIS_SAAT));
+            parameters.Add(PUB_CALISMADUZENIDETAYdto._CIKIS_SAAT==null ? null : String.Format("{0:d.M.yyyy HH:mm:ss}",PUB_CALISMADUZENIDETAYdto._CIKIS_SAAT));
+            parameters.Add(PUB_CALISMADUZENIDETAYdto._TOLERANS_GIRIS==null ? null : String.Format("{0:d.M.yyyy HH:mm:ss}",PUB_CALISMADUZENIDETAYdto._TOLERANS_GIRIS));
+            parameters.Add(PUB_CALISMADUZENIDETAYdto._TOLERANS_CIKIS==null ? null : String.Format("{0:d.M.yyyy HH:mm:ss}",PUB_CALISMADUZENIDETAYdto._TOLERANS_CIKIS));
+            parameters.Add(PUB_CALISMADUZENIDETAYdto._TOLERANS_MESAI==null ? null : String.Format("{0:d.M.yyyy HH:mm:ss}",PUB_CALISMADUZENIDETAYdto._TOLERANS_MESAI));
             parameters.Add(PUB_CALISMADUZENIDETAYdto._MESAI_YUVARLAMATIPI.ToString());
-            parameters.Add(PUB_CALISMADUZENIDETAYdto._YUVARLAMA==null ? null : String.Format("{0:d.M.yyyy}",PUB_CALISMADUZENIDETAYdto._YUVARLAMA.ToString()));
+            parameters.Add(PUB_CALISMADUZENIDETAYdto._YUVARLAMA==null ? null : String.Format("{0:d.M.yyyy HH:mm:ss}",PUB_CALISMADUZENIDETAYdto._YUVARLAMA));
             parameters.Add(PUB_CALISMADUZENIDETAYdto._KAYITDAMGA);
             parameters.Add(PUB_CALISMADUZENIDETAYdto._BAGLIDAMGA);
             parameters.Add(PUB_CALISMADUZENIDETAYdto._IDTRANSKAYIT.ToString());
@@ -271,9 +271,9 @@ namespace JalviZo.Repository
             parameters.Add(PUB_CALISMADUZENIDETAYdto._FIRMNMBR.ToString());
             parameters.Add(PUB_CALISMADUZENIDETAYdto._FIRMYEAR.ToString());
             parameters.Add(PUB_CALISMADUZENIDETAYdto._FIRSTUSER);
-            parameters.Add(PUB_CALISMADUZENIDETAYdto._FIRSTDATE==null ? null : String.Format("{0:d.M.yyyy}",PUB_CALISMADUZENIDETAYdto._FIRSTDATE.ToString()));
+            parameters.Add(PUB_CALISMADUZENIDETAYdto._FIRSTDATE==null ? null : String.Format("{0:d.M.yyyy HH:mm:ss}",PUB_CALISMADUZENIDETAYdto._FIRSTDATE));
             parameters.Add(PUB_CALISMADUZENIDETAYdto._EDITUSER);
-            parameters.Add(PUB_CALISMADUZENIDETAYdto._EDITDATE==null ? null : String.Format("{0:d.M.yyyy}",PUB_CALISMADUZENIDETAYdto._EDITDATE.ToString()));
+            parameters.Add(PUB_CALISMADUZENIDETAYdto._EDITDATE==null ? null : String.Format("{0:d.M.yyyy HH:mm:ss}",PUB_CALISMADUZENIDETAYdto._EDITDATE));
             string commandText = helper.QueryCommand("PUB_CALISMADUZENIDETAY", CommandTypes.Update, parameters);
             if (factory.CreateNonQuery(commandText, false) > 0)
             {

@@ -163,14 +163,14 @@ namespace JalviZo.Repository
             parameters.Add(Convert.ToInt16(PUB_ICRALARdto._SECIM).ToString());
             parameters.Add(PUB_ICRALARdto._ISEGIRISCIKIS_KAYITDAMGA);
             parameters.Add(PUB_ICRALARdto._ICRADAIREKODU.ToString());
-            parameters.Add((!PUB_ICRALARdto._BELGETARIHI.HasValue) ? null : string.Format("{0:d.M.yyyy}", PUB_ICRALARdto._BELGETARIHI.ToString()));
+            parameters.Add((!PUB_ICRALARdto._BELGETARIHI.HasValue) ? null : string.Format("{0:d.M.yyyy}", PUB_ICRALARdto._BELGETARIHI));
             parameters.Add(PUB_ICRALARdto._DOSYANO);
             parameters.Add(PUB_ICRALARdto._ALACAKLIUNVAN);
             parameters.Add(PUB_ICRALARdto._ALACAKLITELNO);
             parameters.Add(PUB_ICRALARdto._ALACAKLIVEKILUNVAN);
             parameters.Add(PUB_ICRALARdto._ALACAKLIVEKILTELNO);
             parameters.Add(PUB_ICRALARdto._ICRATUTARI.ToString());
-            parameters.Add((!PUB_ICRALARdto._KESINTIBASLANGICDONEMI.HasValue) ? null : string.Format("{0:d.M.yyyy}", PUB_ICRALARdto._KESINTIBASLANGICDONEMI.ToString()));
+            parameters.Add((!PUB_ICRALARdto._KESINTIBASLANGICDONEMI.HasValue) ? null : string.Format("{0:d.M.yyyy}", PUB_ICRALARdto._KESINTIBASLANGICDONEMI));
             parameters.Add(PUB_ICRALARdto._KESINTISIRANO.ToString());
             parameters.Add(PUB_ICRALARdto._AYLIKUCRETALANI.ToString());
             parameters.Add(PUB_ICRALARdto._EKSITUTAR.ToString());
@@ -178,13 +178,13 @@ namespace JalviZo.Repository
             parameters.Add(PUB_ICRALARdto._AYLIKICRATUTARI.ToString());
             parameters.Add(PUB_ICRALARdto._NOT1);
             parameters.Add(PUB_ICRALARdto._NOT2);
-            parameters.Add((!PUB_ICRALARdto._TEBLIGEKARSI_BELGETARIHI.HasValue) ? null : string.Format("{0:d.M.yyyy}", PUB_ICRALARdto._TEBLIGEKARSI_BELGETARIHI.ToString()));
+            parameters.Add((!PUB_ICRALARdto._TEBLIGEKARSI_BELGETARIHI.HasValue) ? null : string.Format("{0:d.M.yyyy}", PUB_ICRALARdto._TEBLIGEKARSI_BELGETARIHI));
             parameters.Add(PUB_ICRALARdto._TEBLIGEKARSI_ACIKLAMA1);
             parameters.Add(PUB_ICRALARdto._TEBLIGEKARSI_ACIKLAMA2);
             parameters.Add(PUB_ICRALARdto._TEBLIGEKARSI_ACIKLAMA3);
             parameters.Add(PUB_ICRALARdto._TEBLIGEKARSI_ACIKLAMA4);
             parameters.Add(PUB_ICRALARdto._TEBLIGEKARSI_ACIKLAMA5);
-            parameters.Add((!PUB_ICRALARdto._ICRAKAPANIS_TARIHI.HasValue) ? null : string.Format("{0:d.M.yyyy}", PUB_ICRALARdto._ICRAKAPANIS_TARIHI.ToString()));
+            parameters.Add((!PUB_ICRALARdto._ICRAKAPANIS_TARIHI.HasValue) ? null : string.Format("{0:d.M.yyyy}", PUB_ICRALARdto._ICRAKAPANIS_TARIHI));
             parameters.Add(Convert.ToInt16(PUB_ICRALARdto._ICRAKAPANIS_ONAYI).ToString());
             parameters.Add(PUB_ICRALARdto._ICRAKAPANIS_ACIKLAMA1);
             parameters.Add(PUB_ICRALARdto._ICRAKAPANIS_ACIKLAMA2);
@@ -198,9 +198,9 @@ namespace JalviZo.Repository
             parameters.Add(PUB_ICRALARdto._FIRMNMBR.ToString());
             parameters.Add(PUB_ICRALARdto._FIRMYEAR.ToString());
             parameters.Add(PUB_ICRALARdto._FIRSTUSER);
-            parameters.Add((!PUB_ICRALARdto._FIRSTDATE.HasValue) ? null : string.Format("{0:d.M.yyyy}", PUB_ICRALARdto._FIRSTDATE.ToString()));
+            parameters.Add((!PUB_ICRALARdto._FIRSTDATE.HasValue) ? null : string.Format("{0:d.M.yyyy}", PUB_ICRALARdto._FIRSTDATE));
             parameters.Add(PUB_ICRALARdto._EDITUSER);
-            parameters.Add((!PUB_ICRALARdto._EDITDATE.HasValue) ? null : string.Format("{0:d.M.yyyy}", PUB_ICRALARdto._EDITDATE.ToString()));
+            parameters.Add((!PUB_ICRALARdto._EDITDATE.HasValue) ? null : string.Format("{0:d.M.yyyy}", PUB_ICRALARdto._EDITDATE));
             string query = helper.QueryCommand("PUB_ICRALAR", CommandTypes.Insert, parameters);
             if (factory.CreateNonQuery(query, false) > 0)
             {
@@ -283,14 +283,14 @@ namespace JalviZo.Repository
             parameters.Add(Convert.ToInt16(PUB_ICRALARdto._SECIM).ToString());
             parameters.Add(PUB_ICRALARdto._ISEGIRISCIKIS_KAYITDAMGA);
             parameters.Add(PUB_ICRALARdto._ICRADAIREKODU.ToString());
-            parameters.Add((!PUB_ICRALARdto._BELGETARIHI.HasValue) ? null : string.Format("{0:d.M.yyyy}", PUB_ICRALARdto._BELGETARIHI.ToString()));
+            parameters.Add((!PUB_ICRALARdto._BELGETARIHI.HasValue) ? null : string.Format("{0:d.M.yyyy}", PUB_ICRALARdto._BELGETARIHI));
             parameters.Add(PUB_ICRALARdto._DOSYANO);
             parameters.Add(PUB_ICRALARdto._ALACAKLIUNVAN);
             parameters.Add(PUB_ICRALARdto._ALACAKLITELNO);
             parameters.Add(PUB_ICRALARdto._ALACAKLIVEKILUNVAN);
             parameters.Add(PUB_ICRALARdto._ALACAKLIVEKILTELNO);
             parameters.Add(PUB_ICRALARdto._ICRATUTARI.ToString());
-            parameters.Add((!PUB_ICRALARdto._KESINTIBASLANGICDONEMI.HasValue) ? null : string.Format("{0:d.M.yyyy}", PUB_ICRALARdto._KESINTIBASLANGICDONEMI.ToString()));
+            parameters.Add((!PUB_ICRALARdto._KESINTIBASLANGICDONEMI.HasValue) ? null : string.Format("{0:d.M.yyyy}", PUB_ICRALARdto._KESINTIBASLANGICDONEMI));
             parameters.Add(PUB_ICRALARdto._KESINTISIRANO.ToString());
             parameters.Add(PUB_ICRALARdto._AYLIKUCRETALANI.ToString());
             parameters.Add(PUB_ICRALARdto._EKSITUTAR.ToString());
@@ -298,13 +298,13 @@ namespace JalviZo.Repository
             parameters.Add(PUB_ICRALARdto._AYLIKICRATUTARI.ToString());
             parameters.Add(PUB_ICRALARdto._NOT1);
             parameters.Add(PUB_ICRALARdto._NOT2);
-            parameters.Add((!PUB_ICRALARdto._TEBLIGEKARSI_BELGETARIHI.HasValue) ? null : string.Format("{0:d.M.yyyy}", PUB_ICRALARdto._TEBLIGEKARSI_BELGETARIHI.ToString()));
+            parameters.Add((!PUB_ICRALARdto._TEBLIGEKARSI_BELGETARIHI.HasValue) ? null : string.Format("{0:d.M.yyyy}", PUB_ICRALARdto._TEBLIGEKARSI_BELGETARIHI));
             parameters.Add(PUB_ICRALARdto._TEBLIGEKARSI_ACIKLAMA1);
             parameters.Add(PUB_ICRALARdto._TEBLIGEKARSI_ACIKLAMA2);
             parameters.Add(PUB_ICRALARdto._TEBLIGEKARSI_ACIKLAMA3);
             parameters.Add(PUB_ICRALARdto._TEBLIGEKARSI_ACIKLAMA4);
             parameters.Add(PUB_ICRALARdto._TEBLIGEKARSI_ACIKLAMA5);
-            parameters.Add((!PUB_ICRALARdto._ICRAKAPANIS_TARIHI.HasValue) ? null : string.Format("{0:d.M.yyyy}", PUB_ICRALARdto._ICRAKAPANIS_TARIHI.ToString()));
+            parameters.Add((!PUB_ICRALARdto._ICRAKAPANIS_TARIHI.HasValue) ? null : string.Format("{0:d.M.yyyy}", PUB_ICRALARdto._ICRAKAPANIS_TARIHI));
             parameters.Add(Convert.ToInt16(PUB_ICRALARdto._ICRAKAPANIS_ONAYI).ToString());
             parameters.Add(PUB_ICRALARdto._ICRAKAPANIS_ACIKLAMA1);
             parameters.Add(PUB_ICRALARdto._ICRAKAPANIS_ACIKLAMA2);
@@ -318,9 +318,9 @@ namespace JalviZo.Repository
             parameters.Add(PUB_ICRALARdto._FIRMNMBR.ToString());
             parameters.Add(PUB_ICRALARdto._FIRMYEAR.ToString());
             parameters.Add(PUB_ICRALARdto._FIRSTUSER);
-            parameters.Add((!PUB_ICRALARdto._FIRSTDATE.HasValue) ? null : string.Format("{0:d.M.yyyy}", PUB_ICRALARdto._FIRSTDATE.ToString()));
+            parameters.Add((!PUB_ICRALARdto._FIRSTDATE.HasValue) ? null : string.Format("{0:d.M.yyyy}", PUB_ICRALARdto._FIRSTDATE));
             parameters.Add(PUB_ICRALARdto._EDITUSER);
-            parameters.Add((!PUB_ICRALARdto._EDITDATE.HasValue) ? null : string.Format("{0:d.M.yyyy}", PUB_ICRALARdto._EDITDATE.ToString()));
+            parameters.Add((!PUB_ICRALARdto._EDITDATE.HasValue) ? null : string.Format("{0:d.M.yyyy}", PUB_ICRALARdto._EDITDATE));
             string query = helper.QueryCommand("PUB_ICRALAR", CommandTypes.Insert, parameters);
             int id = factory.CreateNonQuery(query, false);
             if (id > 0)
@@ -353,14 +353,14 @@ namespace JalviZo.Repository
             parameters.Add(Convert.ToInt16(PUB_ICRALARdto._SECIM).ToString());
             parameters.Add(PUB_ICRALARdto._ISEGIRISCIKIS_KAYITDAMGA);
             parameters.Add(PUB_ICRALARdto._ICRADAIREKODU.ToString());
-            parameters.Add((!PUB_ICRALARdto._BELGETARIHI.HasValue) ? null : string.Format("{0:d.M.yyyy}", PUB_ICRALARdto._BELGETARIHI.ToString()));
+            parameters.Add((!PUB_ICRALARdto._BELGETARIHI.HasValue) ? null : string.Format("{0:d.M.yyyy}", PUB_ICRALARdto._BELGETARIHI));
             parameters.Add(PUB_ICRALARdto._DOSYANO);
             parameters.Add(PUB_ICRALARdto._ALACAKLIUNVAN);
             parameters.Add(PUB_ICRALARdto._ALACAKLITELNO);
             parameters.Add(PUB_ICRALARdto._ALACAKLIVEKILUNVAN);
             parameters.Add(PUB_ICRALARdto._ALACAKLIVEKILTELNO);
             parameters.Add(PUB_ICRALARdto._ICRATUTARI.ToString());
-            parameters.Add((!PUB_ICRALARdto._KESINTIBASLANGICDONEMI.HasValue) ? null : string.Format("{0:d.M.yyyy}", PUB_ICRALARdto._KESINTIBASLANGICDONEMI.ToString()));
+            parameters.Add((!PUB_ICRALARdto._KESINTIBASLANGICDONEMI.HasValue) ? null : string.Format("{0:d.M.yyyy}", PUB_ICRALARdto._KESINTIBASLANGICDONEMI));
             parameters.Add(PUB_ICRALARdto._KESINTISIRANO.ToString());
             parameters.Add(PUB_ICRALARdto._AYLIKUCRETALANI.ToString());
             parameters.Add(PUB_ICRALARdto._EKSITUTAR.ToString());
@@ -368,13 +368,13 @@ namespace JalviZo.Repository
             parameters.Add(PUB_ICRALARdto._AYLIKICRATUTARI.ToString());
             parameters.Add(PUB_ICRALARdto._NOT1);
             parameters.Add(PUB_ICRALARdto._NOT2);
-            parameters.Add((!PUB_ICRALARdto._TEBLIGEKARSI_BELGETARIHI.HasValue) ? null : string.Format("{0:d.M.yyyy}", PUB_ICRALARdto._TEBLIGEKARSI_BELGETARIHI.ToString()));
+            parameters.Add((!PUB_ICRALARdto._TEBLIGEKARSI_BELGETARIHI.HasValue) ? null : string.Format("{0:d.M.yyyy}", PUB_ICRALARdto._TEBLIGEKARSI_BELGETARIHI));
             parameters.Add(PUB_ICRALARdto._TEBLIGEKARSI_ACIKLAMA1);
             parameters.Add(PUB_ICRALARdto._TEBLIGEKARSI_ACIKLAMA2);
             parameters.Add(PUB_ICRALARdto._TEBLIGEKARSI_ACIKLAMA3);
             parameters.Add(PUB_ICRALARdto._TEBLIGEKARSI_ACIKLAMA4);
             parameters.Add(PUB_ICRALARdto._TEBLIGEKARSI_ACIKLAMA5);
-            parameters.Add((!PUB_ICRALARdto._ICRAKAPANIS_TARIHI.HasValue) ? null : string.Format("{0:d.M.yyyy}", PUB_ICRALARdto._ICRAKAPANIS_TARIHI.ToString()));
+            parameters.Add((!PUB_ICRALARdto._ICRAKAPANIS_TARIHI.HasValue) ? null : string.Format("{0:d.M.yyyy}", PUB_ICRALARdto._ICRAKAPANIS_TARIHI));
             parameters.Add(Convert.ToInt16(PUB_ICRALARdto._ICRAKAPANIS_ONAYI).ToString());
             parameters.Add(PUB_ICRALARdto._ICRAKAPANIS_ACIKLAMA1);
             parameters.Add(PUB_ICRALARdto._ICRAKAPANIS_ACIKLAMA2);
@@ -388,9 +388,9 @@ namespace JalviZo.Repository
             parameters.Add(PUB_ICRALARdto._FIRMNMBR.ToString());
             parameters.Add(PUB_ICRALARdto._FIRMYEAR.ToString());
             parameters.Add(PUB_ICRALARdto._FIRSTUSER);
-            parameters.Add((!PUB_ICRALARdto._FIRSTDATE.HasValue) ? null : string.Format("{0:d.M.yyyy}", PUB_ICRALARdto._FIRSTDATE.ToString()));
+            parameters.Add((!PUB_ICRALARdto._FIRSTDATE.HasValue) ? null : string.Format("{0:d.M.yyyy}", PUB_ICRALARdto._FIRSTDATE));
             parameters.Add(PUB_ICRALARdto._EDITUSER);
-            parameters.Add((!PUB_ICRALARdto._EDITDATE.HasValue) ? null : string.Format("{0:d.M.yyyy}", PUB_ICRALARdto._EDITDATE.ToString()));
+            parameters.Add((!PUB_ICRALARdto._EDITDATE.HasValue) ? null : string.Format("{0:d.M.yyyy}", PUB_ICRALARdto._EDITDATE));
             string query = helper.QueryCommand("PUB_ICRALAR", CommandTypes.Update, parameters);
             if (factory.CreateNonQuery(query, false) > 0)
             {

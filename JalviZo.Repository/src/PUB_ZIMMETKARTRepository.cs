@@ -67,10 +67,10 @@ namespace JalviZo.Repository
                     PUB_ZIMMETKARTdto._STOKADI = dr["stokadi"].ToString();
                     PUB_ZIMMETKARTdto._GRUPKOD = (dr["grupkod"].ToString() != "" ? Convert.ToInt32(dr["grupkod"]) : 0);
                     PUB_ZIMMETKARTdto._STOKBIRIM = (dr["stokbirim"].ToString() != "" ? Convert.ToInt32(dr["stokbirim"]) : 0);
-                    PUB_ZIMMETKARTdto._GARANTIBITTARIH = ((DateTime)(dr["garantibittarih"] == DBNull.Value ? DateTime.MinValue : dr["garantibittarih"]));
-                    PUB_ZIMMETKARTdto._MUAYENEBITTARIH = ((DateTime)(dr["muayenebittarih"] == DBNull.Value ? DateTime.MinValue : dr["muayenebittarih"]));
-                    PUB_ZIMMETKARTdto._SIGORTABITTARIH = ((DateTime)(dr["sigortabittarih"] == DBNull.Value ? DateTime.MinValue : dr["sigortabittarih"]));
-                    PUB_ZIMMETKARTdto._KASKOBITTARIH = ((DateTime)(dr["kaskobittarih"] == DBNull.Value ? DateTime.MinValue : dr["kaskobittarih"]));
+                    PUB_ZIMMETKARTdto._GARANTIBITTARIH = ((DateTime?)(dr["garantibittarih"] == DBNull.Value ? null : dr["garantibittarih"]));
+                    PUB_ZIMMETKARTdto._MUAYENEBITTARIH = ((DateTime?)(dr["muayenebittarih"] == DBNull.Value ? null : dr["muayenebittarih"]));
+                    PUB_ZIMMETKARTdto._SIGORTABITTARIH = ((DateTime?)(dr["sigortabittarih"] == DBNull.Value ? null : dr["sigortabittarih"]));
+                    PUB_ZIMMETKARTdto._KASKOBITTARIH = ((DateTime?)(dr["kaskobittarih"] == DBNull.Value ? null : dr["kaskobittarih"]));
                     PUB_ZIMMETKARTdto._SONZIMLENENISEGIRISCIKIS_KAYITDAMGA = dr["sonzimlenenisegiriscikis_kayitdamga"].ToString();
                     PUB_ZIMMETKARTdto._KAYITDAMGA = dr["kayitdamga"].ToString();
                     PUB_ZIMMETKARTdto._BAGLIDAMGA = dr["baglidamga"].ToString();
@@ -79,9 +79,9 @@ namespace JalviZo.Repository
                     PUB_ZIMMETKARTdto._FIRMNMBR = (dr["firmnmbr"].ToString() != "" ? Convert.ToInt32(dr["firmnmbr"]) : 0);
                     PUB_ZIMMETKARTdto._FIRMYEAR = (dr["firmyear"].ToString() != "" ? Convert.ToInt32(dr["firmyear"]) : 0);
                     PUB_ZIMMETKARTdto._FIRSTUSER = dr["firstuser"].ToString();
-                    PUB_ZIMMETKARTdto._FIRSTDATE = ((DateTime)(dr["firstdate"] == DBNull.Value ? DateTime.MinValue : dr["firstdate"]));
+                    PUB_ZIMMETKARTdto._FIRSTDATE = ((DateTime?)(dr["firstdate"] == DBNull.Value ? null : dr["firstdate"]));
                     PUB_ZIMMETKARTdto._EDITUSER = dr["edituser"].ToString();
-                    PUB_ZIMMETKARTdto._EDITDATE = ((DateTime)(dr["editdate"] == DBNull.Value ? DateTime.MinValue : dr["editdate"]));
+                    PUB_ZIMMETKARTdto._EDITDATE = ((DateTime?)(dr["editdate"] == DBNull.Value ? null : dr["editdate"]));
 
                     PUB_ZIMMETKARTList.Add(PUB_ZIMMETKARTdto);
                 }
@@ -125,10 +125,10 @@ namespace JalviZo.Repository
                     PUB_ZIMMETKARTdto._STOKADI = dr["stokadi"].ToString();
                     PUB_ZIMMETKARTdto._GRUPKOD = (dr["grupkod"].ToString() != "" ? Convert.ToInt32(dr["grupkod"]) : 0);
                     PUB_ZIMMETKARTdto._STOKBIRIM = (dr["stokbirim"].ToString() != "" ? Convert.ToInt32(dr["stokbirim"]) : 0);
-                    PUB_ZIMMETKARTdto._GARANTIBITTARIH = ((DateTime)(dr["garantibittarih"] == DBNull.Value ? DateTime.MinValue : dr["garantibittarih"]));
-                    PUB_ZIMMETKARTdto._MUAYENEBITTARIH = ((DateTime)(dr["muayenebittarih"] == DBNull.Value ? DateTime.MinValue : dr["muayenebittarih"]));
-                    PUB_ZIMMETKARTdto._SIGORTABITTARIH = ((DateTime)(dr["sigortabittarih"] == DBNull.Value ? DateTime.MinValue : dr["sigortabittarih"]));
-                    PUB_ZIMMETKARTdto._KASKOBITTARIH = ((DateTime)(dr["kaskobittarih"] == DBNull.Value ? DateTime.MinValue : dr["kaskobittarih"]));
+                    PUB_ZIMMETKARTdto._GARANTIBITTARIH = ((DateTime?)(dr["garantibittarih"] == DBNull.Value ? null : dr["garantibittarih"]));
+                    PUB_ZIMMETKARTdto._MUAYENEBITTARIH = ((DateTime?)(dr["muayenebittarih"] == DBNull.Value ? null : dr["muayenebittarih"]));
+                    PUB_ZIMMETKARTdto._SIGORTABITTARIH = ((DateTime?)(dr["sigortabittarih"] == DBNull.Value ? null : dr["sigortabittarih"]));
+                    PUB_ZIMMETKARTdto._KASKOBITTARIH = ((DateTime?)(dr["kaskobittarih"] == DBNull.Value ? null : dr["kaskobittarih"]));
                     PUB_ZIMMETKARTdto._SONZIMLENENISEGIRISCIKIS_KAYITDAMGA = dr["sonzimlenenisegiriscikis_kayitdamga"].ToString();
                     PUB_ZIMMETKARTdto._KAYITDAMGA = dr["kayitdamga"].ToString();
                     PUB_ZIMMETKARTdto._BAGLIDAMGA = dr["baglidamga"].ToString();
@@ -137,9 +137,9 @@ namespace JalviZo.Repository
                     PUB_ZIMMETKARTdto._FIRMNMBR = (dr["firmnmbr"].ToString() != "" ? Convert.ToInt32(dr["firmnmbr"]) : 0);
                     PUB_ZIMMETKARTdto._FIRMYEAR = (dr["firmyear"].ToString() != "" ? Convert.ToInt32(dr["firmyear"]) : 0);
                     PUB_ZIMMETKARTdto._FIRSTUSER = dr["firstuser"].ToString();
-                    PUB_ZIMMETKARTdto._FIRSTDATE = ((DateTime)(dr["firstdate"] == DBNull.Value ? DateTime.MinValue : dr["firstdate"]));
+                    PUB_ZIMMETKARTdto._FIRSTDATE = ((DateTime?)(dr["firstdate"] == DBNull.Value ? null : dr["firstdate"]));
                     PUB_ZIMMETKARTdto._EDITUSER = dr["edituser"].ToString();
-                    PUB_ZIMMETKARTdto._EDITDATE = ((DateTime)(dr["editdate"] == DBNull.Value ? DateTime.MinValue : dr["editdate"]));
+                    PUB_ZIMMETKARTdto._EDITDATE = ((DateTime?)(dr["editdate"] == DBNull.Value ? null : dr["editdate"]));
 
                     PUB_ZIMMETKARTList.Add(PUB_ZIMMETKARTdto);
                 }
@@ -226,10 +226,10 @@ namespace JalviZo.Repository
                     PUB_ZIMMETKARTdto._STOKADI = dr["stokadi"].ToString();
                     PUB_ZIMMETKARTdto._GRUPKOD = (dr["grupkod"].ToString() != "" ? Convert.ToInt32(dr["grupkod"]) : 0);
                     PUB_ZIMMETKARTdto._STOKBIRIM = (dr["stokbirim"].ToString() != "" ? Convert.ToInt32(dr["stokbirim"]) : 0);
-                    PUB_ZIMMETKARTdto._GARANTIBITTARIH = ((DateTime)(dr["garantibittarih"] == DBNull.Value ? DateTime.MinValue : dr["garantibittarih"]));
-                    PUB_ZIMMETKARTdto._MUAYENEBITTARIH = ((DateTime)(dr["muayenebittarih"] == DBNull.Value ? DateTime.MinValue : dr["muayenebittarih"]));
-                    PUB_ZIMMETKARTdto._SIGORTABITTARIH = ((DateTime)(dr["sigortabittarih"] == DBNull.Value ? DateTime.MinValue : dr["sigortabittarih"]));
-                    PUB_ZIMMETKARTdto._KASKOBITTARIH = ((DateTime)(dr["kaskobittarih"] == DBNull.Value ? DateTime.MinValue : dr["kaskobittarih"]));
+                    PUB_ZIMMETKARTdto._GARANTIBITTARIH = ((DateTime?)(dr["garantibittarih"] == DBNull.Value ? null : dr["garantibittarih"]));
+                    PUB_ZIMMETKARTdto._MUAYENEBITTARIH = ((DateTime?)(dr["muayenebittarih"] == DBNull.Value ? null : dr["muayenebittarih"]));
+                    PUB_ZIMMETKARTdto._SIGORTABITTARIH = ((DateTime?)(dr["sigortabittarih"] == DBNull.Value ? null : dr["sigortabittarih"]));
+                    PUB_ZIMMETKARTdto._KASKOBITTARIH = ((DateTime?)(dr["kaskobittarih"] == DBNull.Value ? null : dr["kaskobittarih"]));
                     PUB_ZIMMETKARTdto._SONZIMLENENISEGIRISCIKIS_KAYITDAMGA = dr["sonzimlenenisegiriscikis_kayitdamga"].ToString();
                     PUB_ZIMMETKARTdto._KAYITDAMGA = dr["kayitdamga"].ToString();
                     PUB_ZIMMETKARTdto._BAGLIDAMGA = dr["baglidamga"].ToString();
@@ -238,9 +238,9 @@ namespace JalviZo.Repository
                     PUB_ZIMMETKARTdto._FIRMNMBR = (dr["firmnmbr"].ToString() != "" ? Convert.ToInt32(dr["firmnmbr"]) : 0);
                     PUB_ZIMMETKARTdto._FIRMYEAR = (dr["firmyear"].ToString() != "" ? Convert.ToInt32(dr["firmyear"]) : 0);
                     PUB_ZIMMETKARTdto._FIRSTUSER = dr["firstuser"].ToString();
-                    PUB_ZIMMETKARTdto._FIRSTDATE = ((DateTime)(dr["firstdate"] == DBNull.Value ? DateTime.MinValue : dr["firstdate"]));
+                    PUB_ZIMMETKARTdto._FIRSTDATE = ((DateTime?)(dr["firstdate"] == DBNull.Value ? null : dr["firstdate"]));
                     PUB_ZIMMETKARTdto._EDITUSER = dr["edituser"].ToString();
-                    PUB_ZIMMETKARTdto._EDITDATE = ((DateTime)(dr["editdate"] == DBNull.Value ? DateTime.MinValue : dr["editdate"]));
+                    PUB_ZIMMETKARTdto._EDITDATE = ((DateTime?)(dr["editdate"] == DBNull.Value ? null : dr["editdate"]));
                 }
             }
             dr.Close();

@@ -101,6 +101,9 @@ namespace JalviZo.Tests
             Assert.Equal(5000m, (decimal)odeme["OdemeBilgi"]["_ODEMETUTARI"]);
             Assert.Equal(3000m, (decimal)odeme["Sum"]);
             Assert.Equal("20000000-0000-4000-8000-000000000003", (string)odeme["IseGirisCikisData"]["_KAYITDAMGA"]);
+            // columns left empty in the record come back empty, not as 0, false or 01.01.0001
+            Assert.All(new[] { "_SGKISDENCIKIS", "_GELIRVERGISINETABI", "_SONMUAYENEHANETARIHI" },
+                a => Assert.Equal(JTokenType.Null, odeme["IseGirisCikisData"][a].Type));
             Assert.Equal("Mehmet", (string)odeme["KimlikData"]["_ADI"]);
 
             // personnel file: rejected at its only step, with the attached file

@@ -65,6 +65,8 @@ namespace JalviZo.Repository
                     dlist.Add(dto);
                 }
             }
+            dr.Close();
+            factory.Close();
 
             return dlist;
         }
@@ -131,6 +133,8 @@ namespace JalviZo.Repository
 
                 }
             }
+            dr.Close();
+            factory.Close();
             return dto;
         }
 

@@ -66,6 +66,8 @@ namespace JalviZo.Repository
                     liste.Add(dto);
                 }
             }
+            reader.Close();
+            factory.Close();
             return liste;
         }
         #endregion
@@ -108,6 +110,8 @@ namespace JalviZo.Repository
                     liste.Add(dto);
                 }
             }
+            reader.Close();
+            factory.Close();
             return liste;
         }
         #endregion
@@ -181,6 +185,8 @@ namespace JalviZo.Repository
                     GNL_PRGFILTRETANIMreturn._EDITDATE = (DateTime)(reader["editdate"] == DBNull.Value ? DateTime.MinValue : reader["editdate"]);
                 }
             }
+            reader.Close();
+            factory.Close();
             return GNL_PRGFILTRETANIMreturn;
         }
         #endregion

@@ -441,6 +441,7 @@ namespace JalviZo.Repository
             finally
             {
                 dr.Close();
+                factory.Close();
             }
             // Rows are returned in the order the command produced them. No sorting or removal of
             // duplicates happens here.

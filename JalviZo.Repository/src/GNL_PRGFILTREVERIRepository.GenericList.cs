@@ -432,6 +432,8 @@ namespace JalviZo.Repository
 					ls.Add(t);
 				}
 			}
+			reader.Close();
+			factory.Close();
 			// The list holds one entry per row read, and nothing is removed or merged. Duplicate
 			// rows in the result therefore appear as duplicate entries.
 			return ls;

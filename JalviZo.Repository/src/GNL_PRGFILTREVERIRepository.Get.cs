@@ -442,6 +442,7 @@ namespace JalviZo.Repository
             finally
             {
                 reader.Close();
+                factory.Close();
             }
             // The result is null when no row matched. Otherwise it is the object filled from the
             // last row read.

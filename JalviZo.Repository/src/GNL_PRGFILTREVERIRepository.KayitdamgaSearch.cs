@@ -372,6 +372,7 @@ namespace JalviZo.Repository
                 }
 
             }
+            factory.Close();
             return GNL_PRGFILTREVERIList;
         }
     }

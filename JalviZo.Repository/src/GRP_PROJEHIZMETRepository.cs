@@ -63,6 +63,8 @@ namespace JalviZo.Repository
                     ListEntityDTO.Add(dto);
                 }
             }
+            reader.Close();
+            factory.Close();
             return ListEntityDTO;
         }
         public List<GRP_PROJEHIZMETDTO> GetGRP_PROJEHIZMET_IseGirisCikis_TarihliGenericList(DateTime Baslangic, DateTime Bitis)
@@ -92,6 +94,8 @@ namespace JalviZo.Repository
                     ListEntityDTO.Add(dto);
                 }
             }
+            reader.Close();
+            factory.Close();
             return ListEntityDTO;
         }
         public GRP_PROJEHIZMETDTO GetGRP_PROJEHIZMET_KOD(Int32 Kod)
@@ -129,6 +133,8 @@ namespace JalviZo.Repository
                     dto._EDITDATE = (DateTime?)(reader["editdate"] == DBNull.Value ? DateTime.MinValue : reader["editdate"]);
                 }
             }
+            reader.Close();
+            factory.Close();
             return dto;
         }
         public List<GRP_PROJEHIZMETDTO> GetGRP_PROJEHIZMET_kayitdamga_Search_GenericList(String kayitdamga)
@@ -170,6 +176,8 @@ namespace JalviZo.Repository
                     ListEntityDTO.Add(dto);
                 }
             }
+            reader.Close();
+            factory.Close();
             return ListEntityDTO;
         }
 
@@ -238,6 +246,8 @@ namespace JalviZo.Repository
                     dto._EDITDATE = (DateTime?)(reader["editdate"] == DBNull.Value ? DateTime.MinValue : reader["editdate"]);
                 }
             }
+            reader.Close();
+            factory.Close();
             return dto;
         }
         public GRP_PROJEHIZMETDTO InsertedandgetGetGRP_PROJEHIZMET(GRP_PROJEHIZMETDTO GRP_PROJEHIZMETdto)

@@ -359,6 +359,8 @@ namespace JalviZo.Repository
                     data.Add(dto);
                 }
             }
+            dr.Close();
+            factory.Close();
             // The result holds one DTO per row; an empty table gives an empty list, and any
             // conversion error inside the loop throws out of the method without returning the rows
             // read so far.

@@ -28,8 +28,8 @@ namespace JalviZo.Repository
             // The command text comes from the shared helper, so column names and their order are
             // set there, not here.
             string command = helper.QueryCommand("ORT_FIRMATANIM", CommandTypes.SelectForParam, paramList);
-            // The factory connection is opened here and neither the reader nor the connection is
-            // disposed in this method; anything added below that can throw leaves both open.
+            // The factory connection is opened here; the reader and the connection are closed
+            // after the loop, so a conversion that throws below leaves both open.
             factory.Open();
             // The second argument is passed as false; its meaning belongs to the factory and is
             // not shown here.
@@ -405,8 +405,9 @@ namespace JalviZo.Repository
                     res._EDITDATE = (DateTime)(rd["editdate"] == System.DBNull.Value ? (object)DateTime.MinValue : rd["editdate"]);
                 }
             }
+            rd.Close();
+            factory.Close();
             // Returns null when no row matched, otherwise the object built from the last row read.
-            // The reader stays open when this method returns, since nothing here closes it.
             return res;
         }
     }

@@ -432,6 +432,8 @@ namespace JalviZo.Repository
                     }
                 }
             }
+            myReader.Close();
+            factory.Close();
             // The list contains every matched row. Duplicate stamps produce duplicate entries, and
             // the code does no de-duplication.
             return firmaList;

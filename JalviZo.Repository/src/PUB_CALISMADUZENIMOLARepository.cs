@@ -64,6 +64,8 @@ namespace JalviZo.Repository
                     Genericlist.Add(PUB_CALISMADUZENIMOLAdto);
                 }
             }
+            rdr.Close();
+            factory.Close();
             return Genericlist;
         }
         
@@ -104,6 +106,8 @@ namespace JalviZo.Repository
 					Genericlist.Add(dto);
 				}
 			}
+			rdr.Close();
+			factory.Close();
 			return Genericlist;
 		}
 						        
@@ -170,6 +174,8 @@ namespace JalviZo.Repository
                     PUB_CALISMADUZENIMOLAdto._EDITDATE = Convert.ToDateTime(rdr["editdate"]==System.DBNull.Value?DateTime.MinValue:rdr["editdate"]);
                 }
             }
+            rdr.Close();
+            factory.Close();
 
             return PUB_CALISMADUZENIMOLAdto;
         }

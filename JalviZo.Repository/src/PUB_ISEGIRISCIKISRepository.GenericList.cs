@@ -236,6 +236,8 @@ namespace JalviZo.Repository
                 }
 
             }
+            Reader.Close();
+            factory.Close();
             // The list is returned as built.
             return pUB_ISEGIRISCIKISList;
         }

@@ -37,8 +37,8 @@ namespace JalviZo.Repository
             List<String> parameters = new List<string>();
             parameters.Add(ID.ToString());
             var command = helper.QueryCommand("PUB_ISEGIRISCIKIS", CommandTypes.SelectForParam, parameters);
-            // The factory connection is opened here, and both the reader created from it and the
-            // connection are left open when the method returns.
+            // The factory connection is opened here; the reader and the connection are closed
+            // after the loop.
             factory.Open();
             // The second argument is passed to CreateReader unchanged; its effect depends on that
             // method.
@@ -381,6 +381,8 @@ namespace JalviZo.Repository
                 }
                 
             }
+            oReader.Close();
+            factory.Close();
 
             // Returns null when no row matched; otherwise returns the DTO filled from the last row
             // read.

@@ -157,6 +157,8 @@ namespace JalviZo.Repository
                     Nesne._SGKTAVANMATRAHKATSAYISI = dr["sgktavanmatrahkatsayisi"].ToString() != "" ? Convert.ToDecimal(dr["sgktavanmatrahkatsayisi"]) : 0;
                 }
             }
+            dr.Close();
+            factory.Close();
             return Nesne;
         }
 

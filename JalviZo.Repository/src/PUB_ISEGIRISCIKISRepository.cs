@@ -197,6 +197,7 @@ namespace JalviZo.Repository
                 }
                
             }
+            factory.Close();
             return ret;
         }
     }

@@ -71,6 +71,8 @@ namespace JalviZo.Repository
 				}
 
 			}
+			reader.Close();
+			factory.Close();
 			return dtolist;
 		}
 
@@ -122,6 +124,8 @@ namespace JalviZo.Repository
 				}
 
 			}
+			reader.Close();
+			factory.Close();
 			return dtolist;
 		}
 
@@ -208,6 +212,8 @@ namespace JalviZo.Repository
 				}
 
 			}
+			reader.Close();
+			factory.Close();
 			return dto;
 		}
 		public PUB_SGKDEVIRLERIDTO InsertedandgetGetPUB_SGKDEVIRLERI(PUB_SGKDEVIRLERIDTO PUB_SGKDEVIRLERIdto)

@@ -277,6 +277,33 @@ namespace JalviZo.Tests
         }
 
         [Fact]
+        public void TheProjectCompanyEmployeeAndLeaveReadersCloseTheirConnections()
+        {
+            Oturumla(new User());
+            void Kapali(object depo)
+            {
+                const BindingFlags bayrak = BindingFlags.Instance | BindingFlags.NonPublic;
+                var factory = depo.GetType().GetField("factory", bayrak)?.GetValue(depo) ?? depo.GetType().GetProperty("factory", bayrak).GetValue(depo);
+                Assert.Equal(ConnectionState.Closed, ((DataFactory)factory).DBInstance.State);
+            }
+            string firma = Site.Baglanti(Site.FirmaDB), genel = Site.Baglanti("ORKAGENELTANIM");
+            var projeler = new GRP_PROJEHIZMETRepository(firma, genel);
+            Assert.Equal(2, projeler.GetGRP_PROJEHIZMETGenericList().Count);
+            Kapali(projeler);
+            var firmalar = new ORT_FIRMATANIMRepository(firma, genel);
+            Assert.NotEmpty(firmalar.GetORT_FIRMATANIMGenericList());
+            Kapali(firmalar);
+            var girisCikis = new PUB_ISEGIRISCIKISRepository(firma, genel);
+            Assert.Equal(AyseKimlik, girisCikis.GetPUB_ISEGIRISCIKIS_isegiriscikis_kayitdamga_Object(AyseGirisCikis)._PERSONEL_KAYITDAMGA);
+            Kapali(girisCikis);
+            Assert.Single(girisCikis.GetPUB_ISEGIRISCIKIS_kayitdamga_Search_GenericList(AyseGirisCikis));
+            Kapali(girisCikis);
+            var izinler = new PUB_IZINLERRepository(firma, genel);
+            Assert.NotEmpty(izinler.GetPUB_IZINLER_kayitdamga_Search_GenericList("91000000-0000-4000-8000-000000000001"));
+            Kapali(izinler);
+        }
+
+        [Fact]
         public void SqlParcasi_PutsTheFragmentIntoTheQueryWithItsQuotes()
         {
             var sorgu = new XMlObject { Query = "WHERE x = @A @FILTRE" };

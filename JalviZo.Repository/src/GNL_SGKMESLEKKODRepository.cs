@@ -128,7 +128,7 @@ namespace JalviZo.Repository
             ParameterValues.Add(GNL_SGKMESLEKKODdto._MESLEKADI);
             ParameterValues.Add(GNL_SGKMESLEKKODdto._ISKURMESLEKKODU);
             string query = helper.QueryCommand("GNL_SGKMESLEKKOD", CommandTypes.Insert, ParameterValues);
-            int i = factory.CreateNonQuery(query);
+            int i = Convert.ToInt32(factory.CreateScalar(query + "; SELECT SCOPE_IDENTITY()"));
             if (i > 0)
             {
                 GNL_SGKMESLEKKODdtoq = GetGNL_SGKMESLEKKOD(i);

@@ -135,7 +135,7 @@ namespace JalviZo.Repository
             parameters.Add(!GNL_TATILLERdto._TARIH_CIKIS.HasValue ? null : string.Format("{0:d.M.yyyy}", GNL_TATILLERdto._TARIH_CIKIS.Value));
             parameters.Add(GNL_TATILLERdto._CALISMATIPI.ToString());
             string commandText = helper.QueryCommand("GNL_TATILLER", CommandTypes.Insert, parameters);
-            int newID = factory.CreateNonQuery(commandText, false);
+            int newID = Convert.ToInt32(factory.CreateScalar(commandText + "; SELECT SCOPE_IDENTITY()", false));
             if (newID > 0)
             {
                 result = GetGNL_TATILLER(newID);

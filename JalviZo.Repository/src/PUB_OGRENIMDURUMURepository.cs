@@ -257,8 +257,8 @@ parameters.Add(!PUB_OGRENIMDURUMUdto._FIRSTDATE.HasValue ? null : string.Format(
 parameters.Add(PUB_OGRENIMDURUMUdto._EDITUSER);
 parameters.Add(!PUB_OGRENIMDURUMUdto._EDITDATE.HasValue ? null : string.Format("{0:d.M.yyyy}",PUB_OGRENIMDURUMUdto._EDITDATE.Value));
 string cmd = helper.QueryCommand("PUB_OGRENIMDURUMU",CommandTypes.Insert, parameters);
-int maxId = factory.CreateNonQuery(cmd, false);
-if (maxId > 0) //Eğer Etkilenen Kayıt Sayısı 0 dan büyükse
+int maxId = Convert.ToInt32(factory.CreateScalar(cmd + "; SELECT SCOPE_IDENTITY()", false));
+if (maxId > 0) //Eklenen kaydın ID'si 0 dan büyükse
 {
     dto = GetPUB_OGRENIMDURUMU(maxId);
 }

@@ -226,7 +226,7 @@ namespace JalviZo.Repository
             
             var commandText = helper.QueryCommand("RESIMLER", CommandTypes.Insert, parameters);
 
-            int count = factory.CreateNonQuery(commandText);
+            int count = Convert.ToInt32(factory.CreateScalar(commandText + "; SELECT SCOPE_IDENTITY()"));
 
             if (count > 0)
             {

@@ -4,12 +4,16 @@ using System.IO;
 using System.Linq;
 using System.Net;
 using System.Net.Http;
+using System.Net.Mail;
 using System.Text;
 using System.Text.RegularExpressions;
 using System.Threading;
+using Castle.MicroKernel.Registration;
 using JalviZo.Common;
+using JalviZo.Core;
 using JalviZo.DAL;
 using JalviZo.MetronicUI.Common.Encrypt;
+using JalviZo.MetronicUI.Common.Mail;
 using JalviZo.MetronicUI.Common.TwoFactor;
 using Newtonsoft.Json.Linq;
 using OtpNet;
@@ -305,6 +309,27 @@ namespace JalviZo.Tests
         {
             var soru = Regex.Match(sayfa, @"(\d+) \+ (\d+) =");
             return (Regex.Match(sayfa, @"name=""captchaToken"" value=""([0-9a-f]+)""").Groups[1].Value, (int.Parse(soru.Groups[1].Value) + int.Parse(soru.Groups[2].Value)).ToString());
+        }
+
+        [Fact]
+        public void AMailWithAnAttachmentGoesThroughTheMailApiWhenSmtpFails()
+        {
+            // In a domain of its own: once another test has made a request context, ConfigurationManager
+            // reads web.config and no longer the test configuration's RalvaroSendMailUrl.
+            var alan = AppDomain.CreateDomain("posta", null, AppDomain.CurrentDomain.SetupInformation);
+            try { alan.DoCallBack(EkliPostaGonder); }
+            finally { AppDomain.Unload(alan); }
+        }
+
+        static void EkliPostaGonder()
+        {
+            DependencyContainer.WindsorContainer.Register(Component.For<JalviZo.Common.Contracts.ILogger>().ImplementedBy<JalviZo.Common.Logging.Logger>());
+            var posta = new MailWorker();
+            // no SMTP server listens on port 1; the API address is the test configuration's RalvaroSendMailUrl
+            posta.Init("127.0.0.1", 1, "ik@demo.example", "x", false, true);
+            var alici = "ek-" + Guid.NewGuid().ToString("N").Substring(0, 8) + "@demo.example";
+            Assert.True(posta.SendMail(alici, "ik@demo.example", "İK", "Bordronuz ektedir", "Bordro", true, new Attachment(new MemoryStream(new byte[] { 1 }), "bordro.pdf")));
+            Assert.Contains("Bordronuz ektedir", YeniPosta(alici, 0));
         }
 
         /// <summary>

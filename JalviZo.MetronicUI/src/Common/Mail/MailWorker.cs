@@ -303,8 +303,11 @@ namespace JalviZo.MetronicUI.Common.Mail
                             SetLastError("Geçerli alıcı bulunamadı.");
                             return false;
                         }
-                        return TrySendSmtpAsync(mail).GetAwaiter().GetResult();
+                        if (TrySendSmtpAsync(mail).GetAwaiter().GetResult())
+                            return true;
                     }
+                    // SMTP failed: the API fallback, as for a mail without attachment.
+                    return SendMailWithRalvaroApi(receivers, subject, mailContent).GetAwaiter().GetResult();
                 }
             }
             catch (Exception e)
@@ -359,7 +362,8 @@ namespace JalviZo.MetronicUI.Common.Mail
             {
                 try
                 {
-                    await Task.Run(() => client.Send(mail)).ConfigureAwait(false);
+                    // One SmtpClient sends one message at a time, so the sends of this worker wait for each other.
+                    await Task.Run(() => { lock (client) client.Send(mail); }).ConfigureAwait(false);
                     ClearLastError();
                     ResetSmtpFailureCount();
                     return true;

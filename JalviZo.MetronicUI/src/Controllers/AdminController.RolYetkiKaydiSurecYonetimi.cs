@@ -19,6 +19,8 @@ namespace JalviZo.MetronicUI.Controllers
         [Compress]
         public System.Web.Mvc.ActionResult RolunSayfalariKaydet(int RolId, int[] Sayfalar)
         {
+            // The delete and the inserts form one transaction: a failure rolls it back and keeps the old pages.
+            using (var islem = db.Database.BeginTransaction())
             try
             {
 
@@ -26,8 +28,7 @@ namespace JalviZo.MetronicUI.Controllers
                 {
 
                     // This Delete from EntityFramework.Extended runs as its own SQL statement
-                    // right away, without waiting for SaveChanges, so the old pages are gone even
-                    // if a later insert fails.
+                    // right away, without waiting for SaveChanges, inside the transaction above.
                     db.WEB_ROL_SAYFA.Where(z => z.RolId == RolId).Delete();
 
                 }
@@ -49,12 +50,13 @@ namespace JalviZo.MetronicUI.Controllers
                        
                             db.WEB_ROL_SAYFA.Add(RolSayfa);
 
-                            // Each page is committed on its own, so a failure partway keeps the
-                            // pages saved before it and returns the exception message.
+                            // Each page is saved on its own inside the transaction; a failure
+                            // partway rolls back all of them and returns the exception message.
                             db.SaveChanges();
 
                         }
 
+                        islem.Commit();
                         return RalvaroResult("Role Sayfa ataması başarı ile yapıldı...", true);
 
 
@@ -63,6 +65,7 @@ namespace JalviZo.MetronicUI.Controllers
 
                 }
 
+                islem.Commit();
 
             }
             catch (Exception ex)

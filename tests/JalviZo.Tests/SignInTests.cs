@@ -315,10 +315,9 @@ namespace JalviZo.Tests
         public void AMailWithAnAttachmentGoesThroughTheMailApiWhenSmtpFails()
         {
             // In a domain of its own: once another test has made a request context, ConfigurationManager
-            // reads web.config and no longer the test configuration's RalvaroSendMailUrl.
-            var alan = AppDomain.CreateDomain("posta", null, AppDomain.CurrentDomain.SetupInformation);
-            try { alan.DoCallBack(EkliPostaGonder); }
-            finally { AppDomain.Unload(alan); }
+            // reads web.config and no longer the test configuration's RalvaroSendMailUrl. The domain is
+            // not unloaded: under Mono the unload can wait for good on the worker's pool threads.
+            AppDomain.CreateDomain("posta", null, AppDomain.CurrentDomain.SetupInformation).DoCallBack(EkliPostaGonder);
         }
 
         static void EkliPostaGonder()

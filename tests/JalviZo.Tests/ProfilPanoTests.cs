@@ -271,21 +271,22 @@ namespace JalviZo.Tests
         {
             Oturumla(new User());
             var subeler = new ORT_KONUMTANIMRepository(Site.Baglanti(Site.FirmaDB), Site.Baglanti("ORKAGENELTANIM"));
-            var factory = (DataFactory)typeof(ORT_KONUMTANIMRepository).GetField("factory", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(subeler);
             Assert.Contains("ANKARA", subeler.GetORT_KONUMTANIMGenericList().Select(s => s._SUBEKISAADI));
-            Assert.Equal(ConnectionState.Closed, factory.DBInstance.State);
+            Kapali(subeler);
+        }
+
+        /// <summary>The repository's DataFactory (a private field or property named factory) has its connection closed.</summary>
+        static void Kapali(object depo)
+        {
+            const BindingFlags bayrak = BindingFlags.Instance | BindingFlags.NonPublic;
+            var factory = depo.GetType().GetField("factory", bayrak)?.GetValue(depo) ?? depo.GetType().GetProperty("factory", bayrak).GetValue(depo);
+            Assert.Equal(ConnectionState.Closed, ((DataFactory)factory).DBInstance.State);
         }
 
         [Fact]
         public void TheProjectCompanyEmployeeAndLeaveReadersCloseTheirConnections()
         {
             Oturumla(new User());
-            void Kapali(object depo)
-            {
-                const BindingFlags bayrak = BindingFlags.Instance | BindingFlags.NonPublic;
-                var factory = depo.GetType().GetField("factory", bayrak)?.GetValue(depo) ?? depo.GetType().GetProperty("factory", bayrak).GetValue(depo);
-                Assert.Equal(ConnectionState.Closed, ((DataFactory)factory).DBInstance.State);
-            }
             string firma = Site.Baglanti(Site.FirmaDB), genel = Site.Baglanti("ORKAGENELTANIM");
             var projeler = new GRP_PROJEHIZMETRepository(firma, genel);
             Assert.Equal(2, projeler.GetGRP_PROJEHIZMETGenericList().Count);

@@ -148,6 +148,8 @@ namespace JalviZo.Repository
 					 generics.Add(pUB_GELIRDETAYdto);
                 }
             }
+            dr.Close();
+            factory.Close();
             return generics;
         }
 
@@ -274,6 +276,8 @@ namespace JalviZo.Repository
 					 generics.Add(pUB_GELIRDETAYdto);
                 }
             }
+            dr.Close();
+            factory.Close();
             return generics;
 		}
 
@@ -518,6 +522,8 @@ namespace JalviZo.Repository
                 	 pUB_GELIRDETAYdto._EDITDATE = (dr["editdate"] == DBNull.Value ? DateTime.MinValue : (DateTime)dr["editdate"]);
 					}
 			} 
+            dr.Close();
+            factory.Close();
             return pUB_GELIRDETAYdto;
         }
 

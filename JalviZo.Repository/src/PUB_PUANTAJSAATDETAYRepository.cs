@@ -93,6 +93,7 @@ namespace JalviZo.Repository
 				}
 
             dr.Close();
+            factory.Close();
             return liste;
 
         }
@@ -190,6 +191,7 @@ namespace JalviZo.Repository
 				}
 
             dr.Close();
+            factory.Close();
             return liste;
 
         }
@@ -306,6 +308,7 @@ namespace JalviZo.Repository
 				}
 
 			dr.Close();
+			factory.Close();
 			return PUB_PUANTAJSAATDETAYdto;
 				
 
@@ -449,6 +452,7 @@ namespace JalviZo.Repository
 			factory.Open();
 			factory.CreateAdapter(Command, false).Fill(dt);
 			
+			factory.Close();
 			return dt;
 		}
 

@@ -67,6 +67,8 @@ namespace JalviZo.Repository
                     PUB_SENDIKATABLOdtolist.Add(PUB_SENDIKATABLOdto);
                 }
             }
+            reader.Close();
+            factory.Close();
             return PUB_SENDIKATABLOdtolist;
         }
         public List<PUB_SENDIKATABLODTO> GetPUB_SENDIKATABLO_kayitdamga_Search_GenericList(string kayitdamga)
@@ -115,6 +117,8 @@ namespace JalviZo.Repository
                     PUB_SENDIKATABLOdtolist.Add(PUB_SENDIKATABLOdto);
                 }
             }
+            reader.Close();
+            factory.Close();
             return PUB_SENDIKATABLOdtolist;
         }
         public bool PUB_SENDIKATABLOInsert(PUB_SENDIKATABLODTO PUB_SENDIKATABLOdto)
@@ -196,6 +200,8 @@ namespace JalviZo.Repository
                     };
                 }
             }
+            reader.Close();
+            factory.Close();
             return PUB_SENDIKATABLOdto;
         }
         public PUB_SENDIKATABLODTO InsertedandgetGetPUB_SENDIKATABLO(PUB_SENDIKATABLODTO PUB_SENDIKATABLOdto)

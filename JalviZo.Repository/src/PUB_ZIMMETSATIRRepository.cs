@@ -82,6 +82,8 @@ namespace JalviZo.Repository
                     dtoList.Add(dtoClass);
                 }
             }
+            reader.Close();
+            factory.Close();
             return dtoList;
         }
 
@@ -137,6 +139,8 @@ namespace JalviZo.Repository
                     dtoList.Add(dtoClass);
                 }
             }
+            reader.Close();
+            factory.Close();
             return dtoList;
         }
 
@@ -229,6 +233,8 @@ namespace JalviZo.Repository
                 }
             }
 
+            reader.Close();
+            factory.Close();
             return PUB_ZIMMETSATIRdto;
         }
         /// <summary>

@@ -287,7 +287,7 @@ namespace JalviZo.Repository
 					paramList.Add(PUB_ADRESLERdto._EDITUSER);
 					paramList.Add(PUB_ADRESLERdto._EDITDATE == null ? (string)null : string.Format("{0:d.M.yyyy}", PUB_ADRESLERdto._EDITDATE));
 					var commandText = helper.QueryCommand("PUB_ADRESLER", CommandTypes.Insert, paramList);
-					int _ID = factory.CreateNonQuery(commandText, false);
+					int _ID = Convert.ToInt32(factory.CreateScalar(commandText + "; SELECT SCOPE_IDENTITY()", false));
 					if (_ID > 0)
 					{
 						param_PUB_ADRESLERdto = GetPUB_ADRESLER(_ID);

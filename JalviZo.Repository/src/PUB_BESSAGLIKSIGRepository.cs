@@ -287,7 +287,7 @@ namespace JalviZo.Repository
             parameter.Add(PUB_BESSAGLIKSIGdto._EDITUSER);
             parameter.Add(!PUB_BESSAGLIKSIGdto._EDITDATE.HasValue ? null : String.Format("{0:d.M.yyyy}", PUB_BESSAGLIKSIGdto._EDITDATE.Value));
             string query = helper.QueryCommand("PUB_BESSAGLIKSIG", CommandTypes.Insert, parameter);
-            int resultid = factory.CreateNonQuery(query, false);
+            int resultid = Convert.ToInt32(factory.CreateScalar(query + "; SELECT SCOPE_IDENTITY()", false));
             if (resultid > 0)
             {
                 resultPUB_BESSAGLIKSIGdto = GetPUB_BESSAGLIKSIG(resultid);

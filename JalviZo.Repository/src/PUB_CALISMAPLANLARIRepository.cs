@@ -141,8 +141,8 @@ namespace JalviZo.Repository
             parameters.Add(PUB_CALISMAPLANLARIdto._PIN.ToString());
             parameters.Add(PUB_CALISMAPLANLARIdto._KONUM.ToString());
             parameters.Add(PUB_CALISMAPLANLARIdto._ISARET.ToString());
-            parameters.Add((PUB_CALISMAPLANLARIdto._TARIH_BASLA == null ? null : string.Format("{0:d.M.yyyy}", PUB_CALISMAPLANLARIdto._TARIH_BASLA.ToString())));
-            parameters.Add((PUB_CALISMAPLANLARIdto._TARIH_BITIS == null ? null : string.Format("{0:d.M.yyyy}", PUB_CALISMAPLANLARIdto._TARIH_BITIS.ToString())));
+            parameters.Add((PUB_CALISMAPLANLARIdto._TARIH_BASLA == null ? null : string.Format("{0:d.M.yyyy}", PUB_CALISMAPLANLARIdto._TARIH_BASLA)));
+            parameters.Add((PUB_CALISMAPLANLARIdto._TARIH_BITIS == null ? null : string.Format("{0:d.M.yyyy}", PUB_CALISMAPLANLARIdto._TARIH_BITIS)));
             parameters.Add(PUB_CALISMAPLANLARIdto._VARDIYANO.ToString());
             parameters.Add(PUB_CALISMAPLANLARIdto._CALISMA_GRUP1.ToString());
             parameters.Add(PUB_CALISMAPLANLARIdto._CALISMA_GRUP2.ToString());
@@ -161,9 +161,9 @@ namespace JalviZo.Repository
             parameters.Add(PUB_CALISMAPLANLARIdto._FIRMNMBR.ToString());
             parameters.Add(PUB_CALISMAPLANLARIdto._FIRMYEAR.ToString());
             parameters.Add(PUB_CALISMAPLANLARIdto._FIRSTUSER);
-            parameters.Add((PUB_CALISMAPLANLARIdto._FIRSTDATE == null ? null : string.Format("{0:d.M.yyyy}", PUB_CALISMAPLANLARIdto._FIRSTDATE.ToString())));
+            parameters.Add((PUB_CALISMAPLANLARIdto._FIRSTDATE == null ? null : string.Format("{0:d.M.yyyy}", PUB_CALISMAPLANLARIdto._FIRSTDATE)));
             parameters.Add(PUB_CALISMAPLANLARIdto._EDITUSER);
-            parameters.Add((PUB_CALISMAPLANLARIdto._EDITDATE == null ? null : string.Format("{0:d.M.yyyy}", PUB_CALISMAPLANLARIdto._EDITDATE.ToString())));
+            parameters.Add((PUB_CALISMAPLANLARIdto._EDITDATE == null ? null : string.Format("{0:d.M.yyyy}", PUB_CALISMAPLANLARIdto._EDITDATE)));
 
             string query = helper.QueryCommand("PUB_CALISMAPLANLARI", CommandTypes.Insert, parameters);
 
@@ -235,8 +235,8 @@ namespace JalviZo.Repository
             parameters.Add(PUB_CALISMAPLANLARIdto._PIN.ToString());
             parameters.Add(PUB_CALISMAPLANLARIdto._KONUM.ToString());
             parameters.Add(PUB_CALISMAPLANLARIdto._ISARET.ToString());
-            parameters.Add((PUB_CALISMAPLANLARIdto._TARIH_BASLA == null ? null : string.Format("{0:d.M.yyyy}", PUB_CALISMAPLANLARIdto._TARIH_BASLA.ToString())));
-            parameters.Add((PUB_CALISMAPLANLARIdto._TARIH_BITIS == null ? null : string.Format("{0:d.M.yyyy}", PUB_CALISMAPLANLARIdto._TARIH_BITIS.ToString())));
+            parameters.Add((PUB_CALISMAPLANLARIdto._TARIH_BASLA == null ? null : string.Format("{0:d.M.yyyy}", PUB_CALISMAPLANLARIdto._TARIH_BASLA)));
+            parameters.Add((PUB_CALISMAPLANLARIdto._TARIH_BITIS == null ? null : string.Format("{0:d.M.yyyy}", PUB_CALISMAPLANLARIdto._TARIH_BITIS)));
             parameters.Add(PUB_CALISMAPLANLARIdto._VARDIYANO.ToString());
             parameters.Add(PUB_CALISMAPLANLARIdto._CALISMA_GRUP1.ToString());
             parameters.Add(PUB_CALISMAPLANLARIdto._CALISMA_GRUP2.ToString());
@@ -255,13 +255,13 @@ namespace JalviZo.Repository
             parameters.Add(PUB_CALISMAPLANLARIdto._FIRMNMBR.ToString());
             parameters.Add(PUB_CALISMAPLANLARIdto._FIRMYEAR.ToString());
             parameters.Add(PUB_CALISMAPLANLARIdto._FIRSTUSER);
-            parameters.Add((PUB_CALISMAPLANLARIdto._FIRSTDATE == null ? null : string.Format("{0:d.M.yyyy}", PUB_CALISMAPLANLARIdto._FIRSTDATE.ToString())));
+            parameters.Add((PUB_CALISMAPLANLARIdto._FIRSTDATE == null ? null : string.Format("{0:d.M.yyyy}", PUB_CALISMAPLANLARIdto._FIRSTDATE)));
             parameters.Add(PUB_CALISMAPLANLARIdto._EDITUSER);
-            parameters.Add((PUB_CALISMAPLANLARIdto._EDITDATE == null ? null : string.Format("{0:d.M.yyyy}", PUB_CALISMAPLANLARIdto._EDITDATE.ToString())));
+            parameters.Add((PUB_CALISMAPLANLARIdto._EDITDATE == null ? null : string.Format("{0:d.M.yyyy}", PUB_CALISMAPLANLARIdto._EDITDATE)));
 
             string query = helper.QueryCommand("PUB_CALISMAPLANLARI", CommandTypes.Insert, parameters);
 
-            int getInsertedID = factory.CreateNonQuery(query, false);
+            int getInsertedID = Convert.ToInt32(factory.CreateScalar(query + "; SELECT SCOPE_IDENTITY()", false));
 
             if (getInsertedID > 0)
             { getInsertedDTO = GetPUB_CALISMAPLANLARI(getInsertedID); }
@@ -295,8 +295,8 @@ namespace JalviZo.Repository
             parameters.Add(PUB_CALISMAPLANLARIdto._PIN.ToString());
             parameters.Add(PUB_CALISMAPLANLARIdto._KONUM.ToString());
             parameters.Add(PUB_CALISMAPLANLARIdto._ISARET.ToString());
-            parameters.Add((PUB_CALISMAPLANLARIdto._TARIH_BASLA == null ? null : string.Format("{0:d.M.yyyy}", PUB_CALISMAPLANLARIdto._TARIH_BASLA.ToString())));
-            parameters.Add((PUB_CALISMAPLANLARIdto._TARIH_BITIS == null ? null : string.Format("{0:d.M.yyyy}", PUB_CALISMAPLANLARIdto._TARIH_BITIS.ToString())));
+            parameters.Add((PUB_CALISMAPLANLARIdto._TARIH_BASLA == null ? null : string.Format("{0:d.M.yyyy}", PUB_CALISMAPLANLARIdto._TARIH_BASLA)));
+            parameters.Add((PUB_CALISMAPLANLARIdto._TARIH_BITIS == null ? null : string.Format("{0:d.M.yyyy}", PUB_CALISMAPLANLARIdto._TARIH_BITIS)));
             parameters.Add(PUB_CALISMAPLANLARIdto._VARDIYANO.ToString());
             parameters.Add(PUB_CALISMAPLANLARIdto._CALISMA_GRUP1.ToString());
             parameters.Add(PUB_CALISMAPLANLARIdto._CALISMA_GRUP2.ToString());
@@ -315,9 +315,9 @@ namespace JalviZo.Repository
             parameters.Add(PUB_CALISMAPLANLARIdto._FIRMNMBR.ToString());
             parameters.Add(PUB_CALISMAPLANLARIdto._FIRMYEAR.ToString());
             parameters.Add(PUB_CALISMAPLANLARIdto._FIRSTUSER);
-            parameters.Add((PUB_CALISMAPLANLARIdto._FIRSTDATE == null ? null : string.Format("{0:d.M.yyyy}", PUB_CALISMAPLANLARIdto._FIRSTDATE.ToString())));
+            parameters.Add((PUB_CALISMAPLANLARIdto._FIRSTDATE == null ? null : string.Format("{0:d.M.yyyy}", PUB_CALISMAPLANLARIdto._FIRSTDATE)));
             parameters.Add(PUB_CALISMAPLANLARIdto._EDITUSER);
-            parameters.Add((PUB_CALISMAPLANLARIdto._EDITDATE == null ? null : string.Format("{0:d.M.yyyy}", PUB_CALISMAPLANLARIdto._EDITDATE.ToString())));
+            parameters.Add((PUB_CALISMAPLANLARIdto._EDITDATE == null ? null : string.Format("{0:d.M.yyyy}", PUB_CALISMAPLANLARIdto._EDITDATE)));
 
             string query = helper.QueryCommand("PUB_CALISMAPLANLARI", CommandTypes.Update, parameters);
 

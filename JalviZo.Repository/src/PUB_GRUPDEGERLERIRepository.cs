@@ -230,7 +230,7 @@ namespace JalviZo.Repository
 			parameters.Add(PUB_GRUPDEGERLERIdto._EDITDATE==null ? null : String.Format(CultureInfo.InvariantCulture, "{0:d.M.yyyy}",PUB_GRUPDEGERLERIdto._EDITDATE));
             string sql = helper.QueryCommand("PUB_GRUPDEGERLERI", CommandTypes.Insert, parameters);
 
-            int retVal = factory.CreateNonQuery(sql, false);
+            int retVal = Convert.ToInt32(factory.CreateScalar(sql + "; SELECT SCOPE_IDENTITY()", false));
             if (retVal > 0)
             {
                 dto = this.GetPUB_GRUPDEGERLERI(retVal);

@@ -133,13 +133,13 @@ namespace JalviZo.Repository
             parameters.Add(PUB_DEVIRMESAIdto._IMGIDX.ToString());
             parameters.Add(PUB_DEVIRMESAIdto._ISEGIRISCIKIS_KAYITDAMGA);
             parameters.Add(PUB_DEVIRMESAIdto._TIPI.ToString());
-            parameters.Add(string.Format("{0:d.M.yyyy}", PUB_DEVIRMESAIdto._DONEM.ToString()));
+            parameters.Add(string.Format("{0:d.M.yyyy}", PUB_DEVIRMESAIdto._DONEM));
             parameters.Add(PUB_DEVIRMESAIdto._PIN.ToString());
             parameters.Add(PUB_DEVIRMESAIdto._MESAITIPI.ToString());
             parameters.Add(PUB_DEVIRMESAIdto._IODURUM.ToString());
             parameters.Add(PUB_DEVIRMESAIdto._SAAT.ToString());
             parameters.Add(PUB_DEVIRMESAIdto._SAYI_SAAT.ToString());
-            parameters.Add(PUB_DEVIRMESAIdto._MESAIDONEMI != null ? string.Format("{0:d.M.yyyy}", PUB_DEVIRMESAIdto._MESAIDONEMI.ToString()) : default);
+            parameters.Add(PUB_DEVIRMESAIdto._MESAIDONEMI != null ? string.Format("{0:d.M.yyyy}", PUB_DEVIRMESAIdto._MESAIDONEMI) : default);
             parameters.Add(PUB_DEVIRMESAIdto._KAYITDAMGA);
             parameters.Add(PUB_DEVIRMESAIdto._BAGLIDAMGA);
             parameters.Add(PUB_DEVIRMESAIdto._IDTRANSKAYIT.ToString());
@@ -147,9 +147,9 @@ namespace JalviZo.Repository
             parameters.Add(PUB_DEVIRMESAIdto._FIRMNMBR.ToString());
             parameters.Add(PUB_DEVIRMESAIdto._FIRMYEAR.ToString());
             parameters.Add(PUB_DEVIRMESAIdto._FIRSTUSER);
-            parameters.Add(PUB_DEVIRMESAIdto._FIRSTDATE != null ? string.Format("{0:d.M.yyyy}", PUB_DEVIRMESAIdto._FIRSTDATE.ToString()) : default);
+            parameters.Add(PUB_DEVIRMESAIdto._FIRSTDATE != null ? string.Format("{0:d.M.yyyy}", PUB_DEVIRMESAIdto._FIRSTDATE) : default);
             parameters.Add(PUB_DEVIRMESAIdto._EDITUSER);
-            parameters.Add(PUB_DEVIRMESAIdto._EDITDATE != null ? string.Format("{0:d.M.yyyy}", PUB_DEVIRMESAIdto._EDITDATE.ToString()) : default);
+            parameters.Add(PUB_DEVIRMESAIdto._EDITDATE != null ? string.Format("{0:d.M.yyyy}", PUB_DEVIRMESAIdto._EDITDATE) : default);
             string myQuery = helper.QueryCommand("PUB_DEVIRMESAI", CommandTypes.Insert, parameters);
             if (factory.CreateNonQuery(myQuery, false) > 0)
             {
@@ -211,13 +211,13 @@ namespace JalviZo.Repository
             parameters.Add(PUB_DEVIRMESAIdto._IMGIDX.ToString());
             parameters.Add(PUB_DEVIRMESAIdto._ISEGIRISCIKIS_KAYITDAMGA);
             parameters.Add(PUB_DEVIRMESAIdto._TIPI.ToString());
-            parameters.Add(string.Format("{0:d.M.yyyy}", PUB_DEVIRMESAIdto._DONEM.ToString()));
+            parameters.Add(string.Format("{0:d.M.yyyy}", PUB_DEVIRMESAIdto._DONEM));
             parameters.Add(PUB_DEVIRMESAIdto._PIN.ToString());
             parameters.Add(PUB_DEVIRMESAIdto._MESAITIPI.ToString());
             parameters.Add(PUB_DEVIRMESAIdto._IODURUM.ToString());
             parameters.Add(PUB_DEVIRMESAIdto._SAAT.ToString());
             parameters.Add(PUB_DEVIRMESAIdto._SAYI_SAAT.ToString());
-            parameters.Add(PUB_DEVIRMESAIdto._MESAIDONEMI != null ? string.Format("{0:d.M.yyyy}", PUB_DEVIRMESAIdto._MESAIDONEMI.ToString()) : default);
+            parameters.Add(PUB_DEVIRMESAIdto._MESAIDONEMI != null ? string.Format("{0:d.M.yyyy}", PUB_DEVIRMESAIdto._MESAIDONEMI) : default);
             parameters.Add(PUB_DEVIRMESAIdto._KAYITDAMGA);
             parameters.Add(PUB_DEVIRMESAIdto._BAGLIDAMGA);
             parameters.Add(PUB_DEVIRMESAIdto._IDTRANSKAYIT.ToString());
@@ -225,9 +225,9 @@ namespace JalviZo.Repository
             parameters.Add(PUB_DEVIRMESAIdto._FIRMNMBR.ToString());
             parameters.Add(PUB_DEVIRMESAIdto._FIRMYEAR.ToString());
             parameters.Add(PUB_DEVIRMESAIdto._FIRSTUSER);
-            parameters.Add(PUB_DEVIRMESAIdto._FIRSTDATE != null ? string.Format("{0:d.M.yyyy}", PUB_DEVIRMESAIdto._FIRSTDATE.ToString()) : default);
+            parameters.Add(PUB_DEVIRMESAIdto._FIRSTDATE != null ? string.Format("{0:d.M.yyyy}", PUB_DEVIRMESAIdto._FIRSTDATE) : default);
             parameters.Add(PUB_DEVIRMESAIdto._EDITUSER);
-            parameters.Add(PUB_DEVIRMESAIdto._EDITDATE != null ? string.Format("{0:d.M.yyyy}", PUB_DEVIRMESAIdto._EDITDATE.ToString()) : default);
+            parameters.Add(PUB_DEVIRMESAIdto._EDITDATE != null ? string.Format("{0:d.M.yyyy}", PUB_DEVIRMESAIdto._EDITDATE) : default);
             string myQuery = helper.QueryCommand("PUB_DEVIRMESAI", CommandTypes.Insert, parameters);
             int myInsertedID = factory.CreateNonQuery(myQuery, false);
             if (myInsertedID > 0)
@@ -262,13 +262,13 @@ namespace JalviZo.Repository
             parameters.Add(PUB_DEVIRMESAIdto._IMGIDX.ToString());
             parameters.Add(PUB_DEVIRMESAIdto._ISEGIRISCIKIS_KAYITDAMGA);
             parameters.Add(PUB_DEVIRMESAIdto._TIPI.ToString());
-            parameters.Add(string.Format("{0:d.M.yyyy}", PUB_DEVIRMESAIdto._DONEM.ToString()));
+            parameters.Add(string.Format("{0:d.M.yyyy}", PUB_DEVIRMESAIdto._DONEM));
             parameters.Add(PUB_DEVIRMESAIdto._PIN.ToString());
             parameters.Add(PUB_DEVIRMESAIdto._MESAITIPI.ToString());
             parameters.Add(PUB_DEVIRMESAIdto._IODURUM.ToString());
             parameters.Add(PUB_DEVIRMESAIdto._SAAT.ToString());
             parameters.Add(PUB_DEVIRMESAIdto._SAYI_SAAT.ToString());
-            parameters.Add(PUB_DEVIRMESAIdto._MESAIDONEMI != null ? string.Format("{0:d.M.yyyy}", PUB_DEVIRMESAIdto._MESAIDONEMI.ToString()) : default);
+            parameters.Add(PUB_DEVIRMESAIdto._MESAIDONEMI != null ? string.Format("{0:d.M.yyyy}", PUB_DEVIRMESAIdto._MESAIDONEMI) : default);
             parameters.Add(PUB_DEVIRMESAIdto._KAYITDAMGA);
             parameters.Add(PUB_DEVIRMESAIdto._BAGLIDAMGA);
             parameters.Add(PUB_DEVIRMESAIdto._IDTRANSKAYIT.ToString());
@@ -276,9 +276,9 @@ namespace JalviZo.Repository
             parameters.Add(PUB_DEVIRMESAIdto._FIRMNMBR.ToString());
             parameters.Add(PUB_DEVIRMESAIdto._FIRMYEAR.ToString());
             parameters.Add(PUB_DEVIRMESAIdto._FIRSTUSER);
-            parameters.Add(PUB_DEVIRMESAIdto._FIRSTDATE != null ? string.Format("{0:d.M.yyyy}", PUB_DEVIRMESAIdto._FIRSTDATE.ToString()) : default);
+            parameters.Add(PUB_DEVIRMESAIdto._FIRSTDATE != null ? string.Format("{0:d.M.yyyy}", PUB_DEVIRMESAIdto._FIRSTDATE) : default);
             parameters.Add(PUB_DEVIRMESAIdto._EDITUSER);
-            parameters.Add(PUB_DEVIRMESAIdto._EDITDATE != null ? string.Format("{0:d.M.yyyy}", PUB_DEVIRMESAIdto._EDITDATE.ToString()) : default);
+            parameters.Add(PUB_DEVIRMESAIdto._EDITDATE != null ? string.Format("{0:d.M.yyyy}", PUB_DEVIRMESAIdto._EDITDATE) : default);
             string myQuery = helper.QueryCommand("PUB_DEVIRMESAI", CommandTypes.Update, parameters);
             if (factory.CreateNonQuery(myQuery, false) > 0)
             {

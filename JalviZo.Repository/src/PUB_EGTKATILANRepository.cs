@@ -121,9 +121,9 @@ public bool PUB_EGTKATILANInsert(PUB_EGTKATILANDTO PUB_EGTKATILANdto)
     paramList.Add(PUB_EGTKATILANdto._FIRMNMBR.ToString()); 
     paramList.Add(PUB_EGTKATILANdto._FIRMYEAR.ToString()); 
     paramList.Add(PUB_EGTKATILANdto._FIRSTUSER); 
-    paramList.Add(PUB_EGTKATILANdto._FIRSTDATE == null ? null : string.Format("{0:d.M.yyyy}", PUB_EGTKATILANdto._FIRSTDATE.ToString())); 
+    paramList.Add(PUB_EGTKATILANdto._FIRSTDATE == null ? null : string.Format("{0:d.M.yyyy}", PUB_EGTKATILANdto._FIRSTDATE)); 
     paramList.Add(PUB_EGTKATILANdto._EDITUSER); 
-    paramList.Add(PUB_EGTKATILANdto._EDITDATE == null ? null : string.Format("{0:d.M.yyyy}", PUB_EGTKATILANdto._EDITDATE.ToString())); 
+    paramList.Add(PUB_EGTKATILANdto._EDITDATE == null ? null : string.Format("{0:d.M.yyyy}", PUB_EGTKATILANdto._EDITDATE)); 
 
 	string commandText = helper.QueryCommand("PUB_EGTKATILAN", CommandTypes.Insert, paramList);
     
@@ -191,9 +191,9 @@ public PUB_EGTKATILANDTO InsertedandgetGetPUB_EGTKATILAN(PUB_EGTKATILANDTO PUB_E
     paramList.Add(PUB_EGTKATILANdto._FIRMNMBR.ToString()); 
     paramList.Add(PUB_EGTKATILANdto._FIRMYEAR.ToString()); 
     paramList.Add(PUB_EGTKATILANdto._FIRSTUSER); 
-    paramList.Add(PUB_EGTKATILANdto._FIRSTDATE == null ? null : string.Format("{0:d.M.yyyy}", PUB_EGTKATILANdto._FIRSTDATE.ToString())); 
+    paramList.Add(PUB_EGTKATILANdto._FIRSTDATE == null ? null : string.Format("{0:d.M.yyyy}", PUB_EGTKATILANdto._FIRSTDATE)); 
     paramList.Add(PUB_EGTKATILANdto._EDITUSER); 
-    paramList.Add(PUB_EGTKATILANdto._EDITDATE == null ? null : string.Format("{0:d.M.yyyy}", PUB_EGTKATILANdto._EDITDATE.ToString())); 
+    paramList.Add(PUB_EGTKATILANdto._EDITDATE == null ? null : string.Format("{0:d.M.yyyy}", PUB_EGTKATILANdto._EDITDATE)); 
 
 	string commandText = helper.QueryCommand("PUB_EGTKATILAN", CommandTypes.Insert, paramList);
     
@@ -239,9 +239,9 @@ public bool PUB_EGTKATILANUpdate(PUB_EGTKATILANDTO PUB_EGTKATILANdto)
     paramList.Add(PUB_EGTKATILANdto._FIRMNMBR.ToString()); 
     paramList.Add(PUB_EGTKATILANdto._FIRMYEAR.ToString()); 
     paramList.Add(PUB_EGTKATILANdto._FIRSTUSER); 
-    paramList.Add(PUB_EGTKATILANdto._FIRSTDATE == null ? null : string.Format("{0:d.M.yyyy}", PUB_EGTKATILANdto._FIRSTDATE.ToString())); 
+    paramList.Add(PUB_EGTKATILANdto._FIRSTDATE == null ? null : string.Format("{0:d.M.yyyy}", PUB_EGTKATILANdto._FIRSTDATE)); 
     paramList.Add(PUB_EGTKATILANdto._EDITUSER); 
-    paramList.Add(PUB_EGTKATILANdto._EDITDATE == null ? null : string.Format("{0:d.M.yyyy}", PUB_EGTKATILANdto._EDITDATE.ToString())); 
+    paramList.Add(PUB_EGTKATILANdto._EDITDATE == null ? null : string.Format("{0:d.M.yyyy}", PUB_EGTKATILANdto._EDITDATE)); 
 
 	string commandText = helper.QueryCommand("PUB_EGTKATILAN", CommandTypes.Update, paramList);
     

@@ -151,8 +151,8 @@ namespace JalviZo.Repository
 			Params.Add(PUB_GRUPVARDIYALARIdto._PIN.ToString());
 			Params.Add(PUB_GRUPVARDIYALARIdto._KONUM.ToString());
 			Params.Add(PUB_GRUPVARDIYALARIdto._ISARET.ToString());
-			Params.Add((PUB_GRUPVARDIYALARIdto._TARIH_BASLA == null ? null : String.Format("{0:d.M.yyyy}" , PUB_GRUPVARDIYALARIdto._TARIH_BASLA.ToString())));
-			Params.Add((PUB_GRUPVARDIYALARIdto._TARIH_BITIS == null ? null : String.Format("{0:d.M.yyyy}" , PUB_GRUPVARDIYALARIdto._TARIH_BITIS.ToString())));
+			Params.Add((PUB_GRUPVARDIYALARIdto._TARIH_BASLA == null ? null : String.Format("{0:d.M.yyyy}" , PUB_GRUPVARDIYALARIdto._TARIH_BASLA)));
+			Params.Add((PUB_GRUPVARDIYALARIdto._TARIH_BITIS == null ? null : String.Format("{0:d.M.yyyy}" , PUB_GRUPVARDIYALARIdto._TARIH_BITIS)));
 			Params.Add(PUB_GRUPVARDIYALARIdto._GRUP_NO.ToString());
 			Params.Add(PUB_GRUPVARDIYALARIdto._VARDIYANO.ToString());
 			Params.Add(PUB_GRUPVARDIYALARIdto._KAYITDAMGA);
@@ -162,9 +162,9 @@ namespace JalviZo.Repository
 			Params.Add(PUB_GRUPVARDIYALARIdto._FIRMNMBR.ToString());
 			Params.Add(PUB_GRUPVARDIYALARIdto._FIRMYEAR.ToString());
 			Params.Add(PUB_GRUPVARDIYALARIdto._FIRSTUSER);
-			Params.Add((PUB_GRUPVARDIYALARIdto._FIRSTDATE == null ? null : String.Format("{0:d.M.yyyy}" , PUB_GRUPVARDIYALARIdto._FIRSTDATE.ToString())));
+			Params.Add((PUB_GRUPVARDIYALARIdto._FIRSTDATE == null ? null : String.Format("{0:d.M.yyyy}" , PUB_GRUPVARDIYALARIdto._FIRSTDATE)));
 			Params.Add(PUB_GRUPVARDIYALARIdto._EDITUSER);
-			Params.Add((PUB_GRUPVARDIYALARIdto._EDITDATE == null ? null : String.Format("{0:d.M.yyyy}" , PUB_GRUPVARDIYALARIdto._EDITDATE.ToString())));
+			Params.Add((PUB_GRUPVARDIYALARIdto._EDITDATE == null ? null : String.Format("{0:d.M.yyyy}" , PUB_GRUPVARDIYALARIdto._EDITDATE)));
 			string sqlCmd = helper.QueryCommand("PUB_GRUPVARDIYALARI" , JalviZo.Repository.Fix.CommandTypes.Insert , Params);
 
             if (factory.CreateNonQuery(sqlCmd, false) > 0)
@@ -235,8 +235,8 @@ namespace JalviZo.Repository
 			Params.Add(PUB_GRUPVARDIYALARIdto._PIN.ToString());
 			Params.Add(PUB_GRUPVARDIYALARIdto._KONUM.ToString());
 			Params.Add(PUB_GRUPVARDIYALARIdto._ISARET.ToString());
-			Params.Add((PUB_GRUPVARDIYALARIdto._TARIH_BASLA == null ? null : String.Format("{0:d.M.yyyy}" , PUB_GRUPVARDIYALARIdto._TARIH_BASLA.ToString())));
-			Params.Add((PUB_GRUPVARDIYALARIdto._TARIH_BITIS == null ? null : String.Format("{0:d.M.yyyy}" , PUB_GRUPVARDIYALARIdto._TARIH_BITIS.ToString())));
+			Params.Add((PUB_GRUPVARDIYALARIdto._TARIH_BASLA == null ? null : String.Format("{0:d.M.yyyy}" , PUB_GRUPVARDIYALARIdto._TARIH_BASLA)));
+			Params.Add((PUB_GRUPVARDIYALARIdto._TARIH_BITIS == null ? null : String.Format("{0:d.M.yyyy}" , PUB_GRUPVARDIYALARIdto._TARIH_BITIS)));
 			Params.Add(PUB_GRUPVARDIYALARIdto._GRUP_NO.ToString());
 			Params.Add(PUB_GRUPVARDIYALARIdto._VARDIYANO.ToString());
 			Params.Add(PUB_GRUPVARDIYALARIdto._KAYITDAMGA);
@@ -246,9 +246,9 @@ namespace JalviZo.Repository
 			Params.Add(PUB_GRUPVARDIYALARIdto._FIRMNMBR.ToString());
 			Params.Add(PUB_GRUPVARDIYALARIdto._FIRMYEAR.ToString());
 			Params.Add(PUB_GRUPVARDIYALARIdto._FIRSTUSER);
-			Params.Add((PUB_GRUPVARDIYALARIdto._FIRSTDATE == null ? null : String.Format("{0:d.M.yyyy}" , PUB_GRUPVARDIYALARIdto._FIRSTDATE.ToString())));
+			Params.Add((PUB_GRUPVARDIYALARIdto._FIRSTDATE == null ? null : String.Format("{0:d.M.yyyy}" , PUB_GRUPVARDIYALARIdto._FIRSTDATE)));
 			Params.Add(PUB_GRUPVARDIYALARIdto._EDITUSER);
-			Params.Add((PUB_GRUPVARDIYALARIdto._EDITDATE == null ? null : String.Format("{0:d.M.yyyy}" , PUB_GRUPVARDIYALARIdto._EDITDATE.ToString())));
+			Params.Add((PUB_GRUPVARDIYALARIdto._EDITDATE == null ? null : String.Format("{0:d.M.yyyy}" , PUB_GRUPVARDIYALARIdto._EDITDATE)));
 			string sqlCmd = helper.QueryCommand("PUB_GRUPVARDIYALARI" , JalviZo.Repository.Fix.CommandTypes.Insert , Params);
 
             int id = Convert.ToInt32(factory.CreateScalar(sqlCmd + "; SELECT SCOPE_IDENTITY()", false));  
@@ -294,8 +294,8 @@ namespace JalviZo.Repository
 			Params.Add(PUB_GRUPVARDIYALARIdto._PIN.ToString());
 			Params.Add(PUB_GRUPVARDIYALARIdto._KONUM.ToString());
 			Params.Add(PUB_GRUPVARDIYALARIdto._ISARET.ToString());
-			Params.Add((PUB_GRUPVARDIYALARIdto._TARIH_BASLA == null ? null : String.Format("{0:d.M.yyyy}" , PUB_GRUPVARDIYALARIdto._TARIH_BASLA.ToString())));
-			Params.Add((PUB_GRUPVARDIYALARIdto._TARIH_BITIS == null ? null : String.Format("{0:d.M.yyyy}" , PUB_GRUPVARDIYALARIdto._TARIH_BITIS.ToString())));
+			Params.Add((PUB_GRUPVARDIYALARIdto._TARIH_BASLA == null ? null : String.Format("{0:d.M.yyyy}" , PUB_GRUPVARDIYALARIdto._TARIH_BASLA)));
+			Params.Add((PUB_GRUPVARDIYALARIdto._TARIH_BITIS == null ? null : String.Format("{0:d.M.yyyy}" , PUB_GRUPVARDIYALARIdto._TARIH_BITIS)));
 			Params.Add(PUB_GRUPVARDIYALARIdto._GRUP_NO.ToString());
 			Params.Add(PUB_GRUPVARDIYALARIdto._VARDIYANO.ToString());
 			Params.Add(PUB_GRUPVARDIYALARIdto._KAYITDAMGA);
@@ -305,9 +305,9 @@ namespace JalviZo.Repository
 			Params.Add(PUB_GRUPVARDIYALARIdto._FIRMNMBR.ToString());
 			Params.Add(PUB_GRUPVARDIYALARIdto._FIRMYEAR.ToString());
 			Params.Add(PUB_GRUPVARDIYALARIdto._FIRSTUSER);
-			Params.Add((PUB_GRUPVARDIYALARIdto._FIRSTDATE == null ? null : String.Format("{0:d.M.yyyy}" , PUB_GRUPVARDIYALARIdto._FIRSTDATE.ToString())));
+			Params.Add((PUB_GRUPVARDIYALARIdto._FIRSTDATE == null ? null : String.Format("{0:d.M.yyyy}" , PUB_GRUPVARDIYALARIdto._FIRSTDATE)));
 			Params.Add(PUB_GRUPVARDIYALARIdto._EDITUSER);
-			Params.Add((PUB_GRUPVARDIYALARIdto._EDITDATE == null ? null : String.Format("{0:d.M.yyyy}" , PUB_GRUPVARDIYALARIdto._EDITDATE.ToString())));
+			Params.Add((PUB_GRUPVARDIYALARIdto._EDITDATE == null ? null : String.Format("{0:d.M.yyyy}" , PUB_GRUPVARDIYALARIdto._EDITDATE)));
 			string sqlCmd = helper.QueryCommand("PUB_GRUPVARDIYALARI" , JalviZo.Repository.Fix.CommandTypes.Update , Params);
 
             if (factory.CreateNonQuery(sqlCmd, false) > 0)

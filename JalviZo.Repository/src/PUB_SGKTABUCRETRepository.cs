@@ -113,7 +113,7 @@ namespace JalviZo.Repository
             parameters.Add(PUB_SGKTABUCRETdto._ISARET.ToString());
             parameters.Add(PUB_SGKTABUCRETdto._IMGIDX.ToString());
             parameters.Add(PUB_SGKTABUCRETdto._ISEGIRISCIKIS_KAYITDAMGA);
-            parameters.Add((PUB_SGKTABUCRETdto._DONEM==null)?null:String.Format("{0:d.M.yyyy}",PUB_SGKTABUCRETdto._DONEM.ToString()));
+            parameters.Add((PUB_SGKTABUCRETdto._DONEM==null)?null:String.Format("{0:d.M.yyyy}",PUB_SGKTABUCRETdto._DONEM));
             parameters.Add(PUB_SGKTABUCRETdto._GELIRTUR_KOD.ToString());
             parameters.Add(PUB_SGKTABUCRETdto._TABSIGKODU);
             parameters.Add(PUB_SGKTABUCRETdto._DVBRUTMAAS.ToString());
@@ -127,9 +127,9 @@ namespace JalviZo.Repository
             parameters.Add(PUB_SGKTABUCRETdto._FIRMNMBR.ToString());
             parameters.Add(PUB_SGKTABUCRETdto._FIRMYEAR.ToString());
             parameters.Add(PUB_SGKTABUCRETdto._FIRSTUSER);
-            parameters.Add((PUB_SGKTABUCRETdto._FIRSTDATE==null)?null:String.Format("{0:d.M.yyyy}",PUB_SGKTABUCRETdto._FIRSTDATE.ToString()));
+            parameters.Add((PUB_SGKTABUCRETdto._FIRSTDATE==null)?null:String.Format("{0:d.M.yyyy}",PUB_SGKTABUCRETdto._FIRSTDATE));
             parameters.Add(PUB_SGKTABUCRETdto._EDITUSER);
-            parameters.Add((PUB_SGKTABUCRETdto._EDITDATE==null)?null:String.Format("{0:d.M.yyyy}",PUB_SGKTABUCRETdto._EDITDATE.ToString()));
+            parameters.Add((PUB_SGKTABUCRETdto._EDITDATE==null)?null:String.Format("{0:d.M.yyyy}",PUB_SGKTABUCRETdto._EDITDATE));
 			string query = helper.QueryCommand("PUB_SGKTABUCRET", CommandTypes.Insert, parameters);
             if (factory.CreateNonQuery(query, false) > 0) { status = true; };
             return status;
@@ -183,7 +183,7 @@ namespace JalviZo.Repository
             parameters.Add(PUB_SGKTABUCRETdto._ISARET.ToString());
             parameters.Add(PUB_SGKTABUCRETdto._IMGIDX.ToString());
             parameters.Add(PUB_SGKTABUCRETdto._ISEGIRISCIKIS_KAYITDAMGA);
-            parameters.Add((PUB_SGKTABUCRETdto._DONEM==null)?null:String.Format("{0:d.M.yyyy}",PUB_SGKTABUCRETdto._DONEM.ToString()));
+            parameters.Add((PUB_SGKTABUCRETdto._DONEM==null)?null:String.Format("{0:d.M.yyyy}",PUB_SGKTABUCRETdto._DONEM));
             parameters.Add(PUB_SGKTABUCRETdto._GELIRTUR_KOD.ToString());
             parameters.Add(PUB_SGKTABUCRETdto._TABSIGKODU);
             parameters.Add(PUB_SGKTABUCRETdto._DVBRUTMAAS.ToString());
@@ -197,9 +197,9 @@ namespace JalviZo.Repository
             parameters.Add(PUB_SGKTABUCRETdto._FIRMNMBR.ToString());
             parameters.Add(PUB_SGKTABUCRETdto._FIRMYEAR.ToString());
             parameters.Add(PUB_SGKTABUCRETdto._FIRSTUSER);
-            parameters.Add((PUB_SGKTABUCRETdto._FIRSTDATE==null)?null:String.Format("{0:d.M.yyyy}",PUB_SGKTABUCRETdto._FIRSTDATE.ToString()));
+            parameters.Add((PUB_SGKTABUCRETdto._FIRSTDATE==null)?null:String.Format("{0:d.M.yyyy}",PUB_SGKTABUCRETdto._FIRSTDATE));
             parameters.Add(PUB_SGKTABUCRETdto._EDITUSER);
-            parameters.Add((PUB_SGKTABUCRETdto._EDITDATE==null)?null:String.Format("{0:d.M.yyyy}",PUB_SGKTABUCRETdto._EDITDATE.ToString()));
+            parameters.Add((PUB_SGKTABUCRETdto._EDITDATE==null)?null:String.Format("{0:d.M.yyyy}",PUB_SGKTABUCRETdto._EDITDATE));
 			string query = helper.QueryCommand("PUB_SGKTABUCRET", CommandTypes.Insert, parameters);
             int insertedId = factory.CreateNonQuery(query, false);
             if (insertedId > 0) { dto = GetPUB_SGKTABUCRET(insertedId);};
@@ -225,7 +225,7 @@ namespace JalviZo.Repository
             parameters.Add(PUB_SGKTABUCRETdto._ISARET.ToString());
             parameters.Add(PUB_SGKTABUCRETdto._IMGIDX.ToString());
             parameters.Add(PUB_SGKTABUCRETdto._ISEGIRISCIKIS_KAYITDAMGA);
-            parameters.Add((PUB_SGKTABUCRETdto._DONEM==null)?null:String.Format("{0:d.M.yyyy}",PUB_SGKTABUCRETdto._DONEM.ToString()));
+            parameters.Add((PUB_SGKTABUCRETdto._DONEM==null)?null:String.Format("{0:d.M.yyyy}",PUB_SGKTABUCRETdto._DONEM));
             parameters.Add(PUB_SGKTABUCRETdto._GELIRTUR_KOD.ToString());
             parameters.Add(PUB_SGKTABUCRETdto._TABSIGKODU);
             parameters.Add(PUB_SGKTABUCRETdto._DVBRUTMAAS.ToString());
@@ -239,9 +239,9 @@ namespace JalviZo.Repository
             parameters.Add(PUB_SGKTABUCRETdto._FIRMNMBR.ToString());
             parameters.Add(PUB_SGKTABUCRETdto._FIRMYEAR.ToString());
             parameters.Add(PUB_SGKTABUCRETdto._FIRSTUSER);
-            parameters.Add((PUB_SGKTABUCRETdto._FIRSTDATE==null)?null:String.Format("{0:d.M.yyyy}",PUB_SGKTABUCRETdto._FIRSTDATE.ToString()));
+            parameters.Add((PUB_SGKTABUCRETdto._FIRSTDATE==null)?null:String.Format("{0:d.M.yyyy}",PUB_SGKTABUCRETdto._FIRSTDATE));
             parameters.Add(PUB_SGKTABUCRETdto._EDITUSER);
-            parameters.Add((PUB_SGKTABUCRETdto._EDITDATE==null)?null:String.Format("{0:d.M.yyyy}",PUB_SGKTABUCRETdto._EDITDATE.ToString()));
+            parameters.Add((PUB_SGKTABUCRETdto._EDITDATE==null)?null:String.Format("{0:d.M.yyyy}",PUB_SGKTABUCRETdto._EDITDATE));
 			string query = helper.QueryCommand("PUB_SGKTABUCRET", CommandTypes.Update, parameters);
             if (factory.CreateNonQuery(query, false) > 0) { status = true; };
             return status;

@@ -122,6 +122,9 @@ namespace JalviZo.Tests
             var tasarimci = Site.Oturum("elif.sahin@demo.example", "Rapor2026");
             Assert.Equal("/AnaSayfa", tasarimci.GetAsync(hazirla.Replace("-000000000001", "-000000000099")).Result.Yer());
             Assert.Equal("/Report/Designer", tasarimci.GetAsync(hazirla).Result.Yer());
+            // a PDF that names its employee, period and type is that report, not the one prepared in the session
+            var pusula = tasarimci.GetAsync("/Report/ResultAsPdf?isegiriscikis_kayitdamga=" + Ahmet + "&Donem=01.01.2026&raporTip=" + (int)RaporTipleri.PERSONEL_PUSULA_DOKUMU).Result;
+            Assert.StartsWith("inline; filename=HESAPPUSULA_Ahmet_", string.Join("", pusula.Content.Headers.GetValues("Content-Disposition")));
             Assert.Contains("action=\"/Report/ReportDesignerSaveLayout\"", tasarimci.GetAsync("/Report/Designer").Result.Oku());
             var token = Token();
             const string ikinci = "<ikinci tasarim />", satir = "Tasarım: 18 bayt";

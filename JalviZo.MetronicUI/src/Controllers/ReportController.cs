@@ -273,20 +273,20 @@ namespace JalviZo.MetronicUI.Controllers
             XtraReport report = null;
             string fileName = "RAPOR";
 
-            // 1. ÖNCE oReport Session kontrolü yap
+            // 1. Query parametreleri eksikse oReport Session kontrolü yap
             oReport oturum_raporu = null;
             if (Session != null)
             {
                 oturum_raporu = Session["Hazirlanan_Rapor"] as oReport;
             }
 
-            if (oturum_raporu != null)
+            if (oturum_raporu != null && (string.IsNullOrEmpty(isegiriscikis_kayitdamga) || string.IsNullOrEmpty(Donem) || !raporTip.HasValue))
             {
                 report = Raporu_Hazirla();
 
                 fileName = oturum_raporu.RaporDosyaAdi ?? "RAPOR";
             }
-            // 2. oReport yoksa, query parametrelerinden rapor hazırla
+            // 2. Query parametreleri verildiyse, onlardan rapor hazırla
             else if (!string.IsNullOrEmpty(isegiriscikis_kayitdamga) && !string.IsNullOrEmpty(Donem) && raporTip.HasValue)
             {
                 RaporTipleri raporTipEnum = (RaporTipleri)raporTip.Value;
